@@ -1,0 +1,50 @@
+using MarkupToPDF.Controls.Common;
+using MarkupToPDF.Serialize.Core;
+using Newtonsoft.Json;
+using System;
+using System.Runtime.Serialization;
+using System.Windows;
+using System.Windows.Media;
+
+namespace MarkupToPDF.Serialize.S_Control
+{
+    /// <summary>
+    /// 剪裁白條管線填圖 
+    /// </summary>
+    [DataContract]
+    public class S_ClipWhiteControl : S_BaseControl, IDisposable
+    {
+        [DataMember]
+        public string StrokeColor { get; set; }
+
+        [DataMember]
+        public string FillColor { get; set; }
+
+        /// <summary>
+        /// Unlike LB, TR has no PointJsonConvert attribute, so Json.NET writes it in its default
+        /// Point form instead of the _x/_y object.
+        /// </summary>
+        [DataMember]
+        public Point TR { get; set; }
+
+        [DataMember]
+        [JsonConverter(typeof(PointJsonConvert))]
+        public Point LB { get; set; }
+
+        [DataMember]
+        public string SizeSet { get; set; }
+
+        [DataMember]
+        public PaintSet PaintState { get; set; }
+
+        [DataMember]
+        public DoubleCollection DashSize { get; set; }
+
+        [DataMember]
+        public double ArcLength { get; set; }
+
+        public void Dispose()
+        {
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using MarkupToPDF.Controls.Common;
+using MarkupToPDF.Serialize.Core;
+using Newtonsoft.Json;
+using System;
+using System.Runtime.Serialization;
+using System.Windows;
+using System.Windows.Media;
+
+namespace MarkupToPDF.Serialize.S_Control
+{
+    /// <summary>
+    /// 矩型白條覆蓋
+    /// </summary>
+    [DataContract]
+    public class S_InsideWhiteControl : S_BaseControl, IDisposable
+    {
+        /// <summary>
+        /// This record has exactly the same members as S_OverlapWhiteControl and
+        /// S_RectCloudControl, so it is told apart from them only by its type.
+        /// </summary>
+        [DataMember]
+        public string StrokeColor { get; set; }
+
+        [DataMember]
+        public string FillColor { get; set; }
+
+        [DataMember]
+        [JsonConverter(typeof(PointJsonConvert))]
+        public Point TR { get; set; }
+
+        [DataMember]
+        [JsonConverter(typeof(PointJsonConvert))]
+        public Point LB { get; set; }
+
+        [DataMember]
+        public string SizeSet { get; set; }
+
+        [DataMember]
+        public PaintSet PaintState { get; set; }
+
+        [DataMember]
+        public DoubleCollection DashSize { get; set; }
+
+        [DataMember]
+        public double ArcLength { get; set; }
+
+        public void Dispose()
+        {
+        }
+    }
+}
