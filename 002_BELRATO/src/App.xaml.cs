@@ -259,7 +259,7 @@ namespace BELRATO
             }).ConfigureAwait(false);
         }
 
-        public static BELRATO_SystemInfo SystemInfo { get; set; }
+        public static KCOM_SystemInfo SystemInfo { get; set; }
         public static SplashScreenWindow splashScreen = new SplashScreenWindow();
 
 

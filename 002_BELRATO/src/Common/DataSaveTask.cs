@@ -5,7 +5,7 @@ namespace BELRATO.Common
   using System.Linq;
   using System.Threading.Tasks;
   using IKCOM;
-  using BELRATO.BelratoService;
+  using BELRATO.KcomService;
   using System.Diagnostics;
   using System.Timers;
   using BELRATO.Views;
@@ -148,7 +148,7 @@ namespace BELRATO.Common
         foreach (MarkupInfoItem UserState in UserStates)
         {
           Boolean IsSuccess = false;
-          List<BELRATODataModel.DataModel.MARKUP_DATA> markupdata = new List<BELRATODataModel.DataModel.MARKUP_DATA>();
+          List<KCOMDataModel.DataModel.MARKUP_DATA> markupdata = new List<KCOMDataModel.DataModel.MARKUP_DATA>();
           // Duplicate IDs keep their first entry. For IDs A, A, B, the first A and B are sent.
           var updateItems = ViewerDataModel.Instance.MyMarkupList.Where(d => d.MarkupInfoID == UserState.MarkupInfoID && d.PageNumber == currentPageNo)
                                                                 .GroupBy(p => p.ID)
@@ -157,7 +157,7 @@ namespace BELRATO.Common
           {
             updateItems.ForEach(value =>
             {
-              markupdata.Add(new BELRATODataModel.DataModel.MARKUP_DATA()
+              markupdata.Add(new KCOMDataModel.DataModel.MARKUP_DATA()
               {
                 ID = value.ID,
                 PAGENUMBER = value.PageNumber,

@@ -13,6 +13,6 @@ namespace BELRATO.Common
         public string File_Result { get; set; }
         public string Document_Id { get; set; }
         public string ProjectNo { get; set; }
-        public BELRATODataModel.DataModel.DOCINFO docInfo { get; set; }
+        public KCOMDataModel.DataModel.DOCINFO docInfo { get; set; }
     }
 }

@@ -715,9 +715,9 @@ namespace BELRATO.Common
         /// Public fields rather than properties, so nothing is announced when they are replaced;
         /// consumers see only the list reference they read.
         /// </summary>
-        public List<BELRATODataModel.DataModel.FAVORITE_DOC> FavoriteSelctedSet = new List<BELRATODataModel.DataModel.FAVORITE_DOC>();
-        public List<BELRATODataModel.DataModel.FAVORITE_DOC> FavoriteSet = new List<BELRATODataModel.DataModel.FAVORITE_DOC>();
-        public List<BELRATODataModel.DataModel.DOCPAGE> RotationDocs = new List<BELRATODataModel.DataModel.DOCPAGE>();
+        public List<KCOMDataModel.DataModel.FAVORITE_DOC> FavoriteSelctedSet = new List<KCOMDataModel.DataModel.FAVORITE_DOC>();
+        public List<KCOMDataModel.DataModel.FAVORITE_DOC> FavoriteSet = new List<KCOMDataModel.DataModel.FAVORITE_DOC>();
+        public List<KCOMDataModel.DataModel.DOCPAGE> RotationDocs = new List<KCOMDataModel.DataModel.DOCPAGE>();
 
         private System.Windows.Media.ImageBrush backgroundImage;
         public System.Windows.Media.ImageBrush BackgroundImage
@@ -730,8 +730,8 @@ namespace BELRATO.Common
             }
         }
         
-        private ObservableCollection<BELRATODataModel.DataModel.DOCPAGE> document_Info = new ObservableCollection<BELRATODataModel.DataModel.DOCPAGE>();
-        public ObservableCollection<BELRATODataModel.DataModel.DOCPAGE> Document_Info
+        private ObservableCollection<KCOMDataModel.DataModel.DOCPAGE> document_Info = new ObservableCollection<KCOMDataModel.DataModel.DOCPAGE>();
+        public ObservableCollection<KCOMDataModel.DataModel.DOCPAGE> Document_Info
         {
             get
             {

@@ -1,5 +1,5 @@
 using BELRATO.Common;
-using BELRATODataModel.DataModel;
+using KCOMDataModel.DataModel;
 using System;
 using System.IO;
 using System.Windows;

@@ -1,6 +1,6 @@
 using BELRATO.Common;
 using BELRATO.Properties;
-using BELRATODataModel.DataModel;
+using KCOMDataModel.DataModel;
 using System.Windows;
 using System.Windows.Controls;
 

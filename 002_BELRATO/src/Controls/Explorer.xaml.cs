@@ -2,7 +2,7 @@ namespace BELRATO.Controls
 {
   using System.Windows;
   using System.Windows.Controls;
-  using BELRATO.BelratoService;
+  using BELRATO.KcomService;
 
   public partial class Explorer : UserControl
   {

@@ -3,7 +3,7 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.ServiceModel;
-using BELRATODataModel.DataModel;
+using KCOMDataModel.DataModel;
 using System.Linq;
 using IKCOM;
 using System.Reflection;

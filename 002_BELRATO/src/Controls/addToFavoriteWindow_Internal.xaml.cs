@@ -16,7 +16,7 @@ namespace BELRATO.Controls
     {
         private int _typeIdx { get; set; }
         private bool IsEditMode { get; set; }
-        private BELRATODataModel.DataModel.FAVORITE_DOC instanceDoc { get; set; }
+        private KCOMDataModel.DataModel.FAVORITE_DOC instanceDoc { get; set; }
         private ObservableCollection<string> _Favorites { get; set; }
         public ObservableCollection<string> Favorites
         {
@@ -30,7 +30,7 @@ namespace BELRATO.Controls
         /// A non-null item opens the window in edit mode for that favourite. Null means a new
         /// favourite is being added.
         /// </summary>
-        public addToFavoriteWindow_Internal(BELRATODataModel.DataModel.FAVORITE_DOC item, int typeIdx = 1)
+        public addToFavoriteWindow_Internal(KCOMDataModel.DataModel.FAVORITE_DOC item, int typeIdx = 1)
         {
             InitializeComponent();
             if (item != null)

@@ -1,5 +1,5 @@
 using System.Windows;
-using BELRATODataModel.DataModel;
+using KCOMDataModel.DataModel;
 
 namespace BELRATO.Controls
 {

@@ -84,22 +84,22 @@ namespace BELRATO.ServiceTalbeNia {
         /// Blocks until the reply arrives. If the configured send timeout expires first, it throws
         /// a TimeoutException.
         /// </summary>
-        public BELRATODataModel.DataModel.DOCINFO GetDocInfo(IKCOM.BELRATO_BasicParam param) {
+        public KCOMDataModel.DataModel.DOCINFO GetDocInfo(IKCOM.KCOM_BasicParam param) {
             // base.Channel creates and opens the channel on first use. Once the channel has
             // faulted, every later call on this client fails, and a new client instance is needed.
-            BELRATODataModel.DataModel.DOCINFO retVal = base.Channel.GetDocInfo(param);
+            KCOMDataModel.DataModel.DOCINFO retVal = base.Channel.GetDocInfo(param);
             return retVal;
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetDocInfo(IKCOM.BELRATO_BasicParam param, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetDocInfo(IKCOM.KCOM_BasicParam param, System.AsyncCallback callback, object asyncState) {
             // Returns at once. The reply is held in the returned IAsyncResult until EndGetDocInfo
             // is called with it.
             return base.Channel.BeginGetDocInfo(param, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public BELRATODataModel.DataModel.DOCINFO EndGetDocInfo(System.IAsyncResult result) {
+        public KCOMDataModel.DataModel.DOCINFO EndGetDocInfo(System.IAsyncResult result) {
             // Each IAsyncResult from BeginGetDocInfo is ended once, and ending it blocks until the
             // reply is in.
             return base.Channel.EndGetDocInfo(result);
@@ -107,13 +107,13 @@ namespace BELRATO.ServiceTalbeNia {
 
         private System.IAsyncResult OnBeginGetDocInfo(object[] inValues, System.AsyncCallback callback, object asyncState) {
             // With a single argument the array holds only index 0. The cast needs an
-            // IKCOM.BELRATO_BasicParam or null there.
-            IKCOM.BELRATO_BasicParam param = ((IKCOM.BELRATO_BasicParam)(inValues[0]));
+            // IKCOM.KCOM_BasicParam or null there.
+            IKCOM.KCOM_BasicParam param = ((IKCOM.KCOM_BasicParam)(inValues[0]));
             return this.BeginGetDocInfo(param, callback, asyncState);
         }
 
         private object[] OnEndGetDocInfo(System.IAsyncResult result) {
-            BELRATODataModel.DataModel.DOCINFO retVal = this.EndGetDocInfo(result);
+            KCOMDataModel.DataModel.DOCINFO retVal = this.EndGetDocInfo(result);
             return new object[] {
                     retVal};
         }
@@ -125,11 +125,11 @@ namespace BELRATO.ServiceTalbeNia {
             }
         }
 
-        public void GetDocInfoAsync(IKCOM.BELRATO_BasicParam param) {
+        public void GetDocInfoAsync(IKCOM.KCOM_BasicParam param) {
             this.GetDocInfoAsync(param, null);
         }
 
-        public void GetDocInfoAsync(IKCOM.BELRATO_BasicParam param, object userState) {
+        public void GetDocInfoAsync(IKCOM.KCOM_BasicParam param, object userState) {
             if ((this.onBeginGetDocInfoDelegate == null)) {
                 this.onBeginGetDocInfoDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia>.BeginOperationDelegate(this.OnBeginGetDocInfo);
             }
@@ -203,32 +203,32 @@ namespace BELRATO.ServiceTalbeNia {
                         UserID}, this.onEndGetCheckSystemAdminDelegate, this.onGetCheckSystemAdminCompletedDelegate, userState);
         }
 
-        public BELRATODataModel.DataModel.DOCUMENT_ITEM GetDocumentItemInfo(IKCOM.BELRATO_BasicParam param) {
-            BELRATODataModel.DataModel.DOCUMENT_ITEM retVal = base.Channel.GetDocumentItemInfo(param);
+        public KCOMDataModel.DataModel.DOCUMENT_ITEM GetDocumentItemInfo(IKCOM.KCOM_BasicParam param) {
+            KCOMDataModel.DataModel.DOCUMENT_ITEM retVal = base.Channel.GetDocumentItemInfo(param);
             return retVal;
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetDocumentItemInfo(IKCOM.BELRATO_BasicParam param, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetDocumentItemInfo(IKCOM.KCOM_BasicParam param, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetDocumentItemInfo(param, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public BELRATODataModel.DataModel.DOCUMENT_ITEM EndGetDocumentItemInfo(System.IAsyncResult result) {
+        public KCOMDataModel.DataModel.DOCUMENT_ITEM EndGetDocumentItemInfo(System.IAsyncResult result) {
             return base.Channel.EndGetDocumentItemInfo(result);
         }
 
         /// <summary>
-        /// The cast fails at run time if anything other than an IKCOM.BELRATO_BasicParam or null
+        /// The cast fails at run time if anything other than an IKCOM.KCOM_BasicParam or null
         /// was placed at index 0.
         /// </summary>
         private System.IAsyncResult OnBeginGetDocumentItemInfo(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            IKCOM.BELRATO_BasicParam param = ((IKCOM.BELRATO_BasicParam)(inValues[0]));
+            IKCOM.KCOM_BasicParam param = ((IKCOM.KCOM_BasicParam)(inValues[0]));
             return this.BeginGetDocumentItemInfo(param, callback, asyncState);
         }
 
         private object[] OnEndGetDocumentItemInfo(System.IAsyncResult result) {
-            BELRATODataModel.DataModel.DOCUMENT_ITEM retVal = this.EndGetDocumentItemInfo(result);
+            KCOMDataModel.DataModel.DOCUMENT_ITEM retVal = this.EndGetDocumentItemInfo(result);
             return new object[] {
                     retVal};
         }
@@ -240,11 +240,11 @@ namespace BELRATO.ServiceTalbeNia {
             }
         }
 
-        public void GetDocumentItemInfoAsync(IKCOM.BELRATO_BasicParam param) {
+        public void GetDocumentItemInfoAsync(IKCOM.KCOM_BasicParam param) {
             this.GetDocumentItemInfoAsync(param, null);
         }
 
-        public void GetDocumentItemInfoAsync(IKCOM.BELRATO_BasicParam param, object userState) {
+        public void GetDocumentItemInfoAsync(IKCOM.KCOM_BasicParam param, object userState) {
             if ((this.onBeginGetDocumentItemInfoDelegate == null)) {
                 this.onBeginGetDocumentItemInfoDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia>.BeginOperationDelegate(this.OnBeginGetDocumentItemInfo);
             }
@@ -438,8 +438,8 @@ namespace BELRATO.ServiceTalbeNia {
                         currentUser}, this.onEndGetSyncMarkupInfoItemsDelegate, this.onGetSyncMarkupInfoItemsCompletedDelegate, userState);
         }
 
-        public System.Collections.Generic.List<BELRATODataModel.DataModel.MEMBER> GetUserData(string ProjectNo, string UserID) {
-            System.Collections.Generic.List<BELRATODataModel.DataModel.MEMBER> retVal = base.Channel.GetUserData(ProjectNo, UserID);
+        public System.Collections.Generic.List<KCOMDataModel.DataModel.MEMBER> GetUserData(string ProjectNo, string UserID) {
+            System.Collections.Generic.List<KCOMDataModel.DataModel.MEMBER> retVal = base.Channel.GetUserData(ProjectNo, UserID);
             return retVal;
         }
 
@@ -449,7 +449,7 @@ namespace BELRATO.ServiceTalbeNia {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.Collections.Generic.List<BELRATODataModel.DataModel.MEMBER> EndGetUserData(System.IAsyncResult result) {
+        public System.Collections.Generic.List<KCOMDataModel.DataModel.MEMBER> EndGetUserData(System.IAsyncResult result) {
             return base.Channel.EndGetUserData(result);
         }
 
@@ -464,7 +464,7 @@ namespace BELRATO.ServiceTalbeNia {
         }
 
         private object[] OnEndGetUserData(System.IAsyncResult result) {
-            System.Collections.Generic.List<BELRATODataModel.DataModel.MEMBER> retVal = this.EndGetUserData(result);
+            System.Collections.Generic.List<KCOMDataModel.DataModel.MEMBER> retVal = this.EndGetUserData(result);
             return new object[] {
                     retVal};
         }

@@ -46,12 +46,12 @@ namespace BELRATO.ServiceTalbeNia {
         /// failure the channel can fault, and later calls on this client then throw until it is
         /// replaced.
         /// </summary>
-        public bool SaveMarkupData(IKCOM.MarkupInfoItem UserState, string project_no, string doc_id, string user_id, System.Collections.Generic.List<BELRATODataModel.DataModel.MARKUP_DATA> mlmarkup_data) {
+        public bool SaveMarkupData(IKCOM.MarkupInfoItem UserState, string project_no, string doc_id, string user_id, System.Collections.Generic.List<KCOMDataModel.DataModel.MARKUP_DATA> mlmarkup_data) {
             return base.Channel.SaveMarkupData(UserState, project_no, doc_id, user_id, mlmarkup_data);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginSaveMarkupData(IKCOM.MarkupInfoItem UserState, string project_no, string doc_id, string user_id, System.Collections.Generic.List<BELRATODataModel.DataModel.MARKUP_DATA> mlmarkup_data, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginSaveMarkupData(IKCOM.MarkupInfoItem UserState, string project_no, string doc_id, string user_id, System.Collections.Generic.List<KCOMDataModel.DataModel.MARKUP_DATA> mlmarkup_data, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSaveMarkupData(UserState, project_no, doc_id, user_id, mlmarkup_data, callback, asyncState);
         }
         
@@ -65,7 +65,7 @@ namespace BELRATO.ServiceTalbeNia {
             string project_no = ((string)(inValues[1]));
             string doc_id = ((string)(inValues[2]));
             string user_id = ((string)(inValues[3]));
-            System.Collections.Generic.List<BELRATODataModel.DataModel.MARKUP_DATA> mlmarkup_data = ((System.Collections.Generic.List<BELRATODataModel.DataModel.MARKUP_DATA>)(inValues[4]));
+            System.Collections.Generic.List<KCOMDataModel.DataModel.MARKUP_DATA> mlmarkup_data = ((System.Collections.Generic.List<KCOMDataModel.DataModel.MARKUP_DATA>)(inValues[4]));
             return this.BeginSaveMarkupData(UserState, project_no, doc_id, user_id, mlmarkup_data, callback, asyncState);
         }
         
@@ -99,7 +99,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// This passes a null userState1; the UserState argument is still sent to the service
         /// unchanged.
         /// </summary>
-        public void SaveMarkupDataAsync(IKCOM.MarkupInfoItem UserState, string project_no, string doc_id, string user_id, System.Collections.Generic.List<BELRATODataModel.DataModel.MARKUP_DATA> mlmarkup_data) {
+        public void SaveMarkupDataAsync(IKCOM.MarkupInfoItem UserState, string project_no, string doc_id, string user_id, System.Collections.Generic.List<KCOMDataModel.DataModel.MARKUP_DATA> mlmarkup_data) {
             this.SaveMarkupDataAsync(UserState, project_no, doc_id, user_id, mlmarkup_data, null);
         }
         
@@ -108,7 +108,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// argument. userState1 never leaves the client and only comes back as e.UserState on
         /// SaveMarkupDataCompleted.
         /// </summary>
-        public void SaveMarkupDataAsync(IKCOM.MarkupInfoItem UserState, string project_no, string doc_id, string user_id, System.Collections.Generic.List<BELRATODataModel.DataModel.MARKUP_DATA> mlmarkup_data, object userState1) {
+        public void SaveMarkupDataAsync(IKCOM.MarkupInfoItem UserState, string project_no, string doc_id, string user_id, System.Collections.Generic.List<KCOMDataModel.DataModel.MARKUP_DATA> mlmarkup_data, object userState1) {
             if ((this.onBeginSaveMarkupDataDelegate == null)) {
                 this.onBeginSaveMarkupDataDelegate = new BeginOperationDelegate(this.OnBeginSaveMarkupData);
             }
@@ -130,12 +130,12 @@ namespace BELRATO.ServiceTalbeNia {
                         mlmarkup_data}, this.onEndSaveMarkupDataDelegate, this.onSaveMarkupDataCompletedDelegate, userState1);
         }
         
-        public bool SavePageMarkupData(IKCOM.MarkupInfoItem UserState, int PageNo, string project_no, string doc_id, string user_id, System.Collections.Generic.List<BELRATODataModel.DataModel.MARKUP_DATA> mlmarkup_data) {
+        public bool SavePageMarkupData(IKCOM.MarkupInfoItem UserState, int PageNo, string project_no, string doc_id, string user_id, System.Collections.Generic.List<KCOMDataModel.DataModel.MARKUP_DATA> mlmarkup_data) {
             return base.Channel.SavePageMarkupData(UserState, PageNo, project_no, doc_id, user_id, mlmarkup_data);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginSavePageMarkupData(IKCOM.MarkupInfoItem UserState, int PageNo, string project_no, string doc_id, string user_id, System.Collections.Generic.List<BELRATODataModel.DataModel.MARKUP_DATA> mlmarkup_data, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginSavePageMarkupData(IKCOM.MarkupInfoItem UserState, int PageNo, string project_no, string doc_id, string user_id, System.Collections.Generic.List<KCOMDataModel.DataModel.MARKUP_DATA> mlmarkup_data, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSavePageMarkupData(UserState, PageNo, project_no, doc_id, user_id, mlmarkup_data, callback, asyncState);
         }
         
@@ -158,7 +158,7 @@ namespace BELRATO.ServiceTalbeNia {
             string project_no = ((string)(inValues[2]));
             string doc_id = ((string)(inValues[3]));
             string user_id = ((string)(inValues[4]));
-            System.Collections.Generic.List<BELRATODataModel.DataModel.MARKUP_DATA> mlmarkup_data = ((System.Collections.Generic.List<BELRATODataModel.DataModel.MARKUP_DATA>)(inValues[5]));
+            System.Collections.Generic.List<KCOMDataModel.DataModel.MARKUP_DATA> mlmarkup_data = ((System.Collections.Generic.List<KCOMDataModel.DataModel.MARKUP_DATA>)(inValues[5]));
             return this.BeginSavePageMarkupData(UserState, PageNo, project_no, doc_id, user_id, mlmarkup_data, callback, asyncState);
         }
         
@@ -175,7 +175,7 @@ namespace BELRATO.ServiceTalbeNia {
             }
         }
         
-        public void SavePageMarkupDataAsync(IKCOM.MarkupInfoItem UserState, int PageNo, string project_no, string doc_id, string user_id, System.Collections.Generic.List<BELRATODataModel.DataModel.MARKUP_DATA> mlmarkup_data) {
+        public void SavePageMarkupDataAsync(IKCOM.MarkupInfoItem UserState, int PageNo, string project_no, string doc_id, string user_id, System.Collections.Generic.List<KCOMDataModel.DataModel.MARKUP_DATA> mlmarkup_data) {
             this.SavePageMarkupDataAsync(UserState, PageNo, project_no, doc_id, user_id, mlmarkup_data, null);
         }
         
@@ -184,7 +184,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// PageNo go to the service. The array order below must match the indices in
         /// OnBeginSavePageMarkupData.
         /// </summary>
-        public void SavePageMarkupDataAsync(IKCOM.MarkupInfoItem UserState, int PageNo, string project_no, string doc_id, string user_id, System.Collections.Generic.List<BELRATODataModel.DataModel.MARKUP_DATA> mlmarkup_data, object userState1) {
+        public void SavePageMarkupDataAsync(IKCOM.MarkupInfoItem UserState, int PageNo, string project_no, string doc_id, string user_id, System.Collections.Generic.List<KCOMDataModel.DataModel.MARKUP_DATA> mlmarkup_data, object userState1) {
             if ((this.onBeginSavePageMarkupDataDelegate == null)) {
                 this.onBeginSavePageMarkupDataDelegate = new BeginOperationDelegate(this.OnBeginSavePageMarkupData);
             }
@@ -274,12 +274,12 @@ namespace BELRATO.ServiceTalbeNia {
         /// The symbol is serialized while this call runs, and the call blocks until the reply.
         /// Changes made to the object after it returns do not reach the service.
         /// </summary>
-        public bool SaveSymbol(BELRATODataModel.DataModel.SYMBOL_PRIVATE symbol_private) {
+        public bool SaveSymbol(KCOMDataModel.DataModel.SYMBOL_PRIVATE symbol_private) {
             return base.Channel.SaveSymbol(symbol_private);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginSaveSymbol(BELRATODataModel.DataModel.SYMBOL_PRIVATE symbol_private, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginSaveSymbol(KCOMDataModel.DataModel.SYMBOL_PRIVATE symbol_private, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSaveSymbol(symbol_private, callback, asyncState);
         }
         
@@ -289,7 +289,7 @@ namespace BELRATO.ServiceTalbeNia {
         }
         
         private System.IAsyncResult OnBeginSaveSymbol(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            BELRATODataModel.DataModel.SYMBOL_PRIVATE symbol_private = ((BELRATODataModel.DataModel.SYMBOL_PRIVATE)(inValues[0]));
+            KCOMDataModel.DataModel.SYMBOL_PRIVATE symbol_private = ((KCOMDataModel.DataModel.SYMBOL_PRIVATE)(inValues[0]));
             return this.BeginSaveSymbol(symbol_private, callback, asyncState);
         }
         
@@ -308,7 +308,7 @@ namespace BELRATO.ServiceTalbeNia {
             }
         }
         
-        public void SaveSymbolAsync(BELRATODataModel.DataModel.SYMBOL_PRIVATE symbol_private) {
+        public void SaveSymbolAsync(KCOMDataModel.DataModel.SYMBOL_PRIVATE symbol_private) {
             this.SaveSymbolAsync(symbol_private, null);
         }
         
@@ -316,7 +316,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// The null checks make delegate creation happen once per client. Calling this repeatedly
         /// therefore costs only the argument array and the in-flight operation.
         /// </summary>
-        public void SaveSymbolAsync(BELRATODataModel.DataModel.SYMBOL_PRIVATE symbol_private, object userState) {
+        public void SaveSymbolAsync(KCOMDataModel.DataModel.SYMBOL_PRIVATE symbol_private, object userState) {
             if ((this.onBeginSaveSymbolDelegate == null)) {
                 this.onBeginSaveSymbolDelegate = new BeginOperationDelegate(this.OnBeginSaveSymbol);
             }
@@ -334,12 +334,12 @@ namespace BELRATO.ServiceTalbeNia {
         /// This is the same blocking pattern as SaveSymbol, but it takes a SYMBOL_PUBLIC. A private
         /// symbol cannot be passed here without a compile error.
         /// </summary>
-        public bool AddPublicSymbol(BELRATODataModel.DataModel.SYMBOL_PUBLIC symbol) {
+        public bool AddPublicSymbol(KCOMDataModel.DataModel.SYMBOL_PUBLIC symbol) {
             return base.Channel.AddPublicSymbol(symbol);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginAddPublicSymbol(BELRATODataModel.DataModel.SYMBOL_PUBLIC symbol, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginAddPublicSymbol(KCOMDataModel.DataModel.SYMBOL_PUBLIC symbol, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAddPublicSymbol(symbol, callback, asyncState);
         }
         
@@ -349,7 +349,7 @@ namespace BELRATO.ServiceTalbeNia {
         }
         
         private System.IAsyncResult OnBeginAddPublicSymbol(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            BELRATODataModel.DataModel.SYMBOL_PUBLIC symbol = ((BELRATODataModel.DataModel.SYMBOL_PUBLIC)(inValues[0]));
+            KCOMDataModel.DataModel.SYMBOL_PUBLIC symbol = ((KCOMDataModel.DataModel.SYMBOL_PUBLIC)(inValues[0]));
             return this.BeginAddPublicSymbol(symbol, callback, asyncState);
         }
         
@@ -366,11 +366,11 @@ namespace BELRATO.ServiceTalbeNia {
             }
         }
         
-        public void AddPublicSymbolAsync(BELRATODataModel.DataModel.SYMBOL_PUBLIC symbol) {
+        public void AddPublicSymbolAsync(KCOMDataModel.DataModel.SYMBOL_PUBLIC symbol) {
             this.AddPublicSymbolAsync(symbol, null);
         }
         
-        public void AddPublicSymbolAsync(BELRATODataModel.DataModel.SYMBOL_PUBLIC symbol, object userState) {
+        public void AddPublicSymbolAsync(KCOMDataModel.DataModel.SYMBOL_PUBLIC symbol, object userState) {
             if ((this.onBeginAddPublicSymbolDelegate == null)) {
                 this.onBeginAddPublicSymbolDelegate = new BeginOperationDelegate(this.OnBeginAddPublicSymbol);
             }
@@ -509,12 +509,12 @@ namespace BELRATO.ServiceTalbeNia {
                         type}, this.onEndRenameSymbolDelegate, this.onRenameSymbolCompletedDelegate, userState);
         }
         
-        public bool AddCheckListHistory(string project_no, BELRATODataModel.DataModel.CHECK_LIST_HISTORY Check_History) {
+        public bool AddCheckListHistory(string project_no, KCOMDataModel.DataModel.CHECK_LIST_HISTORY Check_History) {
             return base.Channel.AddCheckListHistory(project_no, Check_History);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginAddCheckListHistory(string project_no, BELRATODataModel.DataModel.CHECK_LIST_HISTORY Check_History, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginAddCheckListHistory(string project_no, KCOMDataModel.DataModel.CHECK_LIST_HISTORY Check_History, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAddCheckListHistory(project_no, Check_History, callback, asyncState);
         }
         
@@ -529,7 +529,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// </summary>
         private System.IAsyncResult OnBeginAddCheckListHistory(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string project_no = ((string)(inValues[0]));
-            BELRATODataModel.DataModel.CHECK_LIST_HISTORY Check_History = ((BELRATODataModel.DataModel.CHECK_LIST_HISTORY)(inValues[1]));
+            KCOMDataModel.DataModel.CHECK_LIST_HISTORY Check_History = ((KCOMDataModel.DataModel.CHECK_LIST_HISTORY)(inValues[1]));
             return this.BeginAddCheckListHistory(project_no, Check_History, callback, asyncState);
         }
         
@@ -546,7 +546,7 @@ namespace BELRATO.ServiceTalbeNia {
             }
         }
         
-        public void AddCheckListHistoryAsync(string project_no, BELRATODataModel.DataModel.CHECK_LIST_HISTORY Check_History) {
+        public void AddCheckListHistoryAsync(string project_no, KCOMDataModel.DataModel.CHECK_LIST_HISTORY Check_History) {
             this.AddCheckListHistoryAsync(project_no, Check_History, null);
         }
         
@@ -554,7 +554,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// project_no at index 0 and Check_History at index 1 are the positions
         /// OnBeginAddCheckListHistory reads back.
         /// </summary>
-        public void AddCheckListHistoryAsync(string project_no, BELRATODataModel.DataModel.CHECK_LIST_HISTORY Check_History, object userState) {
+        public void AddCheckListHistoryAsync(string project_no, KCOMDataModel.DataModel.CHECK_LIST_HISTORY Check_History, object userState) {
             if ((this.onBeginAddCheckListHistoryDelegate == null)) {
                 this.onBeginAddCheckListHistoryDelegate = new BeginOperationDelegate(this.OnBeginAddCheckListHistory);
             }
@@ -573,12 +573,12 @@ namespace BELRATO.ServiceTalbeNia {
         /// project_no and rev are both strings, so swapped arguments compile and run. Only the
         /// service can notice the mistake.
         /// </summary>
-        public bool SaveCheckListHistory(string project_no, string rev, BELRATODataModel.DataModel.CHECK_LIST_HISTORY Check_History) {
+        public bool SaveCheckListHistory(string project_no, string rev, KCOMDataModel.DataModel.CHECK_LIST_HISTORY Check_History) {
             return base.Channel.SaveCheckListHistory(project_no, rev, Check_History);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginSaveCheckListHistory(string project_no, string rev, BELRATODataModel.DataModel.CHECK_LIST_HISTORY Check_History, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginSaveCheckListHistory(string project_no, string rev, KCOMDataModel.DataModel.CHECK_LIST_HISTORY Check_History, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSaveCheckListHistory(project_no, rev, Check_History, callback, asyncState);
         }
         
@@ -590,7 +590,7 @@ namespace BELRATO.ServiceTalbeNia {
         private System.IAsyncResult OnBeginSaveCheckListHistory(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string project_no = ((string)(inValues[0]));
             string rev = ((string)(inValues[1]));
-            BELRATODataModel.DataModel.CHECK_LIST_HISTORY Check_History = ((BELRATODataModel.DataModel.CHECK_LIST_HISTORY)(inValues[2]));
+            KCOMDataModel.DataModel.CHECK_LIST_HISTORY Check_History = ((KCOMDataModel.DataModel.CHECK_LIST_HISTORY)(inValues[2]));
             return this.BeginSaveCheckListHistory(project_no, rev, Check_History, callback, asyncState);
         }
         
@@ -611,7 +611,7 @@ namespace BELRATO.ServiceTalbeNia {
             }
         }
         
-        public void SaveCheckListHistoryAsync(string project_no, string rev, BELRATODataModel.DataModel.CHECK_LIST_HISTORY Check_History) {
+        public void SaveCheckListHistoryAsync(string project_no, string rev, KCOMDataModel.DataModel.CHECK_LIST_HISTORY Check_History) {
             this.SaveCheckListHistoryAsync(project_no, rev, Check_History, null);
         }
         
@@ -619,7 +619,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// project_no, rev and Check_History must stay at indices 0, 1 and 2, matching the casts in
         /// OnBeginSaveCheckListHistory.
         /// </summary>
-        public void SaveCheckListHistoryAsync(string project_no, string rev, BELRATODataModel.DataModel.CHECK_LIST_HISTORY Check_History, object userState) {
+        public void SaveCheckListHistoryAsync(string project_no, string rev, KCOMDataModel.DataModel.CHECK_LIST_HISTORY Check_History, object userState) {
             if ((this.onBeginSaveCheckListHistoryDelegate == null)) {
                 this.onBeginSaveCheckListHistoryDelegate = new BeginOperationDelegate(this.OnBeginSaveCheckListHistory);
             }
@@ -639,12 +639,12 @@ namespace BELRATO.ServiceTalbeNia {
         /// project_no and _id are both strings, so a swapped pair of arguments is not caught by the
         /// compiler.
         /// </summary>
-        public bool SaveCheckList(string project_no, string _id, BELRATODataModel.DataModel.CHECK_LIST Check_value) {
+        public bool SaveCheckList(string project_no, string _id, KCOMDataModel.DataModel.CHECK_LIST Check_value) {
             return base.Channel.SaveCheckList(project_no, _id, Check_value);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginSaveCheckList(string project_no, string _id, BELRATODataModel.DataModel.CHECK_LIST Check_value, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginSaveCheckList(string project_no, string _id, KCOMDataModel.DataModel.CHECK_LIST Check_value, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSaveCheckList(project_no, _id, Check_value, callback, asyncState);
         }
         

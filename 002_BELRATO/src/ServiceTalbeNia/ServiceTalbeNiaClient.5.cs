@@ -11,7 +11,7 @@ namespace BELRATO.ServiceTalbeNia {
             string _id = ((string)(inValues[1]));
             // A direct cast, so a wrong type in slot 2 throws InvalidCastException here instead of
             // reaching the service. A null checklist passes the cast unchanged.
-            BELRATODataModel.DataModel.CHECK_LIST Check_value = ((BELRATODataModel.DataModel.CHECK_LIST)(inValues[2]));
+            KCOMDataModel.DataModel.CHECK_LIST Check_value = ((KCOMDataModel.DataModel.CHECK_LIST)(inValues[2]));
             return this.BeginSaveCheckList(project_no, _id, Check_value, callback, asyncState);
         }
 
@@ -51,7 +51,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// Passes a null userState, so handlers cannot tell overlapping calls of this operation
         /// apart by their state.
         /// </summary>
-        public void SaveCheckListAsync(string project_no, string _id, BELRATODataModel.DataModel.CHECK_LIST Check_value)
+        public void SaveCheckListAsync(string project_no, string _id, KCOMDataModel.DataModel.CHECK_LIST Check_value)
         {
             this.SaveCheckListAsync(project_no, _id, Check_value, null);
         }
@@ -60,7 +60,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// Returns at once. The outcome arrives only through SaveCheckListCompleted, on the context
         /// that was current when this method was called.
         /// </summary>
-        public void SaveCheckListAsync(string project_no, string _id, BELRATODataModel.DataModel.CHECK_LIST Check_value, object userState)
+        public void SaveCheckListAsync(string project_no, string _id, KCOMDataModel.DataModel.CHECK_LIST Check_value, object userState)
         {
             // The three delegates are created on first use and then reused for every later call,
             // so repeated calls allocate only the argument array.
@@ -88,7 +88,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// Blocks the calling thread until the service replies. Calling it from the WPF UI thread
         /// freezes the window for the length of the round trip.
         /// </summary>
-        public bool AddCheckList(string project_no, BELRATODataModel.DataModel.CHECK_LIST Check_value) {
+        public bool AddCheckList(string project_no, KCOMDataModel.DataModel.CHECK_LIST Check_value) {
             return base.Channel.AddCheckList(project_no, Check_value);
         }
 
@@ -97,7 +97,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// with exactly one EndAddCheckList that receives the IAsyncResult it returned.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginAddCheckList(string project_no, BELRATODataModel.DataModel.CHECK_LIST Check_value, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginAddCheckList(string project_no, KCOMDataModel.DataModel.CHECK_LIST Check_value, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAddCheckList(project_no, Check_value, callback, asyncState);
         }
 
@@ -113,7 +113,7 @@ namespace BELRATO.ServiceTalbeNia {
         private System.IAsyncResult OnBeginAddCheckList(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
             string project_no = ((string)(inValues[0]));
-            BELRATODataModel.DataModel.CHECK_LIST Check_value = ((BELRATODataModel.DataModel.CHECK_LIST)(inValues[1]));
+            KCOMDataModel.DataModel.CHECK_LIST Check_value = ((KCOMDataModel.DataModel.CHECK_LIST)(inValues[1]));
             return this.BeginAddCheckList(project_no, Check_value, callback, asyncState);
         }
         
@@ -141,7 +141,7 @@ namespace BELRATO.ServiceTalbeNia {
             }
         }
         
-        public void AddCheckListAsync(string project_no, BELRATODataModel.DataModel.CHECK_LIST Check_value)
+        public void AddCheckListAsync(string project_no, KCOMDataModel.DataModel.CHECK_LIST Check_value)
         {
             this.AddCheckListAsync(project_no, Check_value, null);
         }
@@ -150,7 +150,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// Outcomes, including failures, are reported only through AddCheckListCompleted. This
         /// method itself does not throw for service errors.
         /// </summary>
-        public void AddCheckListAsync(string project_no, BELRATODataModel.DataModel.CHECK_LIST Check_value, object userState)
+        public void AddCheckListAsync(string project_no, KCOMDataModel.DataModel.CHECK_LIST Check_value, object userState)
         {
             if ((this.onBeginAddCheckListDelegate == null))
             {
@@ -174,7 +174,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// Blocking call. The service decides what comes back when no checklist matches the id, and
         /// this proxy passes that value through unchanged.
         /// </summary>
-        public BELRATODataModel.DataModel.CHECK_LIST GetCheckList(string project_no, string _id) {
+        public KCOMDataModel.DataModel.CHECK_LIST GetCheckList(string project_no, string _id) {
             return base.Channel.GetCheckList(project_no, _id);
         }
         
@@ -184,7 +184,7 @@ namespace BELRATO.ServiceTalbeNia {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public BELRATODataModel.DataModel.CHECK_LIST EndGetCheckList(System.IAsyncResult result) {
+        public KCOMDataModel.DataModel.CHECK_LIST EndGetCheckList(System.IAsyncResult result) {
             return base.Channel.EndGetCheckList(result);
         }
         
@@ -204,7 +204,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// </summary>
         private object[] OnEndGetCheckList(System.IAsyncResult result)
         {
-            BELRATODataModel.DataModel.CHECK_LIST retVal = this.EndGetCheckList(result);
+            KCOMDataModel.DataModel.CHECK_LIST retVal = this.EndGetCheckList(result);
             return new object[] {
                     retVal};
         }
@@ -255,7 +255,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// Returns the checklists for one user and document within a project. An empty list and a
         /// null are both possible results from the service, and callers should handle both.
         /// </summary>
-        public System.Collections.Generic.List<BELRATODataModel.DataModel.CHECK_LIST> GetUserCheckList(string project_no, string user_id, string doc_no) {
+        public System.Collections.Generic.List<KCOMDataModel.DataModel.CHECK_LIST> GetUserCheckList(string project_no, string user_id, string doc_no) {
             return base.Channel.GetUserCheckList(project_no, user_id, doc_no);
         }
         
@@ -265,7 +265,7 @@ namespace BELRATO.ServiceTalbeNia {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.Collections.Generic.List<BELRATODataModel.DataModel.CHECK_LIST> EndGetUserCheckList(System.IAsyncResult result) {
+        public System.Collections.Generic.List<KCOMDataModel.DataModel.CHECK_LIST> EndGetUserCheckList(System.IAsyncResult result) {
             return base.Channel.EndGetUserCheckList(result);
         }
         
@@ -287,7 +287,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// </summary>
         private object[] OnEndGetUserCheckList(System.IAsyncResult result)
         {
-            System.Collections.Generic.List<BELRATODataModel.DataModel.CHECK_LIST> retVal = this.EndGetUserCheckList(result);
+            System.Collections.Generic.List<KCOMDataModel.DataModel.CHECK_LIST> retVal = this.EndGetUserCheckList(result);
             return new object[] {
                     retVal};
         }
@@ -333,7 +333,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// <summary>
         /// Blocking call that returns every history entry of one checklist.
         /// </summary>
-        public System.Collections.Generic.List<BELRATODataModel.DataModel.CHECK_LIST_HISTORY> GetCheckListHistory(string project_no, string _id) {
+        public System.Collections.Generic.List<KCOMDataModel.DataModel.CHECK_LIST_HISTORY> GetCheckListHistory(string project_no, string _id) {
             return base.Channel.GetCheckListHistory(project_no, _id);
         }
         
@@ -343,7 +343,7 @@ namespace BELRATO.ServiceTalbeNia {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.Collections.Generic.List<BELRATODataModel.DataModel.CHECK_LIST_HISTORY> EndGetCheckListHistory(System.IAsyncResult result) {
+        public System.Collections.Generic.List<KCOMDataModel.DataModel.CHECK_LIST_HISTORY> EndGetCheckListHistory(System.IAsyncResult result) {
             return base.Channel.EndGetCheckListHistory(result);
         }
         
@@ -362,7 +362,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// </summary>
         private object[] OnEndGetCheckListHistory(System.IAsyncResult result)
         {
-            System.Collections.Generic.List<BELRATODataModel.DataModel.CHECK_LIST_HISTORY> retVal = this.EndGetCheckListHistory(result);
+            System.Collections.Generic.List<KCOMDataModel.DataModel.CHECK_LIST_HISTORY> retVal = this.EndGetCheckListHistory(result);
             return new object[] {
                     retVal};
         }
@@ -408,7 +408,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// Looks up one history entry by checklist id and revision. The result may be null when
         /// none matches, and callers should check for that.
         /// </summary>
-        public BELRATODataModel.DataModel.CHECK_LIST_HISTORY GetCheckListHistoryFirstOrDefault(string project_no, string checklist_id, string rev) {
+        public KCOMDataModel.DataModel.CHECK_LIST_HISTORY GetCheckListHistoryFirstOrDefault(string project_no, string checklist_id, string rev) {
             return base.Channel.GetCheckListHistoryFirstOrDefault(project_no, checklist_id, rev);
         }
         
@@ -418,7 +418,7 @@ namespace BELRATO.ServiceTalbeNia {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public BELRATODataModel.DataModel.CHECK_LIST_HISTORY EndGetCheckListHistoryFirstOrDefault(System.IAsyncResult result) {
+        public KCOMDataModel.DataModel.CHECK_LIST_HISTORY EndGetCheckListHistoryFirstOrDefault(System.IAsyncResult result) {
             return base.Channel.EndGetCheckListHistoryFirstOrDefault(result);
         }
         
@@ -439,7 +439,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// </summary>
         private object[] OnEndGetCheckListHistoryFirstOrDefault(System.IAsyncResult result)
         {
-            BELRATODataModel.DataModel.CHECK_LIST_HISTORY retVal = this.EndGetCheckListHistoryFirstOrDefault(result);
+            KCOMDataModel.DataModel.CHECK_LIST_HISTORY retVal = this.EndGetCheckListHistoryFirstOrDefault(result);
             return new object[] {
                     retVal};
         }
@@ -487,12 +487,12 @@ namespace BELRATO.ServiceTalbeNia {
         /// Sends the whole list of pages in one call. Its size counts against the binding's message
         /// size limits.
         /// </summary>
-        public bool SavePageAngle(string project_no, System.Collections.Generic.List<BELRATODataModel.DataModel.DOCPAGE> _mldocpage) {
+        public bool SavePageAngle(string project_no, System.Collections.Generic.List<KCOMDataModel.DataModel.DOCPAGE> _mldocpage) {
             return base.Channel.SavePageAngle(project_no, _mldocpage);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginSavePageAngle(string project_no, System.Collections.Generic.List<BELRATODataModel.DataModel.DOCPAGE> _mldocpage, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginSavePageAngle(string project_no, System.Collections.Generic.List<KCOMDataModel.DataModel.DOCPAGE> _mldocpage, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSavePageAngle(project_no, _mldocpage, callback, asyncState);
         }
         
@@ -507,7 +507,7 @@ namespace BELRATO.ServiceTalbeNia {
         private System.IAsyncResult OnBeginSavePageAngle(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
             string project_no = ((string)(inValues[0]));
-            System.Collections.Generic.List<BELRATODataModel.DataModel.DOCPAGE> _mldocpage = ((System.Collections.Generic.List<BELRATODataModel.DataModel.DOCPAGE>)(inValues[1]));
+            System.Collections.Generic.List<KCOMDataModel.DataModel.DOCPAGE> _mldocpage = ((System.Collections.Generic.List<KCOMDataModel.DataModel.DOCPAGE>)(inValues[1]));
             return this.BeginSavePageAngle(project_no, _mldocpage, callback, asyncState);
         }
         
@@ -533,12 +533,12 @@ namespace BELRATO.ServiceTalbeNia {
             }
         }
         
-        public void SavePageAngleAsync(string project_no, System.Collections.Generic.List<BELRATODataModel.DataModel.DOCPAGE> _mldocpage)
+        public void SavePageAngleAsync(string project_no, System.Collections.Generic.List<KCOMDataModel.DataModel.DOCPAGE> _mldocpage)
         {
             this.SavePageAngleAsync(project_no, _mldocpage, null);
         }
         
-        public void SavePageAngleAsync(string project_no, System.Collections.Generic.List<BELRATODataModel.DataModel.DOCPAGE> _mldocpage, object userState)
+        public void SavePageAngleAsync(string project_no, System.Collections.Generic.List<KCOMDataModel.DataModel.DOCPAGE> _mldocpage, object userState)
         {
             if ((this.onBeginSavePageAngleDelegate == null))
             {
@@ -562,7 +562,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// <summary>
         /// Blocking fetch of one markup record by id.
         /// </summary>
-        public BELRATODataModel.DataModel.MARKUP_INFO GetMarkupInfo(string project_no, string _id) {
+        public KCOMDataModel.DataModel.MARKUP_INFO GetMarkupInfo(string project_no, string _id) {
             return base.Channel.GetMarkupInfo(project_no, _id);
         }
         
@@ -572,7 +572,7 @@ namespace BELRATO.ServiceTalbeNia {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public BELRATODataModel.DataModel.MARKUP_INFO EndGetMarkupInfo(System.IAsyncResult result) {
+        public KCOMDataModel.DataModel.MARKUP_INFO EndGetMarkupInfo(System.IAsyncResult result) {
             return base.Channel.EndGetMarkupInfo(result);
         }
         
@@ -591,7 +591,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// </summary>
         private object[] OnEndGetMarkupInfo(System.IAsyncResult result)
         {
-            BELRATODataModel.DataModel.MARKUP_INFO retVal = this.EndGetMarkupInfo(result);
+            KCOMDataModel.DataModel.MARKUP_INFO retVal = this.EndGetMarkupInfo(result);
             return new object[] {
                     retVal};
         }
@@ -715,12 +715,12 @@ namespace BELRATO.ServiceTalbeNia {
         /// <summary>
         /// Blocking call that adds one markup record. The bool result comes from the service as-is.
         /// </summary>
-        public bool AddMarkupInfo(string project_no, BELRATODataModel.DataModel.MARKUP_INFO value) {
+        public bool AddMarkupInfo(string project_no, KCOMDataModel.DataModel.MARKUP_INFO value) {
             return base.Channel.AddMarkupInfo(project_no, value);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginAddMarkupInfo(string project_no, BELRATODataModel.DataModel.MARKUP_INFO value, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginAddMarkupInfo(string project_no, KCOMDataModel.DataModel.MARKUP_INFO value, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAddMarkupInfo(project_no, value, callback, asyncState);
         }
         
@@ -735,7 +735,7 @@ namespace BELRATO.ServiceTalbeNia {
         private System.IAsyncResult OnBeginAddMarkupInfo(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
             string project_no = ((string)(inValues[0]));
-            BELRATODataModel.DataModel.MARKUP_INFO value = ((BELRATODataModel.DataModel.MARKUP_INFO)(inValues[1]));
+            KCOMDataModel.DataModel.MARKUP_INFO value = ((KCOMDataModel.DataModel.MARKUP_INFO)(inValues[1]));
             return this.BeginAddMarkupInfo(project_no, value, callback, asyncState);
         }
         
@@ -761,12 +761,12 @@ namespace BELRATO.ServiceTalbeNia {
             }
         }
         
-        public void AddMarkupInfoAsync(string project_no, BELRATODataModel.DataModel.MARKUP_INFO value)
+        public void AddMarkupInfoAsync(string project_no, KCOMDataModel.DataModel.MARKUP_INFO value)
         {
             this.AddMarkupInfoAsync(project_no, value, null);
         }
         
-        public void AddMarkupInfoAsync(string project_no, BELRATODataModel.DataModel.MARKUP_INFO value, object userState)
+        public void AddMarkupInfoAsync(string project_no, KCOMDataModel.DataModel.MARKUP_INFO value, object userState)
         {
             if ((this.onBeginAddMarkupInfoDelegate == null))
             {
@@ -789,12 +789,12 @@ namespace BELRATO.ServiceTalbeNia {
         /// <summary>
         /// Blocking call that adds one markup version record for the project.
         /// </summary>
-        public bool AddMarkupInfoVersion(string project_no, BELRATODataModel.DataModel.MARKUP_INFO_VERSION value) {
+        public bool AddMarkupInfoVersion(string project_no, KCOMDataModel.DataModel.MARKUP_INFO_VERSION value) {
             return base.Channel.AddMarkupInfoVersion(project_no, value);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginAddMarkupInfoVersion(string project_no, BELRATODataModel.DataModel.MARKUP_INFO_VERSION value, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginAddMarkupInfoVersion(string project_no, KCOMDataModel.DataModel.MARKUP_INFO_VERSION value, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAddMarkupInfoVersion(project_no, value, callback, asyncState);
         }
         
@@ -809,7 +809,7 @@ namespace BELRATO.ServiceTalbeNia {
         private System.IAsyncResult OnBeginAddMarkupInfoVersion(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
             string project_no = ((string)(inValues[0]));
-            BELRATODataModel.DataModel.MARKUP_INFO_VERSION value = ((BELRATODataModel.DataModel.MARKUP_INFO_VERSION)(inValues[1]));
+            KCOMDataModel.DataModel.MARKUP_INFO_VERSION value = ((KCOMDataModel.DataModel.MARKUP_INFO_VERSION)(inValues[1]));
             return this.BeginAddMarkupInfoVersion(project_no, value, callback, asyncState);
         }
         

@@ -2,27 +2,25 @@ namespace BELRATO.ServiceTalbeNia
 {
     
     
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class ServiceTalbeNiaClient : System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>, ServiceTalbeNia.ServiceTalbeNia
+    public partial class ServiceTalbeNiaClient : System.ServiceModel.ClientBase<ServiceTalbeNia>, ServiceTalbeNia
     {
         private void OnAddMarkupInfoVersionCompleted(object state) {
             if ((this.AddMarkupInfoVersionCompleted != null)) {
-                System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<ServiceTalbeNia>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTalbeNia>.InvokeAsyncCompletedEventArgs)(state));
                 this.AddMarkupInfoVersionCompleted(this, new AddMarkupInfoVersionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
-        public void AddMarkupInfoVersionAsync(string project_no, BELRATODataModel.DataModel.MARKUP_INFO_VERSION value) {
+        public void AddMarkupInfoVersionAsync(string project_no, KCOMDataModel.DataModel.MARKUP_INFO_VERSION value) {
             this.AddMarkupInfoVersionAsync(project_no, value, null);
         }
 
-        public void AddMarkupInfoVersionAsync(string project_no, BELRATODataModel.DataModel.MARKUP_INFO_VERSION value, object userState) {
+        public void AddMarkupInfoVersionAsync(string project_no, KCOMDataModel.DataModel.MARKUP_INFO_VERSION value, object userState) {
             if ((this.onBeginAddMarkupInfoVersionDelegate == null)) {
-                this.onBeginAddMarkupInfoVersionDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.BeginOperationDelegate(this.OnBeginAddMarkupInfoVersion);
+                this.onBeginAddMarkupInfoVersionDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia>.BeginOperationDelegate(this.OnBeginAddMarkupInfoVersion);
             }
             if ((this.onEndAddMarkupInfoVersionDelegate == null)) {
-                this.onEndAddMarkupInfoVersionDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.EndOperationDelegate(this.OnEndAddMarkupInfoVersion);
+                this.onEndAddMarkupInfoVersionDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia>.EndOperationDelegate(this.OnEndAddMarkupInfoVersion);
             }
             if ((this.onAddMarkupInfoVersionCompletedDelegate == null)) {
                 this.onAddMarkupInfoVersionCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnAddMarkupInfoVersionCompleted);
@@ -32,12 +30,12 @@ namespace BELRATO.ServiceTalbeNia
                         value}, this.onEndAddMarkupInfoVersionDelegate, this.onAddMarkupInfoVersionCompletedDelegate, userState);
         }
         
-        public bool AddMarkupData(string project_no, BELRATODataModel.DataModel.MARKUP_DATA value) {
+        public bool AddMarkupData(string project_no, KCOMDataModel.DataModel.MARKUP_DATA value) {
             return base.Channel.AddMarkupData(project_no, value);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginAddMarkupData(string project_no, BELRATODataModel.DataModel.MARKUP_DATA value, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginAddMarkupData(string project_no, KCOMDataModel.DataModel.MARKUP_DATA value, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAddMarkupData(project_no, value, callback, asyncState);
         }
         
@@ -48,7 +46,7 @@ namespace BELRATO.ServiceTalbeNia
         
         private System.IAsyncResult OnBeginAddMarkupData(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string project_no = ((string)(inValues[0]));
-            BELRATODataModel.DataModel.MARKUP_DATA value = ((BELRATODataModel.DataModel.MARKUP_DATA)(inValues[1]));
+            KCOMDataModel.DataModel.MARKUP_DATA value = ((KCOMDataModel.DataModel.MARKUP_DATA)(inValues[1]));
             return this.BeginAddMarkupData(project_no, value, callback, asyncState);
         }
         
@@ -60,21 +58,21 @@ namespace BELRATO.ServiceTalbeNia
         
         private void OnAddMarkupDataCompleted(object state) {
             if ((this.AddMarkupDataCompleted != null)) {
-                System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<ServiceTalbeNia>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTalbeNia>.InvokeAsyncCompletedEventArgs)(state));
                 this.AddMarkupDataCompleted(this, new AddMarkupDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
-        public void AddMarkupDataAsync(string project_no, BELRATODataModel.DataModel.MARKUP_DATA value) {
+        public void AddMarkupDataAsync(string project_no, KCOMDataModel.DataModel.MARKUP_DATA value) {
             this.AddMarkupDataAsync(project_no, value, null);
         }
 
-        public void AddMarkupDataAsync(string project_no, BELRATODataModel.DataModel.MARKUP_DATA value, object userState) {
+        public void AddMarkupDataAsync(string project_no, KCOMDataModel.DataModel.MARKUP_DATA value, object userState) {
             if ((this.onBeginAddMarkupDataDelegate == null)) {
-                this.onBeginAddMarkupDataDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.BeginOperationDelegate(this.OnBeginAddMarkupData);
+                this.onBeginAddMarkupDataDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia>.BeginOperationDelegate(this.OnBeginAddMarkupData);
             }
             if ((this.onEndAddMarkupDataDelegate == null)) {
-                this.onEndAddMarkupDataDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.EndOperationDelegate(this.OnEndAddMarkupData);
+                this.onEndAddMarkupDataDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia>.EndOperationDelegate(this.OnEndAddMarkupData);
             }
             if ((this.onAddMarkupDataCompletedDelegate == null)) {
                 this.onAddMarkupDataCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnAddMarkupDataCompleted);
@@ -112,7 +110,7 @@ namespace BELRATO.ServiceTalbeNia
         
         private void OnAvoidMarkupInfoCompleted(object state) {
             if ((this.AvoidMarkupInfoCompleted != null)) {
-                System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<ServiceTalbeNia>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTalbeNia>.InvokeAsyncCompletedEventArgs)(state));
                 this.AvoidMarkupInfoCompleted(this, new AvoidMarkupInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -123,10 +121,10 @@ namespace BELRATO.ServiceTalbeNia
 
         public void AvoidMarkupInfoAsync(string project_no, string _doc_id, object userState) {
             if ((this.onBeginAvoidMarkupInfoDelegate == null)) {
-                this.onBeginAvoidMarkupInfoDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.BeginOperationDelegate(this.OnBeginAvoidMarkupInfo);
+                this.onBeginAvoidMarkupInfoDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia>.BeginOperationDelegate(this.OnBeginAvoidMarkupInfo);
             }
             if ((this.onEndAvoidMarkupInfoDelegate == null)) {
-                this.onEndAvoidMarkupInfoDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.EndOperationDelegate(this.OnEndAvoidMarkupInfo);
+                this.onEndAvoidMarkupInfoDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia>.EndOperationDelegate(this.OnEndAvoidMarkupInfo);
             }
             if ((this.onAvoidMarkupInfoCompletedDelegate == null)) {
                 this.onAvoidMarkupInfoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnAvoidMarkupInfoCompleted);
@@ -136,12 +134,12 @@ namespace BELRATO.ServiceTalbeNia
                         _doc_id}, this.onEndAvoidMarkupInfoDelegate, this.onAvoidMarkupInfoCompletedDelegate, userState);
         }
         
-        public bool SaveMarkupInfo(string project_no, string _id, BELRATODataModel.DataModel.MARKUP_INFO value) {
+        public bool SaveMarkupInfo(string project_no, string _id, KCOMDataModel.DataModel.MARKUP_INFO value) {
             return base.Channel.SaveMarkupInfo(project_no, _id, value);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginSaveMarkupInfo(string project_no, string _id, BELRATODataModel.DataModel.MARKUP_INFO value, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginSaveMarkupInfo(string project_no, string _id, KCOMDataModel.DataModel.MARKUP_INFO value, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSaveMarkupInfo(project_no, _id, value, callback, asyncState);
         }
         
@@ -153,7 +151,7 @@ namespace BELRATO.ServiceTalbeNia
         private System.IAsyncResult OnBeginSaveMarkupInfo(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string project_no = ((string)(inValues[0]));
             string _id = ((string)(inValues[1]));
-            BELRATODataModel.DataModel.MARKUP_INFO value = ((BELRATODataModel.DataModel.MARKUP_INFO)(inValues[2]));
+            KCOMDataModel.DataModel.MARKUP_INFO value = ((KCOMDataModel.DataModel.MARKUP_INFO)(inValues[2]));
             return this.BeginSaveMarkupInfo(project_no, _id, value, callback, asyncState);
         }
         
@@ -165,21 +163,21 @@ namespace BELRATO.ServiceTalbeNia
         
         private void OnSaveMarkupInfoCompleted(object state) {
             if ((this.SaveMarkupInfoCompleted != null)) {
-                System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<ServiceTalbeNia>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTalbeNia>.InvokeAsyncCompletedEventArgs)(state));
                 this.SaveMarkupInfoCompleted(this, new SaveMarkupInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
-        public void SaveMarkupInfoAsync(string project_no, string _id, BELRATODataModel.DataModel.MARKUP_INFO value) {
+        public void SaveMarkupInfoAsync(string project_no, string _id, KCOMDataModel.DataModel.MARKUP_INFO value) {
             this.SaveMarkupInfoAsync(project_no, _id, value, null);
         }
 
-        public void SaveMarkupInfoAsync(string project_no, string _id, BELRATODataModel.DataModel.MARKUP_INFO value, object userState) {
+        public void SaveMarkupInfoAsync(string project_no, string _id, KCOMDataModel.DataModel.MARKUP_INFO value, object userState) {
             if ((this.onBeginSaveMarkupInfoDelegate == null)) {
-                this.onBeginSaveMarkupInfoDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.BeginOperationDelegate(this.OnBeginSaveMarkupInfo);
+                this.onBeginSaveMarkupInfoDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia>.BeginOperationDelegate(this.OnBeginSaveMarkupInfo);
             }
             if ((this.onEndSaveMarkupInfoDelegate == null)) {
-                this.onEndSaveMarkupInfoDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.EndOperationDelegate(this.OnEndSaveMarkupInfo);
+                this.onEndSaveMarkupInfoDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia>.EndOperationDelegate(this.OnEndSaveMarkupInfo);
             }
             if ((this.onSaveMarkupInfoCompletedDelegate == null)) {
                 this.onSaveMarkupInfoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSaveMarkupInfoCompleted);
@@ -190,7 +188,7 @@ namespace BELRATO.ServiceTalbeNia
                         value}, this.onEndSaveMarkupInfoDelegate, this.onSaveMarkupInfoCompletedDelegate, userState);
         }
         
-        public System.Collections.Generic.List<BELRATODataModel.DataModel.MARKUP_DATA> GetMarkupDataList(string project_no, string _versionid) {
+        public System.Collections.Generic.List<KCOMDataModel.DataModel.MARKUP_DATA> GetMarkupDataList(string project_no, string _versionid) {
             return base.Channel.GetMarkupDataList(project_no, _versionid);
         }
         
@@ -200,7 +198,7 @@ namespace BELRATO.ServiceTalbeNia
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.Collections.Generic.List<BELRATODataModel.DataModel.MARKUP_DATA> EndGetMarkupDataList(System.IAsyncResult result) {
+        public System.Collections.Generic.List<KCOMDataModel.DataModel.MARKUP_DATA> EndGetMarkupDataList(System.IAsyncResult result) {
             return base.Channel.EndGetMarkupDataList(result);
         }
         
@@ -211,14 +209,14 @@ namespace BELRATO.ServiceTalbeNia
         }
         
         private object[] OnEndGetMarkupDataList(System.IAsyncResult result) {
-            System.Collections.Generic.List<BELRATODataModel.DataModel.MARKUP_DATA> retVal = this.EndGetMarkupDataList(result);
+            System.Collections.Generic.List<KCOMDataModel.DataModel.MARKUP_DATA> retVal = this.EndGetMarkupDataList(result);
             return new object[] {
                     retVal};
         }
         
         private void OnGetMarkupDataListCompleted(object state) {
             if ((this.GetMarkupDataListCompleted != null)) {
-                System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<ServiceTalbeNia>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTalbeNia>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetMarkupDataListCompleted(this, new GetMarkupDataListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -229,10 +227,10 @@ namespace BELRATO.ServiceTalbeNia
 
         public void GetMarkupDataListAsync(string project_no, string _versionid, object userState) {
             if ((this.onBeginGetMarkupDataListDelegate == null)) {
-                this.onBeginGetMarkupDataListDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.BeginOperationDelegate(this.OnBeginGetMarkupDataList);
+                this.onBeginGetMarkupDataListDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia>.BeginOperationDelegate(this.OnBeginGetMarkupDataList);
             }
             if ((this.onEndGetMarkupDataListDelegate == null)) {
-                this.onEndGetMarkupDataListDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.EndOperationDelegate(this.OnEndGetMarkupDataList);
+                this.onEndGetMarkupDataListDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia>.EndOperationDelegate(this.OnEndGetMarkupDataList);
             }
             if ((this.onGetMarkupDataListCompletedDelegate == null)) {
                 this.onGetMarkupDataListCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetMarkupDataListCompleted);
@@ -272,7 +270,7 @@ namespace BELRATO.ServiceTalbeNia
         
         private void OnConsolidateCompleted(object state) {
             if ((this.ConsolidateCompleted != null)) {
-                System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<ServiceTalbeNia>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTalbeNia>.InvokeAsyncCompletedEventArgs)(state));
                 this.ConsolidateCompleted(this, new ConsolidateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -283,10 +281,10 @@ namespace BELRATO.ServiceTalbeNia
 
         public void ConsolidateAsync(string project_no, string _user_id, string _doc_id, System.Collections.Generic.List<IKCOM.MarkupInfoItem> markupInfoItems, object userState) {
             if ((this.onBeginConsolidateDelegate == null)) {
-                this.onBeginConsolidateDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.BeginOperationDelegate(this.OnBeginConsolidate);
+                this.onBeginConsolidateDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia>.BeginOperationDelegate(this.OnBeginConsolidate);
             }
             if ((this.onEndConsolidateDelegate == null)) {
-                this.onEndConsolidateDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.EndOperationDelegate(this.OnEndConsolidate);
+                this.onEndConsolidateDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia>.EndOperationDelegate(this.OnEndConsolidate);
             }
             if ((this.onConsolidateCompletedDelegate == null)) {
                 this.onConsolidateCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnConsolidateCompleted);
@@ -331,7 +329,7 @@ namespace BELRATO.ServiceTalbeNia
         
         private void OnConsolidateMergedPDFCompleted(object state) {
             if ((this.ConsolidateMergedPDFCompleted != null)) {
-                System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<ServiceTalbeNia>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTalbeNia>.InvokeAsyncCompletedEventArgs)(state));
                 this.ConsolidateMergedPDFCompleted(this, new ConsolidateMergedPDFCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -342,10 +340,10 @@ namespace BELRATO.ServiceTalbeNia
 
         public void ConsolidateMergedPDFAsync(string project_no, string _user_id, string _doc_id, System.Collections.Generic.List<IKCOM.MarkupInfoItem> markupInfoItems, string ProjectNo, string DocInfoID, string CreateUserID, object userState) {
             if ((this.onBeginConsolidateMergedPDFDelegate == null)) {
-                this.onBeginConsolidateMergedPDFDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.BeginOperationDelegate(this.OnBeginConsolidateMergedPDF);
+                this.onBeginConsolidateMergedPDFDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia>.BeginOperationDelegate(this.OnBeginConsolidateMergedPDF);
             }
             if ((this.onEndConsolidateMergedPDFDelegate == null)) {
-                this.onEndConsolidateMergedPDFDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.EndOperationDelegate(this.OnEndConsolidateMergedPDF);
+                this.onEndConsolidateMergedPDFDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia>.EndOperationDelegate(this.OnEndConsolidateMergedPDF);
             }
             if ((this.onConsolidateMergedPDFCompletedDelegate == null)) {
                 this.onConsolidateMergedPDFCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnConsolidateMergedPDFCompleted);
@@ -390,7 +388,7 @@ namespace BELRATO.ServiceTalbeNia
         
         private void OnTeamConsolidateCompleted(object state) {
             if ((this.TeamConsolidateCompleted != null)) {
-                System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<ServiceTalbeNia>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTalbeNia>.InvokeAsyncCompletedEventArgs)(state));
                 this.TeamConsolidateCompleted(this, new TeamConsolidateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -401,10 +399,10 @@ namespace BELRATO.ServiceTalbeNia
 
         public void TeamConsolidateAsync(string project_no, string _user_id, string _doc_id, System.Collections.Generic.List<IKCOM.MarkupInfoItem> markupInfoItems, object userState) {
             if ((this.onBeginTeamConsolidateDelegate == null)) {
-                this.onBeginTeamConsolidateDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.BeginOperationDelegate(this.OnBeginTeamConsolidate);
+                this.onBeginTeamConsolidateDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia>.BeginOperationDelegate(this.OnBeginTeamConsolidate);
             }
             if ((this.onEndTeamConsolidateDelegate == null)) {
-                this.onEndTeamConsolidateDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.EndOperationDelegate(this.OnEndTeamConsolidate);
+                this.onEndTeamConsolidateDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia>.EndOperationDelegate(this.OnEndTeamConsolidate);
             }
             if ((this.onTeamConsolidateCompletedDelegate == null)) {
                 this.onTeamConsolidateCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnTeamConsolidateCompleted);
@@ -416,7 +414,7 @@ namespace BELRATO.ServiceTalbeNia
                         markupInfoItems}, this.onEndTeamConsolidateDelegate, this.onTeamConsolidateCompletedDelegate, userState);
         }
         
-        public BELRATODataModel.DataModel.MEMBER GetMember(string project_no, string user_id) {
+        public KCOMDataModel.DataModel.MEMBER GetMember(string project_no, string user_id) {
             return base.Channel.GetMember(project_no, user_id);
         }
         
@@ -426,7 +424,7 @@ namespace BELRATO.ServiceTalbeNia
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public BELRATODataModel.DataModel.MEMBER EndGetMember(System.IAsyncResult result) {
+        public KCOMDataModel.DataModel.MEMBER EndGetMember(System.IAsyncResult result) {
             return base.Channel.EndGetMember(result);
         }
         
@@ -437,14 +435,14 @@ namespace BELRATO.ServiceTalbeNia
         }
         
         private object[] OnEndGetMember(System.IAsyncResult result) {
-            BELRATODataModel.DataModel.MEMBER retVal = this.EndGetMember(result);
+            KCOMDataModel.DataModel.MEMBER retVal = this.EndGetMember(result);
             return new object[] {
                     retVal};
         }
         
         private void OnGetMemberCompleted(object state) {
             if ((this.GetMemberCompleted != null)) {
-                System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<ServiceTalbeNia>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTalbeNia>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetMemberCompleted(this, new GetMemberCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -455,10 +453,10 @@ namespace BELRATO.ServiceTalbeNia
 
         public void GetMemberAsync(string project_no, string user_id, object userState) {
             if ((this.onBeginGetMemberDelegate == null)) {
-                this.onBeginGetMemberDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.BeginOperationDelegate(this.OnBeginGetMember);
+                this.onBeginGetMemberDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia>.BeginOperationDelegate(this.OnBeginGetMember);
             }
             if ((this.onEndGetMemberDelegate == null)) {
-                this.onEndGetMemberDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.EndOperationDelegate(this.OnEndGetMember);
+                this.onEndGetMemberDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia>.EndOperationDelegate(this.OnEndGetMember);
             }
             if ((this.onGetMemberCompletedDelegate == null)) {
                 this.onGetMemberCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetMemberCompleted);
@@ -468,7 +466,7 @@ namespace BELRATO.ServiceTalbeNia
                         user_id}, this.onEndGetMemberDelegate, this.onGetMemberCompletedDelegate, userState);
         }
         
-        public System.Collections.Generic.List<BELRATODataModel.DataModel.SYMBOL_PRIVATE> GetSymbolList(string user_id) {
+        public System.Collections.Generic.List<KCOMDataModel.DataModel.SYMBOL_PRIVATE> GetSymbolList(string user_id) {
             return base.Channel.GetSymbolList(user_id);
         }
         
@@ -478,7 +476,7 @@ namespace BELRATO.ServiceTalbeNia
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.Collections.Generic.List<BELRATODataModel.DataModel.SYMBOL_PRIVATE> EndGetSymbolList(System.IAsyncResult result) {
+        public System.Collections.Generic.List<KCOMDataModel.DataModel.SYMBOL_PRIVATE> EndGetSymbolList(System.IAsyncResult result) {
             return base.Channel.EndGetSymbolList(result);
         }
         
@@ -488,14 +486,14 @@ namespace BELRATO.ServiceTalbeNia
         }
         
         private object[] OnEndGetSymbolList(System.IAsyncResult result) {
-            System.Collections.Generic.List<BELRATODataModel.DataModel.SYMBOL_PRIVATE> retVal = this.EndGetSymbolList(result);
+            System.Collections.Generic.List<KCOMDataModel.DataModel.SYMBOL_PRIVATE> retVal = this.EndGetSymbolList(result);
             return new object[] {
                     retVal};
         }
         
         private void OnGetSymbolListCompleted(object state) {
             if ((this.GetSymbolListCompleted != null)) {
-                System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<ServiceTalbeNia>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceTalbeNia>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetSymbolListCompleted(this, new GetSymbolListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -506,10 +504,10 @@ namespace BELRATO.ServiceTalbeNia
 
         public void GetSymbolListAsync(string user_id, object userState) {
             if ((this.onBeginGetSymbolListDelegate == null)) {
-                this.onBeginGetSymbolListDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.BeginOperationDelegate(this.OnBeginGetSymbolList);
+                this.onBeginGetSymbolListDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia>.BeginOperationDelegate(this.OnBeginGetSymbolList);
             }
             if ((this.onEndGetSymbolListDelegate == null)) {
-                this.onEndGetSymbolListDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia.ServiceTalbeNia>.EndOperationDelegate(this.OnEndGetSymbolList);
+                this.onEndGetSymbolListDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia>.EndOperationDelegate(this.OnEndGetSymbolList);
             }
             if ((this.onGetSymbolListCompletedDelegate == null)) {
                 this.onGetSymbolListCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetSymbolListCompleted);

@@ -51,7 +51,7 @@ namespace BELRATO.ServiceTalbeNia {
             base.InvokeAsync(this.onBeginGetPublicSymbolDeptListDelegate, null, this.onEndGetPublicSymbolDeptListDelegate, this.onGetPublicSymbolDeptListCompletedDelegate, userState);
         }
         
-        public System.Collections.Generic.List<BELRATODataModel.DataModel.SYMBOL_PUBLIC> GetPublicSymbolList(string dept) {
+        public System.Collections.Generic.List<KCOMDataModel.DataModel.SYMBOL_PUBLIC> GetPublicSymbolList(string dept) {
             return base.Channel.GetPublicSymbolList(dept);
         }
         
@@ -61,7 +61,7 @@ namespace BELRATO.ServiceTalbeNia {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.Collections.Generic.List<BELRATODataModel.DataModel.SYMBOL_PUBLIC> EndGetPublicSymbolList(System.IAsyncResult result) {
+        public System.Collections.Generic.List<KCOMDataModel.DataModel.SYMBOL_PUBLIC> EndGetPublicSymbolList(System.IAsyncResult result) {
             return base.Channel.EndGetPublicSymbolList(result);
         }
         
@@ -80,7 +80,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// the result at index 0. A null list from the service passes through as a null element.
         /// </summary>
         private object[] OnEndGetPublicSymbolList(System.IAsyncResult result) {
-            System.Collections.Generic.List<BELRATODataModel.DataModel.SYMBOL_PUBLIC> retVal = this.EndGetPublicSymbolList(result);
+            System.Collections.Generic.List<KCOMDataModel.DataModel.SYMBOL_PUBLIC> retVal = this.EndGetPublicSymbolList(result);
             return new object[] {
                     retVal};
         }
@@ -357,7 +357,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// Blocking call: it waits on the channel until the service replies or the binding's send
         /// timeout passes. On the UI thread it freezes the window for that time.
         /// </summary>
-        public System.Collections.Generic.List<BELRATODataModel.DataModel.DOCUMENT_ITEM> GetPreRevSelect(string project_no, string doc_no, string current_rev) {
+        public System.Collections.Generic.List<KCOMDataModel.DataModel.DOCUMENT_ITEM> GetPreRevSelect(string project_no, string doc_no, string current_rev) {
             return base.Channel.GetPreRevSelect(project_no, doc_no, current_rev);
         }
         
@@ -367,7 +367,7 @@ namespace BELRATO.ServiceTalbeNia {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.Collections.Generic.List<BELRATODataModel.DataModel.DOCUMENT_ITEM> EndGetPreRevSelect(System.IAsyncResult result) {
+        public System.Collections.Generic.List<KCOMDataModel.DataModel.DOCUMENT_ITEM> EndGetPreRevSelect(System.IAsyncResult result) {
             return base.Channel.EndGetPreRevSelect(result);
         }
         
@@ -383,7 +383,7 @@ namespace BELRATO.ServiceTalbeNia {
         }
         
         private object[] OnEndGetPreRevSelect(System.IAsyncResult result) {
-            System.Collections.Generic.List<BELRATODataModel.DataModel.DOCUMENT_ITEM> retVal = this.EndGetPreRevSelect(result);
+            System.Collections.Generic.List<KCOMDataModel.DataModel.DOCUMENT_ITEM> retVal = this.EndGetPreRevSelect(result);
             return new object[] {
                     retVal};
         }
@@ -421,7 +421,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// <summary>
         /// Blocking call returning one DOCINFO; a null from the service is handed back as is.
         /// </summary>
-        public BELRATODataModel.DataModel.DOCINFO GetDocInfoOneSelect(string project_no, string doc_id) {
+        public KCOMDataModel.DataModel.DOCINFO GetDocInfoOneSelect(string project_no, string doc_id) {
             return base.Channel.GetDocInfoOneSelect(project_no, doc_id);
         }
         
@@ -431,7 +431,7 @@ namespace BELRATO.ServiceTalbeNia {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public BELRATODataModel.DataModel.DOCINFO EndGetDocInfoOneSelect(System.IAsyncResult result) {
+        public KCOMDataModel.DataModel.DOCINFO EndGetDocInfoOneSelect(System.IAsyncResult result) {
             return base.Channel.EndGetDocInfoOneSelect(result);
         }
         
@@ -446,7 +446,7 @@ namespace BELRATO.ServiceTalbeNia {
         }
         
         private object[] OnEndGetDocInfoOneSelect(System.IAsyncResult result) {
-            BELRATODataModel.DataModel.DOCINFO retVal = this.EndGetDocInfoOneSelect(result);
+            KCOMDataModel.DataModel.DOCINFO retVal = this.EndGetDocInfoOneSelect(result);
             return new object[] {
                     retVal};
         }
@@ -548,12 +548,12 @@ namespace BELRATO.ServiceTalbeNia {
         /// Returns the service's bool result for the message. A transport or service failure throws
         /// instead of returning false.
         /// </summary>
-        public bool AddMessage(string project_no, BELRATODataModel.DataModel.TALK value) {
+        public bool AddMessage(string project_no, KCOMDataModel.DataModel.TALK value) {
             return base.Channel.AddMessage(project_no, value);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginAddMessage(string project_no, BELRATODataModel.DataModel.TALK value, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginAddMessage(string project_no, KCOMDataModel.DataModel.TALK value, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAddMessage(project_no, value, callback, asyncState);
         }
         
@@ -568,7 +568,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// </summary>
         private System.IAsyncResult OnBeginAddMessage(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string project_no = ((string)(inValues[0]));
-            BELRATODataModel.DataModel.TALK value = ((BELRATODataModel.DataModel.TALK)(inValues[1]));
+            KCOMDataModel.DataModel.TALK value = ((KCOMDataModel.DataModel.TALK)(inValues[1]));
             return this.BeginAddMessage(project_no, value, callback, asyncState);
         }
         
@@ -588,14 +588,14 @@ namespace BELRATO.ServiceTalbeNia {
             }
         }
         
-        public void AddMessageAsync(string project_no, BELRATODataModel.DataModel.TALK value) {
+        public void AddMessageAsync(string project_no, KCOMDataModel.DataModel.TALK value) {
             this.AddMessageAsync(project_no, value, null);
         }
         
         /// <summary>
         /// project_no must come first and the TALK second in the array, matching OnBeginAddMessage.
         /// </summary>
-        public void AddMessageAsync(string project_no, BELRATODataModel.DataModel.TALK value, object userState) {
+        public void AddMessageAsync(string project_no, KCOMDataModel.DataModel.TALK value, object userState) {
             if ((this.onBeginAddMessageDelegate == null)) {
                 this.onBeginAddMessageDelegate = new System.ServiceModel.ClientBase<ServiceTalbeNia>.BeginOperationDelegate(this.OnBeginAddMessage);
             }
@@ -610,7 +610,7 @@ namespace BELRATO.ServiceTalbeNia {
                         value}, this.onEndAddMessageDelegate, this.onAddMessageCompletedDelegate, userState);
         }
         
-        public System.Collections.Generic.List<BELRATODataModel.DataModel.TALK> GetMessage(string project_no, string doc_id) {
+        public System.Collections.Generic.List<KCOMDataModel.DataModel.TALK> GetMessage(string project_no, string doc_id) {
             return base.Channel.GetMessage(project_no, doc_id);
         }
         
@@ -620,7 +620,7 @@ namespace BELRATO.ServiceTalbeNia {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.Collections.Generic.List<BELRATODataModel.DataModel.TALK> EndGetMessage(System.IAsyncResult result) {
+        public System.Collections.Generic.List<KCOMDataModel.DataModel.TALK> EndGetMessage(System.IAsyncResult result) {
             return base.Channel.EndGetMessage(result);
         }
         
@@ -634,7 +634,7 @@ namespace BELRATO.ServiceTalbeNia {
         }
         
         private object[] OnEndGetMessage(System.IAsyncResult result) {
-            System.Collections.Generic.List<BELRATODataModel.DataModel.TALK> retVal = this.EndGetMessage(result);
+            System.Collections.Generic.List<KCOMDataModel.DataModel.TALK> retVal = this.EndGetMessage(result);
             return new object[] {
                     retVal};
         }
@@ -672,7 +672,7 @@ namespace BELRATO.ServiceTalbeNia {
         /// <summary>
         /// Blocking call that returns a DOCINFO looked up by project_no and docinfo_id.
         /// </summary>
-        public BELRATODataModel.DataModel.DOCINFO FinalPDF_GetDocinfo(string project_no, string docinfo_id) {
+        public KCOMDataModel.DataModel.DOCINFO FinalPDF_GetDocinfo(string project_no, string docinfo_id) {
             return base.Channel.FinalPDF_GetDocinfo(project_no, docinfo_id);
         }
         
@@ -682,7 +682,7 @@ namespace BELRATO.ServiceTalbeNia {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public BELRATODataModel.DataModel.DOCINFO EndFinalPDF_GetDocinfo(System.IAsyncResult result) {
+        public KCOMDataModel.DataModel.DOCINFO EndFinalPDF_GetDocinfo(System.IAsyncResult result) {
             return base.Channel.EndFinalPDF_GetDocinfo(result);
         }
         
