@@ -61,7 +61,7 @@ namespace MarkupToPDF.Serialize.Core
             }
         }
 
-        public static async Task<string> UnCompressStringAsync(string str, CancellationToken? cts)
+        public static async Task<string> UnCompressStringAsync(string str, CancellationToken? cts = null)
         {
             //去除兼容用的前缀
             str = str.Replace("|DZ|", "");
@@ -111,7 +111,7 @@ namespace MarkupToPDF.Serialize.Core
             string json_stamp = sr.ReadToEnd();
             // Every occurrence of the "dordalin" placeholder is replaced by the configured site
             // name; an empty setting removes the placeholder.
-            json_stamp = json_stamp.Replace("dordalin", Common.GetConfigString("Site", "NAME", ""));
+            json_stamp = json_stamp.Replace("dordalin", CommonLib.Common.GetConfigString("Site", "NAME", ""));
             return json_stamp;
         }
 

@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.Windows;
+
+namespace MarkupToPDF.Controls.Polygon
+{
+    /// <summary>
+    /// The points of one stroke of a freehand markup.
+    /// </summary>
+    [DataContract]
+    public class StylusPointSet
+    {
+        [DataMember]
+        public List<Point> pointSet { get; set; } = new List<Point>();
+    }
+}
