@@ -1,4 +1,3 @@
-using CommonLib;
 using Xunit;
 
 namespace BELRATO.Tests
@@ -11,21 +10,21 @@ namespace BELRATO.Tests
         [Fact]
         public void AKeyThatIsThereIsRead()
         {
-            Assert.Equal("true", Common.GetConfigString("COMMON", "IsDocumentHistory", "false"));
+            Assert.Equal("true", CommonLib.Common.GetConfigString("COMMON", "IsDocumentHistory", "false"));
         }
 
         [Fact]
         public void AMissingKeyOrSectionGivesTheDefault()
         {
-            Assert.Equal("x", Common.GetConfigString("COMMON", "NoSuchKey", "x"));
-            Assert.Equal("y", Common.GetConfigString("NoSuchSection", "URL", "y"));
+            Assert.Equal("x", CommonLib.Common.GetConfigString("COMMON", "NoSuchKey", "x"));
+            Assert.Equal("y", CommonLib.Common.GetConfigString("NoSuchSection", "URL", "y"));
         }
 
         [Fact]
         public void AnExternalUserReadsTheExternalSectionThenTheCommonOne()
         {
-            Assert.StartsWith("http://localhost", Common.GetConfigString("BaseClientAddress", "URL", "", true));
-            Assert.Equal("true", Common.GetConfigString("COMMON", "IsDocumentHistory", "false", true));
+            Assert.StartsWith("http://localhost", CommonLib.Common.GetConfigString("BaseClientAddress", "URL", "", true));
+            Assert.Equal("true", CommonLib.Common.GetConfigString("COMMON", "IsDocumentHistory", "false", true));
         }
     }
 }

@@ -1,7 +1,6 @@
 using CommonLib;
 using IKCOM;
 using BELRATO.Common;
-using BELRATO.Common.Mode;
 using BELRATO.PageManager;
 using BELRATO.Views;
 using log4net;
@@ -18,7 +17,6 @@ using System.Windows;
 using System.Windows.Input;
 using System.Windows.Resources;
 using System.Windows.Threading;
-using static BELRATO.Common.BelratoUtils;
 
 namespace BELRATO
 {

@@ -4,7 +4,6 @@ namespace BELRATO
     using BELRATO.Controls;
     using MarkupToPDF.Common;
     using MarkupToPDF.Controls.Parsing;
-    using MarkupToPDF.Controls.TextBlock;
     using System.Data;
     using System.Linq;
     using System.Windows;

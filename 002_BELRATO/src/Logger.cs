@@ -6,7 +6,7 @@ namespace BELRATO
 {
     class Logger
     {
-        public static void sendReqLog(string name, string text, int Loglevel)
+        public static void sendReqLog(string name, string text, int Loglevel = 1)
         {
             try {
                 var level = Properties.Settings.Default.loglevel;
@@ -23,7 +23,7 @@ namespace BELRATO
 
         }
 
-        public static void sendResLog(string name, string text, int Loglevel)
+        public static void sendResLog(string name, string text, int Loglevel = 1)
         {
             try {
                 var level = Properties.Settings.Default.loglevel;

@@ -10,7 +10,6 @@ using BELRATO.Views;
 using Telerik.Windows.Controls;
 using Svg2Xaml;
 using System.Windows.Media;
-using KCOM.SignalR;
 using MarkupToPDF.Common;
 using Telerik.Windows.Controls.GridView;
 

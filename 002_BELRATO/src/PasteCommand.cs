@@ -64,7 +64,7 @@ namespace BELRATO
                         // Each segment is split at the symbol marker. The first part is the markup
                         // text, and an optional second part becomes the SymbolID.
                         data2 = parse.Split(delimiterChars2, StringSplitOptions.RemoveEmptyEntries);
-                        var item = await MarkupParser.ParseExAsync(ViewerDataModel.Instance.CancellationToken(), App.ViewInfo.ProjectNO, data2[0], ViewerDataModel.Instance.MarkupControls_USER, "#FFFF0000");
+                        var item = await MarkupParser.ParseExAsync(ViewerDataModel.Instance.CancellationToken(), App.ViewInfo.ProjectNO, data2[0], ViewerDataModel.Instance.MarkupControls_USER, "#FFFF0000", "");
 
 
                         (item as CommentUserInfo).CommentID = Commons.shortGuid();

@@ -1,5 +1,4 @@
 using BELRATO.Common;
-using BELRATO.Utility;
 using log4net;
 using MarkupToPDF.Common;
 using MarkupToPDF.Controls.Parsing;
@@ -14,10 +13,7 @@ using System.Web;
 using System.Windows;
 using System.Xml;
 using Telerik.Windows.Controls;
-using Telerik.Windows.Controls.DragDrop;
 using Telerik.Windows.Controls.GridView;
-using Telerik.Windows.Controls.Layout.Grid;
-using Telerik.Windows.Controls.Navigation;
 
 namespace BELRATO
 {

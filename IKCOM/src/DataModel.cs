@@ -39,6 +39,7 @@ namespace KCOMDataModel.DataModel
         [DataMember] public string DATA { get; set; }
         [DataMember] public int DATA_TYPE { get; set; }
         [DataMember] public string MARKUPINFO_VERSION_ID { get; set; }
+        [DataMember] public string SYMBOL_ID { get; set; }
     }
 
     [DataContract]

@@ -75,6 +75,7 @@ namespace IKCOM
         [DataMember] public int PageNumber { get; set; }
         [DataMember] public string Data { get; set; }
         [DataMember] public int Data_Type { get; set; }
+        [DataMember] public string Symbol_ID { get; set; }
     }
 
     [DataContract]

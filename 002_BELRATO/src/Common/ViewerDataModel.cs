@@ -9,7 +9,6 @@ using System.Windows.Media;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
 using System.ComponentModel;
-using BELRATO.Common.Model;
 using Telerik.Windows.Controls;
 using System.IO;
 using System.Windows.Media.Imaging;

@@ -1,6 +1,5 @@
 using IKCOM;
 using BELRATO.Common;
-using KCOM.ViewModels;
 using BELRATO.Views;
 using KCOMDataModel.DataModel;
 using System;
@@ -870,6 +869,85 @@ namespace BELRATO.Controls
         }
 
         #endregion
+
+        /// <summary>
+        /// Open marks the row open and shows the choice in bold red.
+        /// </summary>
+        private void Radio_Open_Checked(object sender, RoutedEventArgs e)
+        {
+            var radio = e.Source as RadioButton;
+            var row = radio.DataContext as Customer;
+            radio.Foreground = Brushes.Red;
+            radio.FontWeight = FontWeights.Bold;
+            row.STATUS = "False";
+            row._STATUS = "Open";
+            row.STATUS_ = "True";
+        }
+
+        /// <summary>
+        /// Close marks the row closed and asks for its status description; CheckPop_Closed takes
+        /// the answer.
+        /// </summary>
+        private void Radio_Close_Checked(object sender, RoutedEventArgs e)
+        {
+            var radio = e.Source as RadioButton;
+            var row = radio.DataContext as Customer;
+            radio.Foreground = Brushes.Red;
+            radio.FontWeight = FontWeights.Bold;
+            row.STATUS = "True";
+            row._STATUS = "Close";
+            row.STATUS_ = "False";
+            if (!isCheck_Status && IsLoaded)
+            {
+                isCheck_Status = true;
+                Select_StatusID = row.ID;
+                var window = new RadWindow
+                {
+                    Header = "Status",
+                    Content = new CheckList_Status(),
+                    Owner = mainWindow,
+                    ResizeMode = ResizeMode.NoResize,
+                    WindowStartupLocation = WindowStartupLocation.CenterScreen
+                };
+                window.Closed += CheckPop_Closed;
+                window.ShowDialog();
+            }
+        }
+
+        /// <summary>
+        /// Writes the rows as shown to a CSV file the user picks.
+        /// </summary>
+        private void ExportEvent(object sender, RoutedEventArgs e)
+        {
+            var dialog = new SWF.SaveFileDialog { Filter = "CSV (*.csv)|*.csv", FileName = "CheckList.csv" };
+            if (dialog.ShowDialog() != SWF.DialogResult.OK)
+            {
+                return;
+            }
+            Func<string, string> cell = text => "\"" + (text ?? "").Replace("\"", "\"\"") + "\"";
+            var lines = new List<string> { "Rev,Page,To Do List,Status,Status Description,Vendor,Remark,Reply" };
+            lines.AddRange(tb.Items.Cast<Customer>().Select(c => string.Join(",", cell(c.REVISION), c.PAGENUMBER, cell(c.TODOLIST), cell(c._STATUS), cell(c.STATUS_DESC), cell(c.VENDOR), cell(c.REMARK), cell(c.REPLY))));
+            File.WriteAllLines(dialog.FileName, lines, System.Text.Encoding.UTF8);
+        }
+
+        /// <summary>
+        /// A double click on a row's image shows it large.
+        /// </summary>
+        private void mousedownOnImage(object sender, MouseButtonEventArgs e)
+        {
+            var image = e.OriginalSource as Image;
+            if (e.ClickCount == 2 && image != null && image.DataContext is Customer)
+            {
+                new Window
+                {
+                    Title = "Image",
+                    Content = new CommantImage(image),
+                    Owner = mainWindow,
+                    SizeToContent = SizeToContent.WidthAndHeight,
+                    WindowStartupLocation = WindowStartupLocation.CenterOwner
+                }.Show();
+            }
+        }
 
         private void Radio_Unchecked(object sender, RoutedEventArgs e)
         {

@@ -11,8 +11,6 @@ using System.Windows.Input;
 using BELRATO.ServiceTalbeNia;
 using System.Windows.Threading;
 using Telerik.Windows.Controls;
-using Telerik.Windows.Media.Imaging;
-using BELRATO.Common.Print_Common;
 
 namespace BELRATO.Controls
 {

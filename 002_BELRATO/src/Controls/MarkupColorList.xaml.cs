@@ -1,6 +1,7 @@
 using IKCOM;
 using BELRATO.Common;
 using BELRATO.Common.Converter;
+using MarkupToPDF.Controls.Common.ValueConverter;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;

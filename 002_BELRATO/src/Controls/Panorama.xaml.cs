@@ -5,9 +5,6 @@ using System.Collections.ObjectModel;
 using System.Windows.Input;
 using Telerik.Windows.Controls;
 using System.Windows.Interop;
-using Telerik.Windows.Controls.DragDrop;
-using Markup.ToPDF;
-using BELRATO.Common.Print_Common;
 
 namespace BELRATO.Controls
 {

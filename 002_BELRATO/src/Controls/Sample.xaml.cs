@@ -955,7 +955,7 @@ namespace BELRATO.Controls
         /// Keeps the small markup list in step with one edit. The list is filled lazily, the edit
         /// is applied, and then the type, user and page filters are re-applied.
         /// </summary>
-        public void MarkupListUpdate(MarkupParser.MarkupReturn res, MarkupToPDF.Common.Event_Type eventType, string CommentID, IKCOM.MarkupInfoItem item)
+        public void MarkupListUpdate(MarkupParser.MarkupReturn res, MarkupToPDF.Common.Event_Type eventType, string CommentID = null, IKCOM.MarkupInfoItem item = null)
         {
             if (MarkupInfoSmallList.Count == 0)
             {

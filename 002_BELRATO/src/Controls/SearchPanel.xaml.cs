@@ -12,7 +12,6 @@ using System.Windows.Markup;
 using System.Windows.Shapes;
 using System.Windows.Threading;
 using Telerik.Windows.Controls;
-using Telerik.Windows.Media.Imaging;
 
 namespace BELRATO.Controls
 {

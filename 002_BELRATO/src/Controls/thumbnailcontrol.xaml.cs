@@ -1,8 +1,6 @@
 using IKCOM;
 using BELRATO.Common;
-using KCOM.Properties;
 using KCOMDataModel.DataModel;
-using NorbeTro.KCOM.Services;
 using System.Windows;
 using System.Windows.Controls;
 using Telerik.Windows.Controls;

@@ -65,7 +65,7 @@ namespace BELRATO.Events
                 List<MARKUP_DATA> ml_markupdata = new List<MARKUP_DATA>();
 
                 //마크업에 해당하는 markup데이터 리스트를 가져와서.. MARKUPITEMEX -> MARKUP_DATA 변환
-                BELRATO.Common.ViewerDataModel.Instance.MarkupList_USER.Where(d => d.MarkupInfoID == UserState.MarkupInfoID).ToList().GroupBy(p => p.ID).Select(g => g.First()).ToList().ForEach(value =>
+                BELRATO.Common.ViewerDataModel.Instance.MyMarkupList.Where(d => d.MarkupInfoID == UserState.MarkupInfoID).ToList().GroupBy(p => p.ID).Select(g => g.First()).ToList().ForEach(value =>
                 {
                     ml_markupdata.Add(new MARKUP_DATA
                     {
@@ -85,7 +85,7 @@ namespace BELRATO.Events
                 Logger.sendResLog("GetMarkupDataListperPage", BELRATO.Common.ViewerDataModel.Instance.SystemMain.dzMainMenu.BaseClient.SaveMarkupData(UserState, Project_No, document_id, user_id, ml_markupdata).ToString(), 1);
 
                 // The temp file is removed only after the server save returns.
-                temp.Remove();
+                TempFile.Remove();
             }
             catch (System.Exception ex)
             {

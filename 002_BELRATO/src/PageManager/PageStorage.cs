@@ -240,13 +240,11 @@ namespace BELRATO.PageManager
             {
 
                 var page = fileItems.Where(x => x.PageNo == PageNo).ToList();
-                if (page.Count > 0)
+                // A cached page whose file is gone is downloaded again below.
+                if (page.Count > 0 && File.Exists(page.First().LocalFilePath))
                 {
                     Debug.WriteLine("DownloadPageAsync fileItems");
                     result = page.First();
-
-                    if (!File.Exists(result.LocalFilePath))
-                       result= await DownloadPageAsync(PageNo, cts);
                 }
                 else
                 {

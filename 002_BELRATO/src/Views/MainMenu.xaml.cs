@@ -13,17 +13,14 @@ using IKCOM;
 using BELRATO.Common;
 using BELRATO.Controls;
 using BELRATO.ServiceTalbeNia;
-using BELRATO.Views.Delegations;
 using KCOMDataModel.DataModel;
 using log4net;
 using MarkupToPDF;
 using MarkupToPDF.Common;
-using MarkupToPDF.Controls.Markups;
 using MarkupToPDF.Controls.Parsing;
 using Microsoft.AspNet.SignalR.Client;
 using Telerik.Windows;
 using Telerik.Windows.Controls;
-using Telerik.Windows.Controls.Input;
 
 namespace BELRATO.Views
 {
@@ -102,7 +99,7 @@ namespace BELRATO.Views
                     {
                         // ParseExAsync adds the parsed control to MarkupControls_Sync, so the
                         // returned value is not needed here.
-                        CommentUserInfo control = await MarkupParser.ParseExAsync(ViewerDataModel.Instance.CancellationToken(), App.ViewInfo.ProjectNO, markupitem.Data,
+                        var control = await MarkupParser.ParseExAsync(ViewerDataModel.Instance.CancellationToken(), App.ViewInfo.ProjectNO, markupitem.Data,
                             ViewerDataModel.Instance.MarkupControls_Sync, item.DisplayColor,"", item.MarkupInfoID);
                     }
 
@@ -218,8 +215,8 @@ namespace BELRATO.Views
                                 List<MarkupItemEx> markupList = BELRATO.Common.ViewerDataModel.Instance.MyMarkupList.Where(d => d.PageNumber == pageNavigator.CurrentPage.PageNumber && d.MarkupInfoID == item.MarkupInfoID).ToList();
                                 foreach (MarkupItemEx markup in markupList)
                                 {
-                                    CommentUserInfo control = await MarkupParser.ParseExAsync(ViewerDataModel.Instance.CancellationToken(), App.ViewInfo.ProjectNO, markup.Data,
-                                       BELRATO.Common.ViewerDataModel.Instance.MarkupControls_USER, item.DisplayColor, "", item.MarkupInfoID, id: markup.ID);
+                                    var control = await MarkupParser.ParseExAsync(ViewerDataModel.Instance.CancellationToken(), App.ViewInfo.ProjectNO, markup.Data,
+                                       BELRATO.Common.ViewerDataModel.Instance.MarkupControls_USER, item.DisplayColor, "", item.MarkupInfoID, commentId: markup.ID);
                                 }
                             }
                             // The query runs again so that controls added by the parse above are
@@ -242,8 +239,8 @@ namespace BELRATO.Views
                                 List<MarkupItemEx> markupList = ViewerDataModel.Instance.MarkupList_Pre.Where(d => d.PageNumber == pageNavigator.CurrentPage.PageNumber && d.MarkupInfoID == item.MarkupInfoID).ToList();
                                 foreach (MarkupItemEx markup in markupList)
                                 {
-                                    CommentUserInfo control = await MarkupParser.ParseExAsync(ViewerDataModel.Instance.CancellationToken(), App.ViewInfo.ProjectNO, markup.Data,
-                                       ViewerDataModel.Instance.MarkupControls, item.DisplayColor, "", item.MarkupInfoID, id: markup.ID);
+                                    var control = await MarkupParser.ParseExAsync(ViewerDataModel.Instance.CancellationToken(), App.ViewInfo.ProjectNO, markup.Data,
+                                       ViewerDataModel.Instance.MarkupControls, item.DisplayColor, "", item.MarkupInfoID, commentId: markup.ID);
                                 }
                             }
                             controls = ViewerDataModel.Instance.MarkupControls.Where(d => d.MarkupInfoID == item.MarkupInfoID).ToList();

@@ -6,6 +6,7 @@ using System.Windows.Data;
 using System.Windows.Media;
 using BELRATO.Common;
 using MarkupToPDF.Controls.Common;
+using MarkupToPDF.Controls.Common.ValueConverter;
 using MarkupToPDF.Common;
 using IKCOM;
 using System.Windows.Automation.Peers;

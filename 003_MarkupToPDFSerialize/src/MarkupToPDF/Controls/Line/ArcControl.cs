@@ -20,8 +20,17 @@ namespace MarkupToPDF.Controls.Line
             ControlType = ControlType.Arc;
         }
 
+        /// <summary>
+        /// PointSet, when it holds start, middle and end, places the arc.
+        /// </summary>
         protected Geometry Arc()
         {
+            if (PointSet.Count == 3)
+            {
+                StartPoint = PointSet[0];
+                MidPoint = PointSet[1];
+                EndPoint = PointSet[2];
+            }
             var figure = new PathFigure { StartPoint = StartPoint };
             figure.Segments.Add(new QuadraticBezierSegment(MidPoint, EndPoint, true));
             return new PathGeometry(new[] { figure });

@@ -20,7 +20,7 @@ namespace MarkupToPDF.Controls.Line
         protected override Geometry CreateGeometry()
         {
             var line = base.CreateGeometry();
-            return LineStyleSet == LineStyleSet.ArrowLine ? WithArrowHead(line, StartPoint, EndPoint) : line;
+            return LineStyleSet == LineStyleSet.ArrowLine ? WithArrowHead(line, PointSet[0], PointSet[PointSet.Count - 1]) : line;
         }
 
         public static LineControl FromString(string str, SolidColorBrush brush, string sProjectNo)

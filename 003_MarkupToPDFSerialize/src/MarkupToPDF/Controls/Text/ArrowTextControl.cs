@@ -61,8 +61,17 @@ namespace MarkupToPDF.Controls.Text
             return WithArrowHead(new PathGeometry(new[] { figure }), points[points.Length - 2], StartPoint);
         }
 
+        /// <summary>
+        /// PointSet's first three points, when it has them, are the arrow's start, bend and box.
+        /// </summary>
         public override void UpdateControl()
         {
+            if (PointSet.Count >= 3)
+            {
+                StartPoint = PointSet[0];
+                MidPoint = PointSet[1];
+                EndPoint = PointSet[2];
+            }
             PointSet = new List<Point> { StartPoint, MidPoint, EndPoint, new Point(EndPoint.X + BoxWidth, EndPoint.Y + BoxHeight) };
             base.UpdateControl();
             if (Base_TextBox == null)

@@ -47,8 +47,15 @@ namespace MarkupToPDF.Controls.Text
             base.OnApplyTemplate();
         }
 
+        /// <summary>
+        /// The box is placed at PointSet's first point when it has one.
+        /// </summary>
         public override void UpdateControl()
         {
+            if (PointSet.Count > 0)
+            {
+                StartPoint = PointSet[0];
+            }
             PointSet = new List<Point> { StartPoint, new Point(StartPoint.X, StartPoint.Y + BoxH), new Point(StartPoint.X + BoxW, StartPoint.Y + BoxH), new Point(StartPoint.X + BoxW, StartPoint.Y) };
             EndPoint = PointSet[2];
             Canvas.SetLeft(this, StartPoint.X);

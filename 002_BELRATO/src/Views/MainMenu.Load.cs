@@ -1,0 +1,394 @@
+using BELRATO.Common;
+using BELRATO.Controls;
+using BELRATO.PageManager;
+using BELRATO.ServiceTalbeNia;
+using IKCOM;
+using KCOMDataModel.DataModel;
+using MarkupToPDF.Common;
+using MarkupToPDF.Controls.Common;
+using MarkupToPDF.Controls.Parsing;
+using MarkupToPDF.Controls.Polygon;
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows;
+
+namespace BELRATO.Views
+{
+    public enum MouseHandlingMode
+    {
+        None,
+        CheckList
+    }
+
+    /// <summary>
+    /// The document's load chain, its pages and the markup sets shown on them.
+    /// </summary>
+    public partial class MainMenu
+    {
+        #region fields
+        public ServiceTalbeNiaClient BaseClient;
+        public KcomService.ServiceTalbeNiaClient BaseTaskClient;
+        public ViewInfo _ViewInfo;
+        public DOCUMENT_ITEM _DocItem;
+        public DocumentSet CurrentDoc;
+        public MEMBER userData;
+
+        /// <summary>
+        /// The user's own markup set made for this document when the server has none yet.
+        /// </summary>
+        public MarkupInfoItem PreviewUserMarkupInfoItem;
+        public MouseHandlingMode mouseHandlingMode = MouseHandlingMode.None;
+        public string symbolname;
+        public bool symbolsvg;
+        public bool symbolpng;
+        private DataSaveTask dataSaveTask;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+        #endregion
+
+        public MainMenu()
+        {
+            InitializeComponent();
+            if (App.IsDesignMode) return;
+            App.splashString(ISplashMessage.MAINMENU_0);
+            DataContext = ViewerDataModel.Instance;
+
+            BaseClient = new ServiceTalbeNiaClient(App._binding, App._EndPoint);
+            BaseTaskClient = new KcomService.ServiceTalbeNiaClient(App._binding, App._EndPoint);
+            BaseClient.GetSystemDataCompleted += BaseClient_GetSystemDataCompleted;
+            BaseClient.GetConversionStateCompleted += BaseClient_GetConversionStateCompleted;
+            BaseClient.GetDocumentItemInfoCompleted += BaseClient_GetDocumentItemInfoCompleted;
+            BaseClient.GetDocInfoCompleted += BaseClient_GetDocInfoCompleted;
+            BaseClient.GetMarkupInfoItemsCompleted += BaseClient_GetMarkupInfoItemsCompleted;
+            BaseClient.GetSyncMarkupInfoItemsCompleted += BaseClient_GetSyncMarkupInfoItemsCompleted;
+
+            pageNavigator.PageChanging += pageNavigator_PageChanging;
+            pageNavigator.PageChanged += pageNavigator_PageChanged;
+            gridViewMarkup.SelectionChanged += gridViewMarkup_SelectionChanged;
+            gridViewMarkup.Sorting += GridViewMarkup_Sorting;
+            gridViewMarkup.Sorted += GridViewMarkup_Sorted;
+            gridViewRevMarkup.SelectionChanged += gridViewRevMarkup_SelectionChanged;
+        }
+
+        public void DialogMessage_Alert(string content, string header)
+        {
+            ViewerDataModel.Instance.SystemMain.DialogMessage_Alert(content, header);
+        }
+
+        #region files
+        /// <summary>
+        /// The file host GetSystemData names, with the document's folder.
+        /// </summary>
+        private string DocumentFileUrl
+        {
+            get { return string.Format("http://{0}:{1}/{2}/{3}/", App.SystemInfo.HostName, App.SystemInfo.HostPort, _ViewInfo.ProjectNO, _ViewInfo.DocumentItemID); }
+        }
+
+        public string GetOriginalPDFURL()
+        {
+            return DocumentFileUrl + "original.pdf";
+        }
+        #endregion
+
+        #region load chain
+        /// <summary>
+        /// The pages of the document: the page storage, the thumbnails and then the markup sets.
+        /// </summary>
+        private async void BaseClient_GetDocInfoCompleted(object sender, GetDocInfoCompletedEventArgs e)
+        {
+            if (e.Error != null || e.Result == null)
+            {
+                this.DialogMessage_Alert("Document Information Not Found.", "Error");
+                return;
+            }
+            ViewerDataModel.Instance.IsAdmin = _ViewInfo.isAdmin;
+            CurrentDoc = new DocumentSet
+            {
+                docInfo = e.Result,
+                Document_Id = _ViewInfo.DocumentItemID,
+                ProjectNo = _ViewInfo.ProjectNO,
+                Document_NO = _DocItem?.DOCUMENT_NO,
+                Document_Name = _DocItem?.DOCUMENT_NAME,
+                Group_No = _DocItem?.GROUP_NO,
+                Revision = _DocItem?.REVISION
+            };
+
+            var pages = e.Result.DOCPAGE.OrderBy(p => p.PAGE_NUMBER).ToList();
+            ViewerDataModel.Instance.Document_Info.Clear();
+            pages.ForEach(p => ViewerDataModel.Instance.Document_Info.Add(p));
+
+            string pageUri = DocumentFileUrl + "{PageNo}.jpg";
+            App.PageStorage = new PageStorage(pageUri, Path.Combine(TempFile.TempFolder, Path.GetRandomFileName()), "jpg", pages.Count);
+            App.splashString(ISplashMessage.MAINMENU_1);
+            await pageNavigator.SetPageNaviAsync(pages, pageUri);
+
+            Logger.sendReqLog("GetMarkupInfoItemsAsync", _ViewInfo.ProjectNO + "," + _ViewInfo.DocumentItemID, 1);
+            BaseClient.GetMarkupInfoItemsAsync(_ViewInfo.ProjectNO, _ViewInfo.DocumentItemID);
+        }
+
+        /// <summary>
+        /// The markup sets: the user's own go to MyMarkupList, the others' to MarkupList_Pre; the
+        /// own set is checked, and a new one is made when the user has none.
+        /// </summary>
+        private void BaseClient_GetMarkupInfoItemsCompleted(object sender, GetMarkupInfoItemsCompletedEventArgs e)
+        {
+            Logger.sendResLog("GetMarkupInfoItemsCompleted", "Error :" + e.Error, 1);
+            if (e.Error != null || e.Result == null)
+            {
+                return;
+            }
+            var sets = e.Result;
+            var mine = sets.FirstOrDefault(x => x.UserID == _ViewInfo.UserID);
+            if (mine == null)
+            {
+                mine = PreviewUserMarkupInfoItem = new MarkupInfoItem
+                {
+                    MarkupInfoID = Commons.shortGuid(),
+                    MarkupVersionID = Commons.shortGuid(),
+                    UserID = _ViewInfo.UserID,
+                    UserName = App.UserName ?? _ViewInfo.UserID,
+                    Depatment = userData?.DEPARTMENT,
+                    DisplayColor = "#FFFF0000",
+                    UpdateTime = DateTime.Now,
+                    IsPreviewUser = true,
+                    MarkupList = new List<MarkupItem>()
+                };
+                sets.Add(mine);
+            }
+            App.Custom_ViewInfoId = mine.MarkupInfoID;
+
+            ViewerDataModel.Instance._markupInfoList = new ObservableCollection<MarkupInfoItem>(sets);
+            ViewerDataModel.Instance.MyMarkupList = ToItemEx(sets.Where(x => x.UserID == _ViewInfo.UserID));
+            ViewerDataModel.Instance.MarkupList_Pre = ToItemEx(sets.Where(x => x.UserID != _ViewInfo.UserID));
+            gridViewMarkup.ItemsSource = ViewerDataModel.Instance._markupInfoList;
+            gridViewMarkup.SelectedItems.Add(mine);
+
+            pageNavigator.SetCommentList(sets.Select(x => new UsersCommentPagesMember
+            {
+                Depart = x.Depatment,
+                UserName = x.UserName,
+                MarkupInfoID = x.MarkupInfoID,
+                SetColor = x.DisplayColor,
+                PageNumber = x.MarkupList.Select(m => m.PageNumber).Distinct().ToList()
+            }).ToList(), null);
+
+            TempFile.TempLoad();
+            if (dataSaveTask == null)
+            {
+                dataSaveTask = new DataSaveTask(TimeSpan.FromMinutes(Properties.Settings.Default.SaveInterval), true);
+            }
+        }
+
+        private static List<MarkupItemEx> ToItemEx(IEnumerable<MarkupInfoItem> sets)
+        {
+            return sets.SelectMany(s => (s.MarkupList ?? new List<MarkupItem>()).Select(m => new MarkupItemEx
+            {
+                ID = m.ID,
+                MarkupInfoID = s.MarkupInfoID,
+                PageNumber = m.PageNumber,
+                Data = m.Data,
+                Data_Type = m.Data_Type
+            })).ToList();
+        }
+        #endregion
+
+        #region pages
+        /// <summary>
+        /// A page is being left: its work stops and the new page is shown.
+        /// </summary>
+        private void pageNavigator_PageChanging(object sender, Sample.PageChangeEventArgs e)
+        {
+            SelectionSet.Instance.UnSelect(this);
+            ViewerDataModel.Instance.NewCancellationToken();
+            ViewerDataModel.Instance.PageNumber = e.PageNumber;
+            ViewerDataModel.Instance.MarkupControls.Clear();
+            ViewerDataModel.Instance.MarkupControls_USER.Clear();
+            pageNavigator.ChangePage(e.PageNumber);
+        }
+
+        /// <summary>
+        /// Shows the page's image at its size and angle, then the markups of the checked sets on it.
+        /// </summary>
+        private async void pageNavigator_PageChanged(object sender, Sample.PageChangeEventArgs e)
+        {
+            var token = ViewerDataModel.Instance.CancellationToken();
+            var image = await App.PageStorage.GetPageImageAsync(token, e.PageNumber);
+            if (token.IsCancellationRequested || image == null)
+            {
+                return;
+            }
+            ViewerDataModel.Instance.ImageViewPath = image;
+            ViewerDataModel.Instance.ImageViewWidth = image.PixelWidth;
+            ViewerDataModel.Instance.ImageViewHeight = image.PixelHeight;
+            rotate.Angle = 0;
+            translate.X = translate.Y = 0;
+            zoomAndPanCanvas.Width = ViewerDataModel.Instance.ContentWidth = image.PixelWidth;
+            zoomAndPanCanvas.Height = ViewerDataModel.Instance.ContentHeight = image.PixelHeight;
+            ViewerDataModel.Instance.Angle = 0;
+            for (int i = 0; i < e.CurrentPage.PAGE_ANGLE / 90; i++)
+            {
+                pageNavigator.drawingPannelRotate(true);
+            }
+            zoomAndPanControl.ZoomTo(new Rect(0, 0, zoomAndPanCanvas.Width, zoomAndPanCanvas.Height));
+
+            await LoadPageMarkupAsync(e.PageNumber, token);
+            if (!token.IsCancellationRequested)
+            {
+                ViewerDataModel.Instance.LoadPageMarkupFinish();
+            }
+        }
+
+        /// <summary>
+        /// Parses the page's markups of every checked set onto its layer.
+        /// </summary>
+        private async Task LoadPageMarkupAsync(int pageNumber, CancellationToken token)
+        {
+            foreach (MarkupInfoItem item in gridViewMarkup.SelectedItems.Cast<MarkupInfoItem>().ToList())
+            {
+                bool mine = item.UserID == App.ViewInfo.UserID;
+                var source = mine ? ViewerDataModel.Instance.MyMarkupList : ViewerDataModel.Instance.MarkupList_Pre;
+                var layer = mine ? ViewerDataModel.Instance.MarkupControls_USER : ViewerDataModel.Instance.MarkupControls;
+                foreach (MarkupItemEx markup in source.Where(d => d.PageNumber == pageNumber && d.MarkupInfoID == item.MarkupInfoID).ToList())
+                {
+                    if (token.IsCancellationRequested)
+                    {
+                        return;
+                    }
+                    await MarkupParser.ParseExAsync(token, App.ViewInfo.ProjectNO, markup.Data, layer, item.DisplayColor, "", item.MarkupInfoID, markup.ID);
+                }
+            }
+        }
+        #endregion
+
+        #region markups
+        /// <summary>
+        /// What a markup looks like now, for its undo entry.
+        /// </summary>
+        public Multi_Undo_data Control_Style(CommentUserInfo control)
+        {
+            var path = control as IPath;
+            return new Multi_Undo_data
+            {
+                Markup = control,
+                PointSet = path?.PointSet == null ? new List<Point>() : path.PointSet.ToList(),
+                Angle = (control as IViewBox)?.CommentAngle ?? 0,
+                LineSize = path?.LineSize ?? 0,
+                Opacity = control.Opacity,
+                DashSize = (control as IDashControl)?.DashSize,
+                paint = (control as IShapeControl)?.Paint ?? PaintSet.None
+            };
+        }
+
+        /// <summary>
+        /// Freehand strokes are kept as one open polygon a stroke.
+        /// </summary>
+        public void ConvertInkControlToPolygon()
+        {
+            foreach (InkControl ink in ViewerDataModel.Instance.MarkupControls_USER.OfType<InkControl>().ToList())
+            {
+                int index = ViewerDataModel.Instance.MarkupControls_USER.IndexOf(ink);
+                ViewerDataModel.Instance.MarkupControls_USER.Remove(ink);
+                foreach (var stroke in ink.PointC.Where(x => x.pointSet.Count > 1))
+                {
+                    var polygon = new PolygonControl
+                    {
+                        ControlType = ControlType.FreeHand,
+                        PointSet = stroke.pointSet,
+                        StartPoint = stroke.pointSet.First(),
+                        EndPoint = stroke.pointSet.Last(),
+                        LineSize = ink.LineSize,
+                        StrokeColor = ink.StrokeColor,
+                        Opacity = ink.Opacity,
+                        UserID = ink.UserID,
+                        MarkupInfoID = ink.MarkupInfoID,
+                        CommentID = ink.PointC.IndexOf(stroke) == 0 ? ink.CommentID : Commons.shortGuid()
+                    };
+                    ViewerDataModel.Instance.MarkupControls_USER.Insert(Math.Min(index++, ViewerDataModel.Instance.MarkupControls_USER.Count), polygon);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The user's markups on the current page, as they are now, replace those of MyMarkupList.
+        /// </summary>
+        public void UpdateMyMarkupList()
+        {
+            int page = ViewerDataModel.Instance.PageNumber;
+            var controls = ViewerDataModel.Instance.MarkupControls_USER.ToList();
+            controls.Where(c => c.MarkupInfoID == null).ToList().ForEach(c => c.MarkupInfoID = App.Custom_ViewInfoId);
+            controls.Where(c => c.CommentID == null).ToList().ForEach(c => c.CommentID = Commons.shortGuid());
+            var infoIds = ViewerDataModel.Instance._markupInfoList.Where(x => x.UserID == App.ViewInfo.UserID).Select(x => x.MarkupInfoID).ToList();
+            ViewerDataModel.Instance.MyMarkupList.RemoveAll(m => m.PageNumber == page && infoIds.Contains(m.MarkupInfoID));
+            ViewerDataModel.Instance.MyMarkupList.AddRange(controls.Select(c => MarkupParser.MarkupToString(c, App.ViewInfo.UserID)).Zip(controls, (r, c) => new MarkupItemEx
+            {
+                ID = r.CommentID,
+                MarkupInfoID = c.MarkupInfoID,
+                PageNumber = page,
+                Data = r.ConvertData,
+                Data_Type = r.DATA_TYPE
+            }));
+        }
+
+        /// <summary>
+        /// After a set is saved its row shows the saved markups; a new set is no longer a preview.
+        /// </summary>
+        public void MarkupitemViewUpdate(string markupinfo_id)
+        {
+            var item = ViewerDataModel.Instance._markupInfoList.FirstOrDefault(x => x.MarkupInfoID == markupinfo_id);
+            if (item != null)
+            {
+                item.MarkupList = ViewerDataModel.Instance.MyMarkupList.Where(m => m.MarkupInfoID == markupinfo_id)
+                    .Select(m => new MarkupItem { ID = m.ID, PageNumber = m.PageNumber, Data = m.Data, Data_Type = m.Data_Type }).ToList();
+                item.UpdateTime = DateTime.Now;
+                item.IsPreviewUser = false;
+            }
+        }
+        #endregion
+
+        #region compare
+        /// <summary>
+        /// Shows the markup sets of another revision of the document beside this one.
+        /// </summary>
+        public void Sync_Event(VPRevision revision)
+        {
+            if (revision == null)
+            {
+                return;
+            }
+            testPanel2.IsHidden = false;
+            gridViewRevMarkup.Visibility = Visibility.Visible;
+            ViewerDataModel.Instance.IsSync = true;
+            UserList.IsChecked = true;
+            BaseClient.GetSyncMarkupInfoItemsAsync(_ViewInfo.ProjectNO, revision.DOCUMENT_ID, _ViewInfo.UserID);
+        }
+
+        private void BaseClient_GetSyncMarkupInfoItemsCompleted(object sender, GetSyncMarkupInfoItemsCompletedEventArgs e)
+        {
+            if (e.Error == null && e.Result != null)
+            {
+                ViewerDataModel.Instance._markupInfoRevList = new ObservableCollection<MarkupInfoItem>(e.Result);
+                gridViewRevMarkup.ItemsSource = ViewerDataModel.Instance._markupInfoRevList;
+            }
+        }
+
+        private void UserList_Checked(object sender, RoutedEventArgs e)
+        {
+            testPanel2.IsHidden = false;
+            gridViewRevMarkup.Visibility = Visibility.Visible;
+        }
+
+        private void UserList_Unchecked(object sender, RoutedEventArgs e)
+        {
+            testPanel2.IsHidden = true;
+            ViewerDataModel.Instance.IsSync = false;
+            ViewerDataModel.Instance.MarkupControls_Sync.Clear();
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,128 @@
+using BELRATO.Common;
+using BELRATO.Controls;
+using BELRATO.Events;
+using IKCOM;
+using System;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using Telerik.Windows.Controls;
+
+namespace BELRATO.Views
+{
+    /// <summary>
+    /// The viewer's command bar: save, undo and redo, page rotation and the check list.
+    /// </summary>
+    public partial class TopMenu : UserControl
+    {
+        /// <summary>
+        /// The open check list, or null.
+        /// </summary>
+        public CheckList checkList;
+
+        public TopMenu()
+        {
+            App.splashString(ISplashMessage.TOPMENU);
+            InitializeComponent();
+        }
+
+        private MainMenu mainMenu
+        {
+            get { return ViewerDataModel.Instance.SystemMain.dzMainMenu; }
+        }
+
+        /// <summary>
+        /// Saves the user's own checked markup sets, on every page.
+        /// </summary>
+        public void _SaveEvent(object sender, RoutedEventArgs e)
+        {
+            SelectionSet.Instance.UnSelect(mainMenu);
+            mainMenu.ConvertInkControlToPolygon();
+            mainMenu.UpdateMyMarkupList();
+            var items = mainMenu.gridViewMarkup.SelectedItems.Cast<MarkupInfoItem>().Where(x => x.UserID == App.ViewInfo.UserID).ToList();
+            if (items.Count > 0)
+            {
+                SaveCommand.Instance.Project_No = App.ViewInfo.ProjectNO;
+                SaveCommand.Instance.document_id = App.ViewInfo.DocumentItemID;
+                SaveCommand.Instance.user_id = App.ViewInfo.UserID;
+                SaveCommand.Instance.Execute(items);
+            }
+        }
+
+        /// <summary>
+        /// The save button and Ctrl+S: saves, or says that no own markup set is checked.
+        /// </summary>
+        public void SaveEventCallback(object sender, RoutedEventArgs e)
+        {
+            if (!mainMenu.gridViewMarkup.SelectedItems.Cast<MarkupInfoItem>().Any(x => x.UserID == App.ViewInfo.UserID))
+            {
+                mainMenu.DialogMessage_Alert("Check your own markup set to save it.", "Info");
+                return;
+            }
+            _SaveEvent(sender, e);
+        }
+
+        private void UndoEvent(object sender, RoutedEventArgs e)
+        {
+            UndoCommand.Instance.Execute();
+        }
+
+        private void RedoEvent(object sender, RoutedEventArgs e)
+        {
+            RedoCommand.Instance.Execute();
+        }
+
+        /// <summary>
+        /// Turns the page by a quarter; the button's Tag says clockwise.
+        /// </summary>
+        public void drawingPannelRotate(bool isClockwise)
+        {
+            mainMenu.pageNavigator.drawingPannelRotate(isClockwise);
+        }
+
+        /// <summary>
+        /// A rotation from the buttons is kept: the turned pages' angles are saved.
+        /// </summary>
+        private void RotateEvent(object sender, RoutedEventArgs e)
+        {
+            drawingPannelRotate(Convert.ToBoolean((sender as FrameworkElement).Tag));
+            SaveCommand.Instance.PageAngleSave(App.ViewInfo.ProjectNO, ViewerDataModel.Instance.RotationDocs);
+        }
+
+        public void PanoramaShow()
+        {
+            new Window
+            {
+                Title = "Panorama",
+                Content = new Panorama(),
+                Owner = ViewerDataModel.Instance.SystemMain,
+                Width = 900,
+                Height = 700,
+                WindowStartupLocation = WindowStartupLocation.CenterOwner
+            }.Show();
+        }
+
+        /// <summary>
+        /// Opens the check list of the document beside the viewer.
+        /// </summary>
+        private void CheckListEvent(object sender, RoutedEventArgs e)
+        {
+            if (checkList != null)
+            {
+                return;
+            }
+            checkList = new CheckList(ViewerDataModel.Instance.SystemMain);
+            var window = new RadWindow
+            {
+                Header = "Check List",
+                Content = checkList,
+                Owner = ViewerDataModel.Instance.SystemMain,
+                Width = 900,
+                Height = 500,
+                WindowStartupLocation = WindowStartupLocation.CenterOwner
+            };
+            window.Closed += (s, ea) => checkList = null;
+            window.Show();
+        }
+    }
+}
