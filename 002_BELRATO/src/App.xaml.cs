@@ -136,7 +136,7 @@ namespace BELRATO
 
                 if (e.Args.Count() > 0)
                 {
-                    var result = ParamDecoding(e.Args[0].Replace("belrato://", "").Replace("/", ""));
+                    var result = ParamDecoding(e.Args[0].Replace("belrato://", "").TrimEnd('/'));
                     ViewInfo = new ViewInfo() {
                         DocumentItemID = result.DocumentItemID,
                         EnsembleID = result.DocumentItemID,
@@ -155,7 +155,7 @@ namespace BELRATO
                     string[] strArg = Environment.GetCommandLineArgs();
                     if (strArg.Length > 1)
                     {
-                        var result = ParamDecoding(strArg[1].Replace("belrato://", "").Replace("/", ""));
+                        var result = ParamDecoding(strArg[1].Replace("belrato://", "").TrimEnd('/'));
 
                         ViewInfo = new ViewInfo() {
                             DocumentItemID = result.DocumentItemID,

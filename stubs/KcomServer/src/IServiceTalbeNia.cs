@@ -76,6 +76,9 @@ namespace KcomServer
         [OperationContract(Action = "urn:ServiceTalbeNia/SaveCheckList", ReplyAction = "urn:ServiceTalbeNia/SaveCheckListResponse")]
         bool SaveCheckList(string project_no, string _id, CHECK_LIST Check_value);
 
+        [OperationContract(Action = "urn:ServiceTalbeNia/AddCheckList", ReplyAction = "urn:ServiceTalbeNia/AddCheckListResponse")]
+        bool AddCheckList(string project_no, CHECK_LIST Check_value);
+
         [OperationContract(Action = "urn:ServiceTalbeNia/GetCheckList", ReplyAction = "urn:ServiceTalbeNia/GetCheckListResponse")]
         CHECK_LIST GetCheckList(string project_no, string _id);
 

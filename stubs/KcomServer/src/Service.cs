@@ -285,6 +285,19 @@ namespace KcomServer
             }
         }
 
+        public bool AddCheckList(string project_no, CHECK_LIST Check_value)
+        {
+            lock (store)
+            {
+                if (store.CheckLists.Any(c => c.PROJECT_NO == project_no && c.ID == Check_value.ID))
+                {
+                    return false;
+                }
+                store.CheckLists.Add(Check_value);
+                return true;
+            }
+        }
+
         public bool SaveCheckList(string project_no, string _id, CHECK_LIST Check_value)
         {
             lock (store)
