@@ -497,6 +497,7 @@ namespace BELRATO.Controls
 
         private void CheckList_Loaded(object sender, RoutedEventArgs e)
         {
+            Current_Revision = mainWindow.dzMainMenu.CurrentDoc.Revision;
             // History_Set runs after binding because it reads Lists to decide which revision
             // columns have data.
             DataBind();

@@ -41,7 +41,7 @@ namespace BELRATO.Controls
             // guarded by IsLoaded.
             ViewerDataModel.Instance.SystemMain.dzMainMenu.BaseClient.GetFavoriteVPCompleted += BaseClient_GetFavoriteVPCompleted;
             ViewerDataModel.Instance.SystemMain.dzMainMenu.BaseClient.EditFavoriteVPCompleted += BaseClient_EditFavoriteVPCompleted;
-            ViewerDataModel.Instance.SystemMain.dzMainMenu.BaseClient.DeleteMarkupCompleted += BaseClient_DeleteMarkupCompleted;
+            ViewerDataModel.Instance.SystemMain.dzMainMenu.BaseClient.DelFavoriteVPCompleted += BaseClient_DeleteMarkupCompleted;
 
             if (!IsLoaded)
             {
@@ -60,7 +60,7 @@ namespace BELRATO.Controls
             }
         }
 
-        private void BaseClient_DeleteMarkupCompleted(object sender, DeleteMarkupCompletedEventArgs e)
+        private void BaseClient_DeleteMarkupCompleted(object sender, DelFavoriteVPCompletedEventArgs e)
         {
             // The list is refetched only when the call succeeded and returned false; any other
             // outcome is just logged.
@@ -177,8 +177,7 @@ namespace BELRATO.Controls
                     addToFavoriteWindow_Internal addFavorite = new addToFavoriteWindow_Internal(DocItem, 1);
                     addFavorite.WindowStartupLocation = WindowStartupLocation.CenterScreen;
                     addFavorite.Topmost = true;
-                    addFavorite.Show();
-                    // Show does not block, so attaching Closed right after it is still in time.
+                    // Closed is attached before the dialog is shown.
                     // The list is refetched only when the window reports true.
                     addFavorite.Closed += (s, eargs) =>
                     {
@@ -188,6 +187,7 @@ namespace BELRATO.Controls
                             ViewerDataModel.Instance.SystemMain.dzMainMenu.BaseClient.GetFavoriteVPAsync(App.ViewInfo.ProjectNO, App.ViewInfo.UserID, App.ViewInfo.DocumentItemID);
                         }
                     };
+                    addFavorite.ShowDialog();
                 }
                 else
                 {
@@ -223,7 +223,6 @@ namespace BELRATO.Controls
             addToFavoriteWindow_Internal addFavorite = new addToFavoriteWindow_Internal(null, cbState.SelectedIndex);
             addFavorite.WindowStartupLocation = WindowStartupLocation.CenterScreen;
             addFavorite.Topmost = true;
-            addFavorite.Show();
 
             // Favorite 창이 닫혔을 경우.
             addFavorite.Closed += (s, eargs) =>
@@ -234,6 +233,7 @@ namespace BELRATO.Controls
                     ViewerDataModel.Instance.SystemMain.dzMainMenu.BaseClient.GetFavoriteVPAsync(App.ViewInfo.ProjectNO, App.ViewInfo.UserID, App.ViewInfo.DocumentItemID);
                 }
             };
+            addFavorite.ShowDialog();
         }
     }
 }

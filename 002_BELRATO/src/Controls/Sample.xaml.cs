@@ -233,6 +233,7 @@ namespace BELRATO.Controls
         private void WcfServer_IpcThumbnailReceived(object sender, IIpc.IpcThumbnailEventArgs e)
         {
             IEnumerable<Common.ThumbnailItem> res = _thumbnailItems.Where(x => x.PageNumber == e.PageNo);
+            res.ToList().ForEach(x => x.ImageUri = new Uri(e.Path));
             if (res.Count() > 0)
             {
                 res.First().ImageUri = new Uri(e.Path, UriKind.Absolute);

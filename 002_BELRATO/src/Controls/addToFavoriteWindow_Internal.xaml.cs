@@ -33,6 +33,7 @@ namespace BELRATO.Controls
         public addToFavoriteWindow_Internal(KCOMDataModel.DataModel.FAVORITE_DOC item, int typeIdx = 1)
         {
             InitializeComponent();
+            _typeIdx = typeIdx;
             if (item != null)
             {
                 instanceDoc = item;
@@ -85,7 +86,7 @@ namespace BELRATO.Controls
         void BaseClient_EditFavoriteVPCompleted(object sender, ServiceTalbeNia.EditFavoriteVPCompletedEventArgs e)
         {
             Logger.sendResLog("EditFavoriteVPCompleted", "UserState : " + e.UserState + "\r Result :" + e.Result + "\r Cancelled :" + e.Cancelled + "\r Error :" + e.Error);
-            Close();
+            DialogResult = e.Error == null && e.Result;
         }
         void _Client_SetFavoriteVPCompleted(object sender, ServiceTalbeNia.SetFavoriteVPCompletedEventArgs e)
         {
@@ -101,7 +102,7 @@ namespace BELRATO.Controls
                 Logger.sendReqLog("GetFavoriteVPAsync", App.ViewInfo.ProjectNO + "," + App.ViewInfo.UserID + "," + App.ViewInfo.DocumentItemID);
                 Common.ViewerDataModel.Instance.SystemMain.dzMainMenu.BaseClient.GetFavoriteVPAsync(App.ViewInfo.ProjectNO, App.ViewInfo.UserID, App.ViewInfo.DocumentItemID);
             }
-            Close();
+            DialogResult = e.Error == null && e.Result;
         }
 
        

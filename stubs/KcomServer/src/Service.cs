@@ -101,12 +101,15 @@ namespace KcomServer
             }
         }
 
+        /// <summary>
+        /// The first revision of a document, by its document number.
+        /// </summary>
         public VPRevision GetVPRevisionFirstOrDefault(string ProjectNo, string DocumentId)
         {
             lock (store)
             {
-                return store.Revisions.Where(r => r.ProjectNo == ProjectNo && r.Info.DOCUMENT_ID == DocumentId)
-                    .Select(r => r.Info).FirstOrDefault();
+                return store.Revisions.Where(r => r.ProjectNo == ProjectNo && r.DocumentNo == DocumentId)
+                    .OrderBy(r => r.Info.RevNo).Select(r => r.Info).FirstOrDefault();
             }
         }
 

@@ -29,6 +29,7 @@ namespace KcomServer
     public class Revision
     {
         public string ProjectNo { get; set; }
+        public string DocumentNo { get; set; }
         public VPRevision Info { get; set; }
     }
 
