@@ -126,5 +126,19 @@ namespace BELRATO.Tests
             Assert.True(client.DeleteMarkup("P001", "MI900"));
             Assert.DoesNotContain(client.GetMarkupInfoItems("P001", "DOC001"), x => x.MarkupInfoID == "MI900");
         }
+
+        [Fact]
+        public void TheHelperDownloadsEachPageIntoTheFolder()
+        {
+            var info = new TaskClient(binding, endPoint).GetSystemData();
+            string baseUri = string.Format("http://{0}:{1}/P001/DOC001/{{PageNo}}.jpg", info.HostName, info.HostPort);
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+            // As DownloadProcess starts it; the pipe report itself can't run under Mono.
+            Assert.Equal(0, DownloadManager.Program.Main(new[] { "THUMBNAIL", "test", "False", baseUri, folder, "jpg", "3" }));
+
+            Assert.Equal(new[] { "1.jpg", "2.jpg", "3.jpg" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(x => x));
+            Directory.Delete(folder, true);
+        }
     }
 }

@@ -94,6 +94,30 @@ namespace BELRATO.Views
         {
             return DocumentFileUrl + "original.pdf";
         }
+
+        /// <summary>
+        /// The helper downloads the original for the text search and reports it here; the file is
+        /// named before, so the helper's monitor deletes it when the viewer ends.
+        /// </summary>
+        private void DownloadOriginal()
+        {
+            string path = Path.Combine(TempFile.TempFolder, Path.GetRandomFileName() + ".pdf");
+            Directory.CreateDirectory(TempFile.TempFolder);
+            ViewerDataModel.Instance.OriginalTempFile = path;
+            var endpoint = Commons.shortGuid() + "File";
+            var server = new IIpc.WcfServer(endpoint);
+            server.IpcFileDownloadReceived += (s, e) =>
+            {
+                ViewerDataModel.Instance.DownloadFileProgress = (int)e.Progress;
+                if (e.IsFinish)
+                {
+                    ViewerDataModel.Instance.OriginalTempFile = path;
+                    ViewerDataModel.Instance.IsDownloadOriginal = true;
+                }
+            };
+            server.Start();
+            DownloadProcess.FileDownloader(endpoint, ViewerDataModel.Instance.IsAdmin, GetOriginalPDFURL(), path);
+        }
         #endregion
 
         #region load chain
@@ -125,6 +149,7 @@ namespace BELRATO.Views
 
             string pageUri = DocumentFileUrl + "{PageNo}.jpg";
             App.PageStorage = new PageStorage(pageUri, Path.Combine(TempFile.TempFolder, Path.GetRandomFileName()), "jpg", pages.Count);
+            DownloadOriginal();
             App.splashString(ISplashMessage.MAINMENU_1);
             await pageNavigator.SetPageNaviAsync(pages, pageUri);
 
