@@ -111,7 +111,10 @@ namespace BELRATO.Controls
             UndoCommand.Instance.Push(Members.Select(m => m.DrawingData as CommentUserInfo).ToList(), angle);
         }
 
-        private Rect Bounds
+        /// <summary>
+        /// The area the selected markups cover.
+        /// </summary>
+        public Rect Bounds
         {
             get
             {

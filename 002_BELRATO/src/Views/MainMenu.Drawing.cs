@@ -292,6 +292,23 @@ namespace BELRATO.Views
         }
 
         /// <summary>
+        /// The page as shown, inside area, as a PNG.
+        /// </summary>
+        public byte[] CapturePng(Rect area)
+        {
+            var bitmap = new RenderTargetBitmap((int)zoomAndPanCanvas.Width, (int)zoomAndPanCanvas.Height, 96, 96, PixelFormats.Pbgra32);
+            bitmap.Render(zoomAndPanCanvas);
+            area = Rect.Intersect(area, new Rect(0, 0, bitmap.PixelWidth, bitmap.PixelHeight));
+            var encoder = new PngBitmapEncoder();
+            encoder.Frames.Add(BitmapFrame.Create(new CroppedBitmap(bitmap, new Int32Rect((int)area.X, (int)area.Y, Math.Max(1, (int)area.Width), Math.Max(1, (int)area.Height)))));
+            using (var stream = new MemoryStream())
+            {
+                encoder.Save(stream);
+                return stream.ToArray();
+            }
+        }
+
+        /// <summary>
         /// The check list's capture: the page inside rect becomes the image of the check list
         /// item ViewerDataModel.CheckList_ID, a new one when the check list's Add started it.
         /// </summary>
@@ -302,17 +319,8 @@ namespace BELRATO.Views
             {
                 return;
             }
-            var bitmap = new RenderTargetBitmap((int)zoomAndPanCanvas.Width, (int)zoomAndPanCanvas.Height, 96, 96, PixelFormats.Pbgra32);
-            bitmap.Render(zoomAndPanCanvas);
-            var area = Rect.Intersect(rect, new Rect(0, 0, bitmap.PixelWidth, bitmap.PixelHeight));
-            var encoder = new PngBitmapEncoder();
-            encoder.Frames.Add(BitmapFrame.Create(new CroppedBitmap(bitmap, new Int32Rect((int)area.X, (int)area.Y, (int)area.Width, (int)area.Height))));
-            string image;
-            using (var stream = new MemoryStream())
-            {
-                encoder.Save(stream);
-                image = Convert.ToBase64String(stream.ToArray());
-            }
+            var area = Rect.Intersect(rect, new Rect(0, 0, zoomAndPanCanvas.Width, zoomAndPanCanvas.Height));
+            string image = Convert.ToBase64String(CapturePng(area));
             string anchor = string.Join(",", (int)area.X, (int)area.Y, (int)area.Width, (int)area.Height);
 
             string id = ViewerDataModel.Instance.CheckList_ID;

@@ -2,6 +2,10 @@ using BELRATO.Common;
 using BELRATO.Controls;
 using BELRATO.Events;
 using IKCOM;
+using KCOM.kr.co.norlavio.cloud;
+using MarkupToPDF.Common;
+using MarkupToPDF.Controls.Common;
+using MarkupToPDF.Controls.Parsing;
 using System;
 using System.Linq;
 using System.Windows;
@@ -24,6 +28,64 @@ namespace BELRATO.Views
         {
             App.splashString(ISplashMessage.TOPMENU);
             InitializeComponent();
+            DataContext = ViewerDataModel.Instance;
+            cbTool.ItemsSource = Tools;
+            cbTool.SelectedIndex = 0;
+            cbPaint.ItemsSource = Enum.GetValues(typeof(PaintSet));
+        }
+
+        /// <summary>
+        /// The markups that can be drawn; "Select" draws nothing and selects instead.
+        /// </summary>
+        private static readonly string[] Tools =
+        {
+            "Select", "Line", "Arrow", "Arc", "ArrowArc", "Rectangle", "CloudRect", "Circle", "Triangle",
+            "Text", "ArrowText", "Polygon", "Cloud", "FreeHand", "Calendar", "Sign"
+        };
+
+        private void cbTool_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            ViewerDataModel.Instance.SelectedControl = cbTool.SelectedIndex > 0 ? cbTool.SelectedItem as string : null;
+        }
+
+        /// <summary>
+        /// Saves the selection as a symbol of the user, or of the user's department when the
+        /// button's Tag says public: its markups as they are copied, and its picture uploaded.
+        /// </summary>
+        private void SymbolEvent(object sender, RoutedEventArgs e)
+        {
+            var adorner = mainMenu.SelectLayer.Children.OfType<AdornerFinal>().FirstOrDefault();
+            if (adorner == null)
+            {
+                mainMenu.DialogMessage_Alert("Select the markups of the symbol first.", "Info");
+                return;
+            }
+            mainMenu.symbolname = null;
+            new Window
+            {
+                Title = "Symbol",
+                Content = new SymbolPrompt(),
+                Owner = ViewerDataModel.Instance.SystemMain,
+                SizeToContent = SizeToContent.WidthAndHeight,
+                WindowStartupLocation = WindowStartupLocation.CenterOwner
+            }.ShowDialog();
+            if (string.IsNullOrEmpty(mainMenu.symbolname))
+            {
+                return;
+            }
+
+            string data = string.Concat(adorner.Members.Select(m => "|OR|" + MarkupParser.MarkupToString(m.DrawingData as CommentUserInfo, App.ViewInfo.UserID).ConvertData));
+            byte[] png = mainMenu.CapturePng(adorner.Bounds);
+            string url = new FileUpload().Run(App.ViewInfo.ProjectNO, mainMenu._DocItem?.DOCUMENT_NO, App.ViewInfo.UserID, Commons.shortFileKey() + ".png", png);
+
+            if (Convert.ToBoolean((sender as FrameworkElement).Tag))
+            {
+                SaveCommand.Instance.SymbolSave_Public(mainMenu.symbolname, url, data, mainMenu.userData?.DEPARTMENT);
+            }
+            else
+            {
+                SaveCommand.Instance.SymbolSave(mainMenu.symbolname, url, data);
+            }
         }
 
         private MainMenu mainMenu
