@@ -68,5 +68,17 @@ namespace BELRATO.Tests
             Assert.Equal(stamp.Replace("dordalin", CommonLib.Common.GetConfigString("Site", "NAME", "")), back);
             Assert.DoesNotContain("dordalin", back);
         }
+
+        [Fact]
+        public void EachUndoEventHasOneValueUnderItsNames()
+        {
+            // DeleteCommand, PasteCommand and TempFile record under the names on the left; Undo,
+            // Redo and the markup list handle those on the right.
+            Assert.Equal(MarkupToPDF.Common.Event_Type.Delete, MarkupToPDF.Common.Event_Type.Delete_Markup);
+            Assert.Equal(MarkupToPDF.Common.Event_Type.Insert, MarkupToPDF.Common.Event_Type.Create_Markup);
+            Assert.Equal(MarkupToPDF.Common.Event_Type.New, MarkupToPDF.Common.Event_Type.Insert);
+            Assert.Equal(MarkupToPDF.Common.Event_Type.Modify, MarkupToPDF.Common.Event_Type.Update);
+            Assert.NotEqual(MarkupToPDF.Common.Event_Type.Insert, MarkupToPDF.Common.Event_Type.Delete);
+        }
     }
 }

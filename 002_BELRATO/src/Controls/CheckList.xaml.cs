@@ -932,12 +932,30 @@ namespace BELRATO.Controls
         }
 
         /// <summary>
-        /// A double click on a row's image shows it large.
+        /// A double click on a row's image shows it large; on a revision cell, that revision's
+        /// entry in detail.
         /// </summary>
         private void mousedownOnImage(object sender, MouseButtonEventArgs e)
         {
+            if (e.ClickCount != 2)
+            {
+                return;
+            }
+            var cell = (e.OriginalSource as DependencyObject).ParentOfType<DataGridCell>();
+            if (cell != null && cell.Column is GridViewDataColumn && cell.DataContext is Customer && ((GridViewDataColumn)cell.Column).DataMemberBinding.Path.Path.StartsWith("REV_"))
+            {
+                new Window
+                {
+                    Title = "Detail",
+                    Content = new CheckList_Detail((cell.DataContext as Customer).ID, cell.Column.Header as string),
+                    Owner = mainWindow,
+                    SizeToContent = SizeToContent.WidthAndHeight,
+                    WindowStartupLocation = WindowStartupLocation.CenterOwner
+                }.Show();
+                return;
+            }
             var image = e.OriginalSource as Image;
-            if (e.ClickCount == 2 && image != null && image.DataContext is Customer)
+            if (image != null && image.DataContext is Customer)
             {
                 new Window
                 {
