@@ -161,7 +161,10 @@ namespace Telerik.Windows.Controls
             }
             foreach (var item in e.AddedItems)
             {
-                SelectedItems.Add(item);
+                if (!SelectedItems.Contains(item))
+                {
+                    SelectedItems.Add(item);
+                }
             }
             syncing = false;
             SelectionChanged?.Invoke(this, new SelectionChangeEventArgs
