@@ -55,7 +55,8 @@ namespace BELRATO.Views
         public MainMenu()
         {
             InitializeComponent();
-            if (App.IsDesignMode) return;
+            // Without a document (App found no link) there is no service to reach.
+            if (App.IsDesignMode || App._EndPoint == null) return;
             App.splashString(ISplashMessage.MAINMENU_0);
             DataContext = ViewerDataModel.Instance;
 
