@@ -5,7 +5,7 @@ namespace KCOM.kr.co.norlavio.cloud {
     
     /// <summary>
     /// The FileUpload web service: Run stores a file of the project and document and returns the
-    /// http URL it is then served at. The address is the service's base address from CommonLib.ini.
+    /// http URL it is then served at. Its address is [FileUpload] URL of CommonLib.ini.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -14,7 +14,7 @@ namespace KCOM.kr.co.norlavio.cloud {
     public partial class FileUpload : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public FileUpload() {
-            this.Url = CommonLib.Common.GetConfigString("BaseClientAddress", "URL", "", BELRATO.App.isExternal) + "/FileUpload.asmx";
+            this.Url = CommonLib.Common.GetConfigString("FileUpload", "URL", "", BELRATO.App.isExternal);
             this.UseDefaultCredentials = true;
         }
         

@@ -97,15 +97,4 @@ namespace KcomServer
         [OperationContract(Action = "urn:ServiceTalbeNia/GetMember", ReplyAction = "urn:ServiceTalbeNia/GetMemberResponse")]
         MEMBER GetMember(string project_no, string user_id);
     }
-
-    /// <summary>
-    /// The FileUpload web service (SOAP 1.1, document/literal) that the viewer's web reference calls.
-    /// </summary>
-    [ServiceContract(Namespace = "http://tempuri.org/", Name = "FileUpload")]
-    [XmlSerializerFormat]
-    public interface IFileUpload
-    {
-        [OperationContract(Action = "http://tempuri.org/Run")]
-        string Run(string ProjectNo, string VPNo, string UserID, string FileName, byte[] Data);
-    }
 }

@@ -1,13 +1,16 @@
 // Stand-in for the ServiceTalbeNia.svc server: the WCF service over BasicHttpBinding at
-// http://localhost:<port>/ServiceTalbeNia.svc with the FileUpload service beside it, and the files
-// the viewer downloads (page images, the original PDF, uploads) at http://localhost:<port + 1>/.
+// http://localhost:<port>/ServiceTalbeNia.svc, and on the file host http://localhost:<port + 1>/
+// the FileUpload web service (SOAP 1.1, FileUpload.asmx) and the files the viewer downloads (page
+// images, the original PDF, uploads).
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.Text;
 using System.Threading.Tasks;
+using System.Xml.Linq;
 
 namespace KcomServer
 {
@@ -31,6 +34,7 @@ namespace KcomServer
         private readonly ServiceHost host;
         private readonly HttpListener files = new HttpListener();
         private readonly Store store;
+        private readonly Service service;
         private readonly string dataFolder;
 
         public string ServiceUrl { get; }
@@ -51,9 +55,9 @@ namespace KcomServer
                 TextEncoding = Encoding.UTF8
             };
             binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
-            host = new ServiceHost(new Service(store, FileUrl), new Uri(ServiceUrl));
+            service = new Service(store, FileUrl);
+            host = new ServiceHost(service, new Uri(ServiceUrl));
             host.AddServiceEndpoint(typeof(IServiceTalbeNia), binding, "ServiceTalbeNia.svc");
-            host.AddServiceEndpoint(typeof(IFileUpload), binding, "FileUpload.asmx");
             host.Open();
 
             files.Prefixes.Add(string.Format("http://localhost:{0}/", port + 1));
@@ -79,7 +83,9 @@ namespace KcomServer
                     return;
                 }
 
-                byte[] body = Find(context.Request.Url.AbsolutePath.Trim('/').Split('/'));
+                byte[] body = context.Request.Url.AbsolutePath.EndsWith("/FileUpload.asmx")
+                    ? Upload(context)
+                    : Find(context.Request.Url.AbsolutePath.Trim('/').Split('/'));
                 context.Response.StatusCode = body == null ? 404 : 200;
                 if (body != null)
                 {
@@ -87,6 +93,22 @@ namespace KcomServer
                 }
                 context.Response.Close();
             }
+        }
+
+        /// <summary>
+        /// FileUpload's Run(ProjectNo, VPNo, UserID, FileName, Data) in SOAP 1.1, document/literal.
+        /// </summary>
+        private byte[] Upload(HttpListenerContext context)
+        {
+            XNamespace ns = "http://tempuri.org/";
+            XNamespace soap = "http://schemas.xmlsoap.org/soap/envelope/";
+            var run = XDocument.Load(context.Request.InputStream).Descendants(ns + "Run").Single();
+            string url = service.Run((string)run.Element(ns + "ProjectNo"), (string)run.Element(ns + "VPNo"), (string)run.Element(ns + "UserID"),
+                (string)run.Element(ns + "FileName"), Convert.FromBase64String((string)run.Element(ns + "Data")));
+            var reply = new XDocument(new XElement(soap + "Envelope", new XElement(soap + "Body",
+                new XElement(ns + "RunResponse", new XElement(ns + "RunResult", url)))));
+            context.Response.ContentType = "text/xml; charset=utf-8";
+            return Encoding.UTF8.GetBytes(reply.ToString());
         }
 
         private byte[] Find(string[] path)

@@ -9,7 +9,7 @@ using KCOMDataModel.DataModel;
 namespace KcomServer
 {
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
-    public class Service : IServiceTalbeNia, IFileUpload
+    public class Service : IServiceTalbeNia
     {
         private readonly Store store;
         private readonly string fileBaseUrl;
