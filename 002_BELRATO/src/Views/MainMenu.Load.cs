@@ -271,7 +271,8 @@ namespace BELRATO.Views
         }
 
         /// <summary>
-        /// Parses the page's markups of every checked set onto its layer.
+        /// Parses the page's markups of every checked set onto its layer, but for a set already
+        /// there (checked while the page loaded).
         /// </summary>
         private async Task LoadPageMarkupAsync(int pageNumber, CancellationToken token)
         {
@@ -280,6 +281,10 @@ namespace BELRATO.Views
                 bool mine = item.UserID == App.ViewInfo.UserID;
                 var source = mine ? ViewerDataModel.Instance.MyMarkupList : ViewerDataModel.Instance.MarkupList_Pre;
                 var layer = mine ? ViewerDataModel.Instance.MarkupControls_USER : ViewerDataModel.Instance.MarkupControls;
+                if (layer.Any(c => c.MarkupInfoID == item.MarkupInfoID))
+                {
+                    continue;
+                }
                 foreach (MarkupItemEx markup in source.Where(d => d.PageNumber == pageNumber && d.MarkupInfoID == item.MarkupInfoID).ToList())
                 {
                     if (token.IsCancellationRequested)
@@ -341,7 +346,8 @@ namespace BELRATO.Views
         }
 
         /// <summary>
-        /// The user's markups on the current page, as they are now, replace those of MyMarkupList.
+        /// The user's markups on the current page, as they are now, replace those of MyMarkupList
+        /// for the sets shown on it.
         /// </summary>
         public void UpdateMyMarkupList()
         {
@@ -349,7 +355,8 @@ namespace BELRATO.Views
             var controls = ViewerDataModel.Instance.MarkupControls_USER.ToList();
             controls.Where(c => c.MarkupInfoID == null).ToList().ForEach(c => c.MarkupInfoID = App.Custom_ViewInfoId);
             controls.Where(c => c.CommentID == null).ToList().ForEach(c => c.CommentID = Commons.shortGuid());
-            var infoIds = ViewerDataModel.Instance._markupInfoList.Where(x => x.UserID == App.ViewInfo.UserID).Select(x => x.MarkupInfoID).ToList();
+            var infoIds = gridViewMarkup.SelectedItems.Cast<MarkupInfoItem>().Where(x => x.UserID == App.ViewInfo.UserID).Select(x => x.MarkupInfoID)
+                .Union(controls.Select(c => c.MarkupInfoID)).ToList();
             ViewerDataModel.Instance.MyMarkupList.RemoveAll(m => m.PageNumber == page && infoIds.Contains(m.MarkupInfoID));
             ViewerDataModel.Instance.MyMarkupList.AddRange(controls.Select(c => MarkupParser.MarkupToString(c, App.ViewInfo.UserID)).Zip(controls, (r, c) => new MarkupItemEx
             {
