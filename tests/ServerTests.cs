@@ -140,5 +140,17 @@ namespace BELRATO.Tests
             Assert.Equal(new[] { "1.jpg", "2.jpg", "3.jpg" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(x => x));
             Directory.Delete(folder, true);
         }
+
+        [Fact]
+        public void TheHelperDownloadsTheOriginal()
+        {
+            var info = new TaskClient(binding, endPoint).GetSystemData();
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".pdf");
+
+            Assert.Equal(0, DownloadManager.Program.Main(new[] { "FILE", "test", "False", string.Format("http://{0}:{1}/P001/DOC001/original.pdf", info.HostName, info.HostPort), path }));
+
+            Assert.StartsWith("%PDF", File.ReadAllText(path));
+            File.Delete(path);
+        }
     }
 }
