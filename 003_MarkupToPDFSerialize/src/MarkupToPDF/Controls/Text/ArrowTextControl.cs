@@ -86,7 +86,7 @@ namespace MarkupToPDF.Controls.Text
             Base_TextBox.FontSize = TextSize;
             Base_TextBox.Foreground = Base_TextBox.BorderBrush = StrokeColor;
             Base_TextBox.BorderThickness = BorderSize;
-            Base_TextBox.Background = isHighLight ? new SolidColorBrush(Colors.Yellow) { Opacity = 0.5 } : Brushes.Transparent;
+            Base_TextBox.Background = TextControl.HighlightBrush(isHighLight);
         }
 
         public static ArrowTextControl FromString(string str, SolidColorBrush brush, string sProjectNo)

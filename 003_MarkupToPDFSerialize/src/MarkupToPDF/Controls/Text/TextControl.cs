@@ -69,7 +69,7 @@ namespace MarkupToPDF.Controls.Text
             Base_TextBox.MinWidth = Base_TextBlock.MinWidth = BoxW;
             Base_TextBox.MinHeight = Base_TextBlock.MinHeight = BoxH;
             Base_TextBox.Foreground = Base_TextBlock.Foreground = StrokeColor;
-            Base_TextBox.Background = Base_TextBlock.Background = isHighLight ? new SolidColorBrush(Colors.Yellow) { Opacity = 0.5 } : Brushes.Transparent;
+            Base_TextBox.Background = Base_TextBlock.Background = HighlightBrush(isHighLight);
             FontSize = TextSize;
         }
 
@@ -91,6 +91,14 @@ namespace MarkupToPDF.Controls.Text
             {
                 return Write(s);
             }
+        }
+
+        /// <summary>
+        /// A highlighted text stands on half-transparent yellow.
+        /// </summary>
+        internal static Brush HighlightBrush(bool isHighLight)
+        {
+            return isHighLight ? new SolidColorBrush(Colors.Yellow) { Opacity = 0.5 } : Brushes.Transparent;
         }
 
         /// <summary>
