@@ -57,7 +57,8 @@ namespace BELRATO
                 }
 
                 // Clears the whole selection layer once all members are on the clipboard, so
-                // nothing cut stays selected.
+                // nothing cut stays selected; the frames let their markups go first.
+                ViewerDataModel.Instance.SystemMain.dzMainMenu.SelectLayer.Children.OfType<AdornerFinal>().ToList().ForEach(adorner => adorner.unRegister());
                 ViewerDataModel.Instance.SystemMain.dzMainMenu.SelectLayer.Children.Clear();
             }
         }

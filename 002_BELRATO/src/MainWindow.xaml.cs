@@ -15,6 +15,8 @@ namespace BELRATO
         public MainWindow()
         {
             InitializeComponent();
+            // The splash screen was made first; the viewer's window is the main one.
+            Application.Current.MainWindow = this;
             ViewerDataModel.Instance.SystemMain = this;
         }
 
@@ -56,7 +58,10 @@ namespace BELRATO
                     PasteCommand.Instance.Execute();
                     break;
                 case Key.Delete:
-                    DeleteCommand.Instance.Execute(SelectionSet.Instance.SelectedItems);
+                    // The frame lets its markups go first, so that they leave the page with it.
+                    var selected = SelectionSet.Instance.SelectedItems;
+                    SelectionSet.Instance.UnSelect(dzMainMenu);
+                    DeleteCommand.Instance.Execute(selected);
                     break;
                 case Key.Z when ctrl:
                     UndoCommand.Instance.Execute();
@@ -66,9 +71,6 @@ namespace BELRATO
                     break;
                 case Key.A when ctrl:
                     SelectionSet.Instance.SelectAll();
-                    break;
-                case Key.S when ctrl:
-                    dzTopMenu.SaveEventCallback(null, null);
                     break;
                 default:
                     return;

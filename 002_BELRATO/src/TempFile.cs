@@ -175,7 +175,7 @@ namespace BELRATO
                         node.SelectSingleNode("MarkupInfoID").InnerText = undoDataList.Markup_List[i].Markup.MarkupInfoID;
                         node.SelectSingleNode("PageNumber").InnerText = PageNumber.ToString();
                         // IsUpdate 1 marks an existing annotation that was changed;
-                        // TempControlLoadAsync replays it as an Update undo event.
+                        // TempControlLoadAsync replays it as an update.
                         node.SelectSingleNode("IsUpdate").InnerText = 1.ToString();
                         doc.Save(TempFilePath);
 
@@ -298,7 +298,7 @@ namespace BELRATO
 
         /// <summary>
         /// Shared static buffer filled by TempLoad and read by TempControlLoadAsync; it is cleared
-        /// right after the replay call starts.
+        /// right after the replay.
         /// </summary>
         static List<TempLoadData> tempLoadData = new List<TempLoadData>();
         public class TempLoadData
@@ -344,26 +344,12 @@ namespace BELRATO
                             // Convert.ToInt32 throws on a non-numeric IsUpdate or PageNumber, so
                             // every record must hold both.
                             int IsUpdate = Convert.ToInt32(node.SelectSingleNode("IsUpdate").InnerText);
-                            // pagenum ends up as the page of the last record in file order, and
-                            // that is the only page navigated to.
                             pagenum = Convert.ToInt32(node.SelectSingleNode("PageNumber").InnerText);
                             tempLoadData.Add(new TempLoadData { PageNumber = pagenum, CommentID = CommentID, ConvertData = ConvertData, DATA_TYPE = DATA_TYPE, MarkupInfoID = MarkupInfoID, IsUpdate = IsUpdate });
                         }
 
-                        if (pagenum > 0)
-                        {
-                            ViewerDataModel.Instance.SystemMain.dzMainMenu.pageNavigator.GotoPage(pagenum);
-                        }
-
-                        // Replay happens only if navigation landed on that page; records for other
-                        // pages are read but never applied.
-                        if (ViewerDataModel.Instance.SystemMain.dzMainMenu.pageNavigator.CurrentPage.PageNumber == pagenum)
-                        {
-                            // Not awaited: replay reaches its first await and returns, then the
-                            // Clear below runs, so records past that point can be lost or the
-                            // later index can run out of range.
-                            TempControlLoadAsync();
-                        }
+                        // Each record goes back on its own page; the file stays until they are saved.
+                        TempControlLoadAsync();
                         tempLoadData.Clear();
                     }
                 }
@@ -373,85 +359,19 @@ namespace BELRATO
         }
 
         /// <summary>
-        /// Replays the loaded records in file order: 0 inserts, 1 updates, 2 deletes. For each, any
-        /// control with that CommentID is first removed from the canvas and from MyMarkupList, so a
-        /// replayed insert or update replaces the control rather than duplicating it.
+        /// Replays the loaded records in file order into the user's set in MyMarkupList: 0 inserts,
+        /// 1 updates, 2 deletes. A row with that CommentID is removed first, so a replayed insert or
+        /// update replaces it. A page shows its records when it loads, and the next save stores
+        /// them.
         /// </summary>
-        public static async void TempControlLoadAsync()
+        public static void TempControlLoadAsync()
         {
-            List<MarkupToPDF.Common.CommentUserInfo> adornerSet = new List<MarkupToPDF.Common.CommentUserInfo>();
-
-            for (int k = 0; k < tempLoadData.Count; k++)
+            foreach (TempLoadData record in tempLoadData)
             {
-                System.Windows.Controls.Control item = null;
-
-                if (tempLoadData[k].IsUpdate == 0)
+                ViewerDataModel.Instance.MyMarkupList.RemoveAll(d => d.ID == record.CommentID);
+                if (record.IsUpdate != 2)
                 {
-                    // The lambda captures k, which may have moved on by the time a later await
-                    // finishes.
-                    CommentUserInfo control = ViewerDataModel.Instance.MarkupControls_USER.Where(data => data.CommentID == tempLoadData[k].CommentID).FirstOrDefault();
-                    if (control != null)
-                    {
-                        ViewerDataModel.Instance.MarkupControls_USER.Remove(control);
-
-                        IKCOM.MarkupItemEx Item_ = ViewerDataModel.Instance.MyMarkupList.Where(d => d.ID == control.CommentID).FirstOrDefault();
-                        ViewerDataModel.Instance.MyMarkupList.Remove(Item_);
-                    }
-
-                    item = await MarkupToPDF.Controls.Parsing.MarkupParser.ParseExAsync(
-                        ViewerDataModel.Instance.CancellationToken(),
-                        App.ViewInfo.ProjectNO,
-                        tempLoadData[k].ConvertData,
-                        ViewerDataModel.Instance.MarkupControls_USER,
-                        "#FFFF0000", "",
-                        tempLoadData[k].MarkupInfoID,
-                        tempLoadData[k].CommentID);
-
-                    // Each restored insert gets its own undo entry, so the user can undo restored
-                    // annotations one at a time.
-                    UndoData = new Undo_data { IsUndo = false, Event = Event_Type.Insert, EventTime = DateTime.Now, Opacity = ViewerDataModel.Instance.ControlOpacity, Markup_List = new List<Multi_Undo_data>() };
-                    Multi_Undo_data multi_Undo_Data = new Multi_Undo_data();
-                    multi_Undo_Data = ViewerDataModel.Instance.SystemMain.dzMainMenu.Control_Style(item as CommentUserInfo);
-                    UndoData.Markup_List.Add(multi_Undo_Data);
-                    ViewerDataModel.Instance.UndoDataList.Add(UndoData);
-                }
-                else if (tempLoadData[k].IsUpdate == 1)
-                {
-                    CommentUserInfo control = ViewerDataModel.Instance.MarkupControls_USER.Where(data => data.CommentID == tempLoadData[k].CommentID).FirstOrDefault();
-                    if (control != null)
-                    {
-                        ViewerDataModel.Instance.MarkupControls_USER.Remove(control);
-
-                        IKCOM.MarkupItemEx Item_ = ViewerDataModel.Instance.MyMarkupList.Where(d => d.ID == control.CommentID).FirstOrDefault();
-                        ViewerDataModel.Instance.MyMarkupList.Remove(Item_);
-                    }
-
-                    // Unlike the insert branch, this parse is passed a null cancellation token.
-                    item = await MarkupToPDF.Controls.Parsing.MarkupParser.ParseExAsync(
-                        null,
-                        App.ViewInfo.ProjectNO,
-                        tempLoadData[k].ConvertData,
-                        ViewerDataModel.Instance.MarkupControls_USER,
-                        "#FFFF0000", "",
-                        tempLoadData[k].MarkupInfoID,
-                        tempLoadData[k].CommentID);
-
-                    UndoData = new Undo_data { IsUndo = false, Event = Event_Type.Update, EventTime = DateTime.Now, Opacity = ViewerDataModel.Instance.ControlOpacity, Markup_List = new List<Multi_Undo_data>() };
-                    Multi_Undo_data multi_Undo_Data = new Multi_Undo_data();
-                    multi_Undo_Data = ViewerDataModel.Instance.SystemMain.dzMainMenu.Control_Style(item as CommentUserInfo);
-                    UndoData.Markup_List.Add(multi_Undo_Data);
-                    ViewerDataModel.Instance.UndoDataList.Add(UndoData);
-                }
-                else if (tempLoadData[k].IsUpdate == 2)
-                {
-                    CommentUserInfo control = ViewerDataModel.Instance.MarkupControls_USER.Where(data => data.CommentID == tempLoadData[k].CommentID).FirstOrDefault();
-                    if (control != null)
-                    {
-                        ViewerDataModel.Instance.MarkupControls_USER.Remove(control);
-
-                        IKCOM.MarkupItemEx Item_ = ViewerDataModel.Instance.MyMarkupList.Where(d => d.ID == control.CommentID).FirstOrDefault();
-                        ViewerDataModel.Instance.MyMarkupList.Remove(Item_);
-                    }
+                    ViewerDataModel.Instance.MyMarkupList.Add(new IKCOM.MarkupItemEx { ID = record.CommentID, MarkupInfoID = App.Custom_ViewInfoId, PageNumber = record.PageNumber, Data = record.ConvertData, Data_Type = Convert.ToInt32(record.DATA_TYPE) });
                 }
             }
         }

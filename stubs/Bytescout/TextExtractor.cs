@@ -27,10 +27,11 @@ namespace Bytescout.PDFExtractor
     }
 
     /// <summary>
-    /// A hit's rectangle in page units, measured from the page's top left corner.
+    /// A hit's text and rectangle in page units, measured from the page's top left corner.
     /// </summary>
     public interface ISearchResult
     {
+        string Text { get; }
         float Left { get; }
         float Top { get; }
         float Width { get; }
@@ -39,6 +40,7 @@ namespace Bytescout.PDFExtractor
 
     internal class SearchResult : ISearchResult
     {
+        public string Text { get; set; }
         public float Left { get; set; }
         public float Top { get; set; }
         public float Width { get; set; }
@@ -122,7 +124,7 @@ namespace Bytescout.PDFExtractor
                 .Where(m => m.Length > 0)
                 .Select(m => ToResult(page, Enumerable.Range(0, words.Count)
                     .Where(i => starts[i] < m.Index + m.Length && starts[i] + words[i].Text.Length > m.Index)
-                    .Select(i => words[i])))
+                    .Select(i => words[i]), m.Value))
                 .ToList();
             hitIndex = 0;
             return hits.Count > 0;
@@ -134,13 +136,14 @@ namespace Bytescout.PDFExtractor
             return hitIndex < hits.Count;
         }
 
-        private static SearchResult ToResult(Page page, IEnumerable<Word> words)
+        private static SearchResult ToResult(Page page, IEnumerable<Word> words, string text)
         {
             var boxes = words.Select(w => w.BoundingBox).ToList();
             double left = boxes.Min(b => b.Left), right = boxes.Max(b => b.Right);
             double top = boxes.Max(b => b.Top), bottom = boxes.Min(b => b.Bottom);
             return new SearchResult
             {
+                Text = text,
                 Left = (float)left,
                 Top = (float)(page.Height - top),
                 Width = (float)(right - left),

@@ -42,9 +42,10 @@ namespace BELRATO.Controls
             canvas.Children.Add(frame);
             foreach (var control in objectData)
             {
-                // A markup stands in one layer at a time: while selected it is held here.
+                // A markup stands in one layer at a time: while selected it is held here, under
+                // the frame's thumb, so that a press on the markup itself moves the selection.
                 ViewerDataModel.Instance.MarkupControls_USER.Remove(control);
-                canvas.Children.Add(control);
+                canvas.Children.Insert(0, control);
                 control.IsSelected = true;
                 var member = new AdornerMember
                 {
@@ -137,13 +138,15 @@ namespace BELRATO.Controls
 
         private void UpdateFrame()
         {
+            // A margin round the markups keeps a straight line's frame wide enough to take hold of.
             var bounds = Bounds;
+            bounds.Inflate(6, 6);
             foreach (FrameworkElement element in new FrameworkElement[] { frame, moveThumb })
             {
                 Canvas.SetLeft(element, bounds.X);
                 Canvas.SetTop(element, bounds.Y);
-                element.Width = Math.Max(bounds.Width, 1);
-                element.Height = Math.Max(bounds.Height, 1);
+                element.Width = bounds.Width;
+                element.Height = bounds.Height;
             }
             Canvas.SetLeft(rotateThumb, bounds.X + bounds.Width / 2 - 6);
             Canvas.SetTop(rotateThumb, bounds.Y - 24);

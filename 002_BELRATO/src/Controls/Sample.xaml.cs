@@ -233,7 +233,6 @@ namespace BELRATO.Controls
         private void WcfServer_IpcThumbnailReceived(object sender, IIpc.IpcThumbnailEventArgs e)
         {
             IEnumerable<Common.ThumbnailItem> res = _thumbnailItems.Where(x => x.PageNumber == e.PageNo);
-            res.ToList().ForEach(x => x.ImageUri = new Uri(e.Path));
             if (res.Count() > 0)
             {
                 res.First().ImageUri = new Uri(e.Path, UriKind.Absolute);
@@ -921,7 +920,7 @@ namespace BELRATO.Controls
         /// The list is built from the markup info only while it is empty. Loaded can fire again
         /// each time the list is shown, and those later calls change nothing.
         /// </summary>
-        private void MarkupList_Loaded(object sender, RoutedEventArgs e)
+        internal void MarkupList_Loaded(object sender, RoutedEventArgs e)
         {
             if (MarkupInfoSmallList.Count == 0)
             {

@@ -78,6 +78,7 @@ namespace BELRATO.Controls
         {
             string searchString = string.Empty;
             bool pageoption = false;
+            int currentPage = 0;
             // The worker runs off the UI thread, so the text box, check box and bound collection
             // are read and cleared only through a synchronous Invoke; the search uses the values
             // captured here even if the user edits the box afterwards.
@@ -86,6 +87,9 @@ namespace BELRATO.Controls
                 SearchSet.Clear();
                 searchString = tbSearch.Text;
                 pageoption = chkCurrentPageOnly.IsChecked.Value;
+                // The page navigator numbers pages from 1 while the extractor counts from 0;
+                // results convert back with +1 so PageNo matches the navigator.
+                currentPage = ViewerDataModel.Instance.SystemMain.dzMainMenu.pageNavigator.CurrentPage.PageNumber - 1;
             }));
 
             
@@ -96,9 +100,6 @@ namespace BELRATO.Controls
             extractor.RegexSearch = true;
             if (pageoption)
             {   
-                // The page navigator numbers pages from 1 while the extractor counts from 0;
-                // results convert back with +1 so PageNo matches the navigator.
-                int currentPage = ViewerDataModel.Instance.SystemMain.dzMainMenu.pageNavigator.CurrentPage.PageNumber - 1;
                 if (extractor.Find(currentPage, searchString, false))
                 {
                     do

@@ -53,27 +53,11 @@ namespace BELRATO.Events
                     break;
                 case Event_Type.Select:
                     List<CommentUserInfo> comments1 = new List<CommentUserInfo>();
-                    // An entry holds a single snapshot, so redo applies the same angle and points
-                    // that undo applied.
+                    // Undo left the state before it in the entry, and redo puts it back.
                     foreach (Multi_Undo_data m in redo.Markup_List)
                     {
                         ViewerDataModel.Instance.MarkupControls_USER.Remove(m.Markup);
-                        if (m.Markup is IViewBox)
-                        {
-                            (m.Markup as MarkupToPDF.Controls.Common.IViewBox).CommentAngle = m.Angle;
-                        }
-                        if (m.Markup is MarkupToPDF.Controls.Text.TextControl)
-                        {
-                            (m.Markup as MarkupToPDF.Controls.Text.TextControl).CommentAngle = m.Angle;
-                            // As in undo, PointSet[0] is the text's StartPoint recorded by Push.
-                            Canvas.SetLeft(m.Markup as MarkupToPDF.Controls.Text.TextControl, m.PointSet[0].X);
-                            Canvas.SetTop(m.Markup as MarkupToPDF.Controls.Text.TextControl, m.PointSet[0].Y);
-                        }
-                        else
-                        {
-                            (m.Markup as MarkupToPDF.Controls.Common.IPath).PointSet = m.PointSet;
-                            m.Markup.UpdateControl();
-                        }
+                        UndoCommand.Restore(m);
                         comments1.Add(m.Markup);
                     }
                     var adorner = new AdornerFinal(comments1);

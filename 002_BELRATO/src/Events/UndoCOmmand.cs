@@ -29,8 +29,8 @@ namespace BELRATO.Events
 
         /// <summary>
         /// Records the current points and angle of each selected markup as one Select entry, so
-        /// undo can put them back after a move or rotation. dAngle is the angle stored for markups
-        /// that are not arrow text.
+        /// undo can put them back after a move or rotation. dAngle is the angle stored for a
+        /// markup that has none of its own.
         /// </summary>
         public void Push(ICollection<CommentUserInfo> comments, double dAngle)
         {
@@ -59,18 +59,7 @@ namespace BELRATO.Events
                 {
                     mult.PointSet.Add(p);
                 }
-                if (comment is MarkupToPDF.Controls.Text.ArrowTextControl)
-
-                {
-                    // This also assigns dAngle, so every later non-arrow markup in this loop gets
-                    // this arrow's angle. An arrow at 30 followed by a rectangle stores 30 for
-                    // both.
-                    mult.Angle = dAngle = (comment as MarkupToPDF.Controls.Text.ArrowTextControl).CommentAngle;
-                }
-                else
-                {
-                    mult.Angle = dAngle;
-                }               
+                mult.Angle = (comment as IViewBox)?.CommentAngle ?? dAngle;
                 mult.Markup = comment;
                 data1.Markup_List.Add(mult);
 
@@ -83,6 +72,22 @@ namespace BELRATO.Events
             ViewerDataModel.Instance.UndoDataList.Where(data => data.IsUndo).ToList().ForEach(i => { ViewerDataModel.Instance.UndoDataList.Remove(i); });
             ViewerDataModel.Instance.UndoDataList.Add(data1);
 
+        }
+
+        /// <summary>
+        /// Gives the markup the points and angle of the entry, and keeps in the entry those it
+        /// had, so that redo, and undo after it, put back each other's state. Text is placed by
+        /// its first point.
+        /// </summary>
+        internal static void Restore(Multi_Undo_data m)
+        {
+            var shown = (m.Markup as IPath).PointSet.ToList();
+            var shownAngle = (m.Markup as IViewBox).CommentAngle;
+            (m.Markup as IViewBox).CommentAngle = m.Angle;
+            (m.Markup as IPath).PointSet = m.PointSet.ToList();
+            m.Markup.UpdateControl();
+            m.PointSet = shown;
+            m.Angle = shownAngle;
         }
 
         public void Execute()
@@ -116,23 +121,7 @@ namespace BELRATO.Events
                     foreach (Multi_Undo_data m in undo.Markup_List)
                     {
                         ViewerDataModel.Instance.MarkupControls_USER.Remove(m.Markup);
-                        if (m.Markup is IViewBox)
-                        {
-                            (m.Markup as MarkupToPDF.Controls.Common.IViewBox).CommentAngle = m.Angle;
-                        }
-                        // Text is placed by its first stored point rather than by assigning a
-                        // point set.
-                        if (m.Markup is MarkupToPDF.Controls.Text.TextControl)
-                        {
-                            (m.Markup as MarkupToPDF.Controls.Text.TextControl).CommentAngle = m.Angle;
-                            Canvas.SetLeft(m.Markup as MarkupToPDF.Controls.Text.TextControl, m.PointSet[0].X);
-                            Canvas.SetTop(m.Markup as MarkupToPDF.Controls.Text.TextControl, m.PointSet[0].Y);
-                        }
-                        else
-                        {
-                            (m.Markup as MarkupToPDF.Controls.Common.IPath).PointSet = m.PointSet;
-                            m.Markup.UpdateControl();
-                        }
+                        Restore(m);
                         comments1.Add(m.Markup);
                     }
                     var adorner = new AdornerFinal(comments1);

@@ -139,6 +139,7 @@ namespace BELRATO.PageManager
                 
                 // No token is passed on, so the download itself is not cancelled. The token is
                 // only checked before decoding.
+                PageImage = null;
                 Uri localUri = await GetPageUriAsync(null, PageNo, false);
                 if (localUri != null && !cts.IsCancellationRequested)
                     PageImage = BitmapFrame.Create(localUri, BitmapCreateOptions.None, BitmapCacheOption.OnLoad);
@@ -150,8 +151,7 @@ namespace BELRATO.PageManager
             finally
             {
             }
-            // If the URI is null or the token was cancelled, the image from the previous call is
-            // returned.
+            // If the URI is null or the token was cancelled, there is no image.
             return PageImage;
         }
         #endregion
@@ -231,7 +231,7 @@ namespace BELRATO.PageManager
 
         /// <summary>
         /// Returns the cached PageItem when one exists for this page. Items are added before their
-        /// download starts, so a returned item may still have IsDownLoad false.
+        /// download starts, so an item still downloading is returned once its download has ended.
         /// </summary>
         public async Task<PageItem> DownloadPageAsync(int PageNo,CancellationToken? cts)
         {
@@ -240,6 +240,12 @@ namespace BELRATO.PageManager
             {
 
                 var page = fileItems.Where(x => x.PageNo == PageNo).ToList();
+                // A page still being downloaded, by the prefetch or an earlier call, is taken once
+                // that download has ended.
+                while (page.Count > 0 && !page.First().IsDownLoad)
+                {
+                    await Task.Delay(100);
+                }
                 // A cached page whose file is gone is downloaded again below.
                 if (page.Count > 0 && File.Exists(page.First().LocalFilePath))
                 {
@@ -296,6 +302,11 @@ namespace BELRATO.PageManager
                         // event, not after the await below.
                         client.DownloadFileCompleted += delegate (object snd, AsyncCompletedEventArgs evt)
                         {
+                            // A failed download leaves no file, so the page is downloaded again.
+                            if (evt.Error != null || evt.Cancelled)
+                            {
+                                File.Delete(downloadFilePath);
+                            }
                             result.IsDownLoad = true;
                             Debug.WriteLine("Download : " + downloadFilePath);
                             PageLoadCompleted?.Invoke(this, new PageLoadCompletedEventArgs(result));

@@ -107,6 +107,8 @@ namespace BELRATO.Views
         {
             var p = e.GetPosition(zoomAndPanCanvas);
             getCurrentPoint = p;
+            // A click on the page gives the keys to the viewer.
+            zoomAndPanCanvas.Focus();
 
             if (mouseHandlingMode == MouseHandlingMode.CheckList)
             {

@@ -49,6 +49,12 @@ namespace BELRATO.Views
         public bool symbolpng;
         private DataSaveTask dataSaveTask;
 
+        /// <summary>
+        /// The page whose markups are on the layers, once they have all been parsed; 0 while a
+        /// page loads.
+        /// </summary>
+        private int loadedPage;
+
         public event PropertyChangedEventHandler PropertyChanged;
         #endregion
 
@@ -68,6 +74,7 @@ namespace BELRATO.Views
             BaseClient.GetDocInfoCompleted += BaseClient_GetDocInfoCompleted;
             BaseClient.GetMarkupInfoItemsCompleted += BaseClient_GetMarkupInfoItemsCompleted;
             BaseClient.GetSyncMarkupInfoItemsCompleted += BaseClient_GetSyncMarkupInfoItemsCompleted;
+            BaseClient.GetFavoriteVPCompleted += BaseClient_GetFavoriteVPCompleted;
 
             pageNavigator.PageChanging += pageNavigator_PageChanging;
             pageNavigator.PageChanged += pageNavigator_PageChanged;
@@ -114,6 +121,8 @@ namespace BELRATO.Views
                 {
                     ViewerDataModel.Instance.OriginalTempFile = path;
                     ViewerDataModel.Instance.IsDownloadOriginal = true;
+                    // The text search takes the helper's file.
+                    Dispatcher.BeginInvoke(new Action(() => searchPanel.SetSerachPDFFile(path)));
                 }
             };
             server.Start();
@@ -156,6 +165,20 @@ namespace BELRATO.Views
 
             Logger.sendReqLog("GetMarkupInfoItemsAsync", _ViewInfo.ProjectNO + "," + _ViewInfo.DocumentItemID, 1);
             BaseClient.GetMarkupInfoItemsAsync(_ViewInfo.ProjectNO, _ViewInfo.DocumentItemID);
+            // The favourite pages filter works before the favourites tab is opened.
+            Logger.sendReqLog("GetFavoriteVPAsync", _ViewInfo.ProjectNO + "," + _ViewInfo.UserID + "," + _ViewInfo.DocumentItemID, 1);
+            BaseClient.GetFavoriteVPAsync(_ViewInfo.ProjectNO, _ViewInfo.UserID, _ViewInfo.DocumentItemID);
+        }
+
+        /// <summary>
+        /// The document's favourites are the pages the favourite pages filter shows.
+        /// </summary>
+        private void BaseClient_GetFavoriteVPCompleted(object sender, GetFavoriteVPCompletedEventArgs e)
+        {
+            if (e.Error == null && e.Result != null)
+            {
+                pageNavigator._FavoriteSet = e.Result.Where(data => data.PROJECT_NO == _ViewInfo.ProjectNO && data.DOCUMENT_ID == _ViewInfo.DocumentItemID).ToList();
+            }
         }
 
         /// <summary>
@@ -192,8 +215,11 @@ namespace BELRATO.Views
             ViewerDataModel.Instance._markupInfoList = new ObservableCollection<MarkupInfoItem>(sets);
             ViewerDataModel.Instance.MyMarkupList = ToItemEx(sets.Where(x => x.UserID == _ViewInfo.UserID));
             ViewerDataModel.Instance.MarkupList_Pre = ToItemEx(sets.Where(x => x.UserID != _ViewInfo.UserID));
+            // Unsaved markups go into the user's set before any page shows it.
+            TempFile.TempLoad();
             gridViewMarkup.ItemsSource = ViewerDataModel.Instance._markupInfoList;
             gridViewMarkup.SelectedItems.Add(mine);
+            pageNavigator.MarkupList_Loaded(null, null);
 
             pageNavigator.SetCommentList(sets.Select(x => new UsersCommentPagesMember
             {
@@ -204,7 +230,6 @@ namespace BELRATO.Views
                 PageNumber = x.MarkupList.Select(m => m.PageNumber).Distinct().ToList()
             }).ToList(), null);
 
-            TempFile.TempLoad();
             if (dataSaveTask == null)
             {
                 dataSaveTask = new DataSaveTask(TimeSpan.FromMinutes(Properties.Settings.Default.SaveInterval), true);
@@ -233,8 +258,10 @@ namespace BELRATO.Views
             SelectionSet.Instance.UnSelect(this);
             ViewerDataModel.Instance.NewCancellationToken();
             ViewerDataModel.Instance.PageNumber = e.PageNumber;
+            loadedPage = 0;
             ViewerDataModel.Instance.MarkupControls.Clear();
             ViewerDataModel.Instance.MarkupControls_USER.Clear();
+            ViewerDataModel.Instance.MarkupControls_Sync.Clear();
             pageNavigator.ChangePage(e.PageNumber);
         }
 
@@ -245,11 +272,15 @@ namespace BELRATO.Views
         {
             var token = ViewerDataModel.Instance.CancellationToken();
             var image = await App.PageStorage.GetPageImageAsync(token, e.PageNumber);
-            if (token.IsCancellationRequested || image == null)
+            if (token.IsCancellationRequested)
             {
                 return;
             }
             ViewerDataModel.Instance.ImageViewPath = image;
+            if (image == null)
+            {
+                return;
+            }
             ViewerDataModel.Instance.ImageViewWidth = image.PixelWidth;
             ViewerDataModel.Instance.ImageViewHeight = image.PixelHeight;
             rotate.Angle = 0;
@@ -257,15 +288,24 @@ namespace BELRATO.Views
             zoomAndPanCanvas.Width = ViewerDataModel.Instance.ContentWidth = image.PixelWidth;
             zoomAndPanCanvas.Height = ViewerDataModel.Instance.ContentHeight = image.PixelHeight;
             ViewerDataModel.Instance.Angle = 0;
-            for (int i = 0; i < e.CurrentPage.PAGE_ANGLE / 90; i++)
+            // Each turn writes the page's angle and queues it for saving: the page opens at its
+            // stored angle with nothing queued.
+            int angle = e.CurrentPage.PAGE_ANGLE;
+            bool queued = ViewerDataModel.Instance.RotationDocs.Contains(e.CurrentPage);
+            for (int i = 0; i < angle / 90; i++)
             {
                 pageNavigator.drawingPannelRotate(true);
+            }
+            if (!queued)
+            {
+                ViewerDataModel.Instance.RotationDocs.Remove(e.CurrentPage);
             }
             zoomAndPanControl.ZoomTo(new Rect(0, 0, zoomAndPanCanvas.Width, zoomAndPanCanvas.Height));
 
             await LoadPageMarkupAsync(e.PageNumber, token);
             if (!token.IsCancellationRequested)
             {
+                loadedPage = e.PageNumber;
                 ViewerDataModel.Instance.LoadPageMarkupFinish();
             }
         }
@@ -292,6 +332,18 @@ namespace BELRATO.Views
                         return;
                     }
                     await MarkupParser.ParseExAsync(token, App.ViewInfo.ProjectNO, markup.Data, layer, item.DisplayColor, "", item.MarkupInfoID, markup.ID);
+                }
+            }
+            // The compared revision's checked sets, on the same page.
+            foreach (MarkupInfoItem item in gridViewRevMarkup.SelectedItems.Cast<MarkupInfoItem>().ToList())
+            {
+                foreach (MarkupItem markup in item.MarkupList.Where(m => m.PageNumber == pageNumber).ToList())
+                {
+                    if (token.IsCancellationRequested)
+                    {
+                        return;
+                    }
+                    await MarkupParser.ParseExAsync(token, App.ViewInfo.ProjectNO, markup.Data, ViewerDataModel.Instance.MarkupControls_Sync, item.DisplayColor, "", item.MarkupInfoID);
                 }
             }
         }
@@ -346,13 +398,17 @@ namespace BELRATO.Views
         }
 
         /// <summary>
-        /// The user's markups on the current page, as they are now, replace those of MyMarkupList
-        /// for the sets shown on it.
+        /// The user's markups on the current page, as they are now, selected or not, replace those
+        /// of MyMarkupList for the sets shown on it, once the page has loaded them.
         /// </summary>
         public void UpdateMyMarkupList()
         {
             int page = ViewerDataModel.Instance.PageNumber;
-            var controls = ViewerDataModel.Instance.MarkupControls_USER.ToList();
+            if (page != loadedPage)
+            {
+                return;
+            }
+            var controls = ViewerDataModel.Instance.MarkupControls_USER.Concat(SelectionSet.Instance.SelectedItems).ToList();
             controls.Where(c => c.MarkupInfoID == null).ToList().ForEach(c => c.MarkupInfoID = App.Custom_ViewInfoId);
             controls.Where(c => c.CommentID == null).ToList().ForEach(c => c.CommentID = Commons.shortGuid());
             var infoIds = gridViewMarkup.SelectedItems.Cast<MarkupInfoItem>().Where(x => x.UserID == App.ViewInfo.UserID).Select(x => x.MarkupInfoID)

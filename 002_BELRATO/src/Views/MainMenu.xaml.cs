@@ -86,11 +86,10 @@ namespace BELRATO.Views
             {
                 ViewerDataModel.Instance.PageNumber = 1;
             }
-            // Every selected row is parsed again, not only the added ones, so sets that were
-            // already shown are added to MarkupControls_Sync a second time.
+            // Only the rows just checked are parsed; the others are already shown.
             if (e.AddedItems.Count() > 0) // 체크박스 선택
             {
-                foreach (MarkupInfoItem item in gridSelectionItem)
+                foreach (MarkupInfoItem item in e.AddedItems.Cast<MarkupInfoItem>())
                 {
 
 
@@ -109,7 +108,7 @@ namespace BELRATO.Views
                     
                 }
             }
-            else if (e.RemovedItems.Count > 0) // 체크박스 해제
+            if (e.RemovedItems.Count > 0) // 체크박스 해제
             {
                 List<MarkupInfoItem> _infoItem = e.RemovedItems.Cast<MarkupInfoItem>().ToList();
                 // Unchecking removes the sync controls of the unchecked sets outright, unlike the
@@ -251,7 +250,7 @@ namespace BELRATO.Views
                         }
                     }
                 }
-                else if (e.RemovedItems.Count > 0) // 체크박스 해제
+                if (e.RemovedItems.Count > 0) // 체크박스 해제
                 {
                     List<MarkupInfoItem> _infoItem = e.RemovedItems.Cast<MarkupInfoItem>().ToList();
                     _infoItem

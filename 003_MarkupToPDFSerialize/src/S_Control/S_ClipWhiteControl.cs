@@ -20,11 +20,8 @@ namespace MarkupToPDF.Serialize.S_Control
         [DataMember]
         public string FillColor { get; set; }
 
-        /// <summary>
-        /// Unlike LB, TR has no PointJsonConvert attribute, so Json.NET writes it in its default
-        /// Point form instead of the _x/_y object.
-        /// </summary>
         [DataMember]
+        [JsonConverter(typeof(PointJsonConvert))]
         public Point TR { get; set; }
 
         [DataMember]

@@ -11,6 +11,7 @@ using System.ServiceModel.Description;
 using System.Text;
 using System.Threading.Tasks;
 using System.Xml.Linq;
+using KCOMDataModel.DataModel;
 
 namespace KcomServer
 {
@@ -66,7 +67,7 @@ namespace KcomServer
         }
 
         /// <summary>
-        /// /&lt;project&gt;/&lt;document&gt;/&lt;page&gt;.jpg|png: a blank page image of a stored page;
+        /// /&lt;project&gt;/&lt;document&gt;/&lt;page&gt;.jpg|png: a blank image of a stored page, of its size;
         /// /&lt;project&gt;/&lt;document&gt;/original.pdf: the original; /upload/...: an uploaded file.
         /// </summary>
         private async Task ServeFiles()
@@ -138,9 +139,10 @@ namespace KcomServer
                 int page;
                 string ext = Path.GetExtension(path[2]);
                 bool isImage = ext == ".jpg" || ext == ".png";
-                if (isImage && int.TryParse(Path.GetFileNameWithoutExtension(path[2]), out page) && doc.Pages.Exists(p => p.PAGE_NUMBER == page))
+                DOCPAGE stored = isImage && int.TryParse(Path.GetFileNameWithoutExtension(path[2]), out page) ? doc.Pages.Find(p => p.PAGE_NUMBER == page) : null;
+                if (stored != null)
                 {
-                    return File.ReadAllBytes(Path.Combine(dataFolder, "blank.png"));
+                    return File.ReadAllBytes(Path.Combine(dataFolder, string.Format("blank_{0}x{1}.png", stored.PAGE_WIDTH, stored.PAGE_HEIGHT)));
                 }
                 return null;
             }

@@ -18,7 +18,7 @@ namespace Telerik.Windows.Controls
     {
     }
 
-    public class RadPathButton : Button
+    public class RadPathButton : RadButton
     {
     }
 

@@ -65,7 +65,20 @@ namespace Telerik.Windows.Controls
     /// </summary>
     public class GridViewDataColumn : GridViewColumn
     {
-        public Binding DataMemberBinding { get; set; }
+        private Binding dataMemberBinding;
+
+        /// <summary>
+        /// The bound property is also the one the column sorts by.
+        /// </summary>
+        public Binding DataMemberBinding
+        {
+            get { return dataMemberBinding; }
+            set
+            {
+                dataMemberBinding = value;
+                SortMemberPath = value?.Path?.Path;
+            }
+        }
 
         protected override FrameworkElement GenerateElement(DataGridCell cell, object dataItem)
         {
@@ -115,7 +128,7 @@ namespace Telerik.Windows.Controls
     /// </summary>
     public class DataControl : ContentControl
     {
-        protected readonly DataGrid Grid = new DataGrid { AutoGenerateColumns = false, CanUserAddRows = false, SelectionMode = DataGridSelectionMode.Extended };
+        protected readonly DataGrid Grid = new DataGrid { AutoGenerateColumns = false, CanUserAddRows = false, CanUserDeleteRows = false, SelectionMode = DataGridSelectionMode.Extended };
         private bool syncing;
 
         public DataControl()
@@ -261,7 +274,7 @@ namespace Telerik.Windows.Controls
             {
                 DataControl = this,
                 Column = e.Column as GridViewColumn,
-                NewSortingState = direction == null ? SortingState.Ascending : direction == ListSortDirection.Ascending ? SortingState.Descending : SortingState.None
+                NewSortingState = direction == ListSortDirection.Ascending ? SortingState.Descending : SortingState.Ascending
             };
             Sorting?.Invoke(this, args);
             e.Handled = args.Cancel;

@@ -1,6 +1,7 @@
 using MarkupToPDF.Common;
 using MarkupToPDF.Serialize.Core;
 using MarkupToPDF.Serialize.S_Control;
+using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
@@ -83,6 +84,33 @@ namespace MarkupToPDF.Controls.Common
             var geometry = PathGeometry.CreateFromGeometry(line);
             geometry.Figures.Add(head);
             return geometry;
+        }
+
+        /// <summary>
+        /// A cloud through the points: each side is a chain of arcs of about arcLength, bulging
+        /// outward.
+        /// </summary>
+        protected static Geometry CloudGeometry(IList<Point> points, bool isClosed, double arcLength)
+        {
+            var area = 0.0;
+            for (int i = 0; i < points.Count; i++)
+            {
+                var next = points[(i + 1) % points.Count];
+                area += points[i].X * next.Y - next.X * points[i].Y;
+            }
+            var sweep = area >= 0 ? SweepDirection.Clockwise : SweepDirection.Counterclockwise;
+            var figure = new PathFigure { StartPoint = points[0], IsClosed = isClosed };
+            for (int i = 0; i < (isClosed ? points.Count : points.Count - 1); i++)
+            {
+                var side = points[(i + 1) % points.Count] - points[i];
+                var count = Math.Max(1, (int)Math.Round(side.Length / arcLength));
+                var step = side / count;
+                for (int j = 1; j <= count; j++)
+                {
+                    figure.Segments.Add(new ArcSegment(points[i] + step * j, new Size(step.Length / 2, step.Length / 2), 0, false, sweep, true));
+                }
+            }
+            return new PathGeometry(new[] { figure });
         }
 
         public override Rect ItemRect

@@ -22,6 +22,11 @@ namespace MarkupToPDF.Controls.Polygon
             get { return !IsChain; }
         }
 
+        protected override Geometry CreateGeometry()
+        {
+            return CloudGeometry(PointSet, IsClosed, ArcLength);
+        }
+
         public static CloudControl FromString(string str, SolidColorBrush brush, string sProjectNo)
         {
             using (S_CloudControl s = JsonSerializerHelper.JsonDeserialize<S_CloudControl>(str))

@@ -32,6 +32,20 @@ namespace MarkupToPDF.Controls.Polygon
             return geometry;
         }
 
+        /// <summary>
+        /// PointSet holds the strokes' points one after another, so a move or turn of PointSet
+        /// carries the strokes with it.
+        /// </summary>
+        public override void UpdateControl()
+        {
+            if (PointSet.Count == PointC.Sum(x => x.pointSet.Count))
+            {
+                int i = 0;
+                PointC.ForEach(stroke => stroke.pointSet = stroke.pointSet.Select(p => PointSet[i++]).ToList());
+            }
+            base.UpdateControl();
+        }
+
         public static InkControl FromString(string str, SolidColorBrush brush, string sProjectNo)
         {
             using (S_PolyControl s = JsonSerializerHelper.JsonDeserialize<S_PolyControl>(str))

@@ -1,3 +1,5 @@
+using MarkupToPDF.Serialize.Core;
+using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Windows;
@@ -11,6 +13,7 @@ namespace MarkupToPDF.Controls.Polygon
     public class StylusPointSet
     {
         [DataMember]
+        [JsonConverter(typeof(PointJsonConvert))]
         public List<Point> pointSet { get; set; } = new List<Point>();
     }
 }

@@ -19,6 +19,11 @@ namespace MarkupToPDF.Controls.Shape
             get { return true; }
         }
 
+        protected override Geometry CreateGeometry()
+        {
+            return CloudGeometry(PointSet, true, ArcLength);
+        }
+
         public static RectCloudControl FromString(string str, SolidColorBrush brush, string sProjectNo)
         {
             using (S_RectCloudControl s = JsonSerializerHelper.JsonDeserialize<S_RectCloudControl>(str))

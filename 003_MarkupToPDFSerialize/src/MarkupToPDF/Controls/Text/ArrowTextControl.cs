@@ -58,7 +58,14 @@ namespace MarkupToPDF.Controls.Text
             var points = isTrans ? new[] { EndPoint, MidPoint, StartPoint } : new[] { EndPoint, StartPoint };
             var figure = new PathFigure { StartPoint = points[0] };
             figure.Segments.Add(new PolyLineSegment(points, true));
-            return WithArrowHead(new PathGeometry(new[] { figure }), points[points.Length - 2], StartPoint);
+            var arrow = WithArrowHead(new PathGeometry(new[] { figure }), points[points.Length - 2], StartPoint);
+            if (ArrowStyle != ArrowTextStyleSet.Cloud)
+            {
+                return arrow;
+            }
+            // The cloud border goes round the text box.
+            var box = new[] { EndPoint, new Point(EndPoint.X + BoxWidth, EndPoint.Y), new Point(EndPoint.X + BoxWidth, EndPoint.Y + BoxHeight), new Point(EndPoint.X, EndPoint.Y + BoxHeight) };
+            return new GeometryGroup { Children = { arrow, CloudGeometry(box, true, BoxHeight / 2) } };
         }
 
         /// <summary>
