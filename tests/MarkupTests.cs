@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows;
+using MarkupToPDF.Controls.Common;
 using MarkupToPDF.Controls.Parsing;
+using MarkupToPDF.Controls.Polygon;
 using MarkupToPDF.Serialize.Core;
 using MarkupToPDF.Serialize.S_Control;
 using Xunit;
@@ -53,6 +55,14 @@ namespace BELRATO.Tests
         }
 
         [Fact]
+        public void AFreehandStrokeComesBackWithItsPoints()
+        {
+            var stroke = new StylusPointSet { pointSet = new List<Point> { new Point(1, 2), new Point(3.5, 4) } };
+
+            Assert.Equal(stroke.pointSet, stroke.JsonSerialize().JsonDeserialize<StylusPointSet>().pointSet);
+        }
+
+        [Fact]
         public void APointWithoutItsXIsRefused()
         {
             Assert.ThrowsAny<Exception>(() => "{\"Name\":\"SignControl\",\"StartPoint\":{\"_y\":2}}".JsonDeserialize<S_SignControl>());
@@ -79,6 +89,16 @@ namespace BELRATO.Tests
             Assert.Equal(MarkupToPDF.Common.Event_Type.New, MarkupToPDF.Common.Event_Type.Insert);
             Assert.Equal(MarkupToPDF.Common.Event_Type.Modify, MarkupToPDF.Common.Event_Type.Update);
             Assert.NotEqual(MarkupToPDF.Common.Event_Type.Insert, MarkupToPDF.Common.Event_Type.Delete);
+        }
+
+        [Fact]
+        public void TextKindsAreTheOnesTheMarkupListSearches()
+        {
+            // The text and arrow-text controls store the kinds on the left; the markup list reads
+            // text records under those on the right.
+            Assert.Equal(ControlType.Rectangler, ControlType.Text);
+            Assert.Equal(ControlType.ArrowTxtLine, ControlType.ArrowText);
+            Assert.NotEqual(ControlType.Rectangle, ControlType.Text);
         }
     }
 }

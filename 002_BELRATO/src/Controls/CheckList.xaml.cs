@@ -738,10 +738,30 @@ namespace BELRATO.Controls
             string[] array = ((e.Source as Image).DataContext as Customer).IMAGE_ANCHOR.Split(',');
             rect = new Rect(new Point(double.Parse(array[0]), double.Parse(array[1])), new Point(double.Parse(array[0]) + double.Parse(array[2]), double.Parse(array[1]) + double.Parse(array[3])));
 
-            // The page is switched first, and the zoom rectangle is applied after it.
-            ViewerDataModel.Instance.SystemMain.dzMainMenu.pageNavigator.GotoPage(((e.Source as Image).DataContext as Customer).PAGENUMBER);
-            ViewerDataModel.Instance.SystemMain.dzMainMenu.zoomAndPanControl.ZoomTo(rect);
+            // The page is switched first, and the zoom rectangle is applied once it has loaded.
+            GotoAnchor(((e.Source as Image).DataContext as Customer).PAGENUMBER, () => ViewerDataModel.Instance.SystemMain.dzMainMenu.zoomAndPanControl.ZoomTo(rect));
             mainWindow.Focus();
+        }
+
+        /// <summary>
+        /// Shows the page and then zooms: at once on the page shown, else when the page has loaded.
+        /// </summary>
+        private void GotoAnchor(int pageNumber, Action zoom)
+        {
+            var pageNavigator = ViewerDataModel.Instance.SystemMain.dzMainMenu.pageNavigator;
+            if (pageNavigator.CurrentPage.PageNumber == pageNumber)
+            {
+                zoom();
+                return;
+            }
+            EventHandler<EventArgs> handler = null;
+            handler = (snd, evt) =>
+            {
+                ViewerDataModel.Instance.PageLoaded -= handler;
+                zoom();
+            };
+            ViewerDataModel.Instance.PageLoaded += handler;
+            pageNavigator.GotoPage(pageNumber);
         }
 
         private void CaptureEvent(object sender, MouseButtonEventArgs e)
@@ -876,42 +896,58 @@ namespace BELRATO.Controls
         /// </summary>
         private void Radio_Open_Checked(object sender, RoutedEventArgs e)
         {
-            var radio = e.Source as RadioButton;
-            var row = radio.DataContext as Customer;
-            radio.Foreground = Brushes.Red;
-            radio.FontWeight = FontWeights.Bold;
-            row.STATUS = "False";
-            row._STATUS = "Open";
-            row.STATUS_ = "True";
+            try
+            {
+                var radio = e.Source as RadioButton;
+                var row = radio.DataContext as Customer;
+                radio.Foreground = Brushes.Red;
+                radio.FontWeight = FontWeights.Bold;
+                row.STATUS = "False";
+                row._STATUS = "Open";
+                row.STATUS_ = "True";
+            }
+            catch (Exception ex)
+            {
+                Logger.sendResLog("Radio_Open_Checked", ex.Message, 0);
+            }
         }
 
         /// <summary>
-        /// Close marks the row closed and asks for its status description; CheckPop_Closed takes
-        /// the answer.
+        /// Close marks the row closed and, when the user closes an open item, asks for its status
+        /// description; CheckPop_Closed takes the answer. A row shown closed checks it too, and
+        /// asks nothing.
         /// </summary>
         private void Radio_Close_Checked(object sender, RoutedEventArgs e)
         {
-            var radio = e.Source as RadioButton;
-            var row = radio.DataContext as Customer;
-            radio.Foreground = Brushes.Red;
-            radio.FontWeight = FontWeights.Bold;
-            row.STATUS = "True";
-            row._STATUS = "Close";
-            row.STATUS_ = "False";
-            if (!isCheck_Status && IsLoaded)
+            try
             {
-                isCheck_Status = true;
-                Select_StatusID = row.ID;
-                var window = new RadWindow
+                var radio = e.Source as RadioButton;
+                var row = radio.DataContext as Customer;
+                bool wasOpen = row.STATUS != "True";
+                radio.Foreground = Brushes.Red;
+                radio.FontWeight = FontWeights.Bold;
+                row.STATUS = "True";
+                row._STATUS = "Close";
+                row.STATUS_ = "False";
+                if (wasOpen && !isCheck_Status && IsLoaded)
                 {
-                    Header = "Status",
-                    Content = new CheckList_Status(),
-                    Owner = mainWindow,
-                    ResizeMode = ResizeMode.NoResize,
-                    WindowStartupLocation = WindowStartupLocation.CenterScreen
-                };
-                window.Closed += CheckPop_Closed;
-                window.ShowDialog();
+                    isCheck_Status = true;
+                    Select_StatusID = row.ID;
+                    var window = new RadWindow
+                    {
+                        Header = "Status",
+                        Content = new CheckList_Status(),
+                        Owner = mainWindow,
+                        ResizeMode = ResizeMode.NoResize,
+                        WindowStartupLocation = WindowStartupLocation.CenterScreen
+                    };
+                    window.Closed += CheckPop_Closed;
+                    window.ShowDialog();
+                }
+            }
+            catch (Exception ex)
+            {
+                Logger.sendResLog("Radio_Close_Checked", ex.Message, 0);
             }
         }
 
@@ -920,15 +956,22 @@ namespace BELRATO.Controls
         /// </summary>
         private void ExportEvent(object sender, RoutedEventArgs e)
         {
-            var dialog = new SWF.SaveFileDialog { Filter = "CSV (*.csv)|*.csv", FileName = "CheckList.csv" };
-            if (dialog.ShowDialog() != SWF.DialogResult.OK)
+            try
             {
-                return;
+                var dialog = new SWF.SaveFileDialog { Filter = "CSV (*.csv)|*.csv", FileName = "CheckList.csv" };
+                if (dialog.ShowDialog() != SWF.DialogResult.OK)
+                {
+                    return;
+                }
+                Func<string, string> cell = text => "\"" + (text ?? "").Replace("\"", "\"\"") + "\"";
+                var lines = new List<string> { "Rev,Page,To Do List,Status,Status Description,Vendor,Remark,Reply" };
+                lines.AddRange(tb.Items.Cast<Customer>().Select(c => string.Join(",", cell(c.REVISION), c.PAGENUMBER, cell(c.TODOLIST), cell(c._STATUS), cell(c.STATUS_DESC), cell(c.VENDOR), cell(c.REMARK), cell(c.REPLY))));
+                File.WriteAllLines(dialog.FileName, lines, System.Text.Encoding.UTF8);
             }
-            Func<string, string> cell = text => "\"" + (text ?? "").Replace("\"", "\"\"") + "\"";
-            var lines = new List<string> { "Rev,Page,To Do List,Status,Status Description,Vendor,Remark,Reply" };
-            lines.AddRange(tb.Items.Cast<Customer>().Select(c => string.Join(",", cell(c.REVISION), c.PAGENUMBER, cell(c.TODOLIST), cell(c._STATUS), cell(c.STATUS_DESC), cell(c.VENDOR), cell(c.REMARK), cell(c.REPLY))));
-            File.WriteAllLines(dialog.FileName, lines, System.Text.Encoding.UTF8);
+            catch (Exception ex)
+            {
+                Logger.sendResLog("ExportEvent", ex.Message, 0);
+            }
         }
 
         /// <summary>
@@ -937,35 +980,41 @@ namespace BELRATO.Controls
         /// </summary>
         private void mousedownOnImage(object sender, MouseButtonEventArgs e)
         {
-            if (e.ClickCount != 2)
+            try
             {
-                return;
-            }
-            var cell = (e.OriginalSource as DependencyObject).ParentOfType<DataGridCell>();
-            if (cell != null && cell.Column is GridViewDataColumn && cell.DataContext is Customer && ((GridViewDataColumn)cell.Column).DataMemberBinding.Path.Path.StartsWith("REV_"))
-            {
-                new Window
+                if (e.ClickCount != 2 || !tb.IsMouseOver)
                 {
-                    Title = "Detail",
-                    Content = new CheckList_Detail((cell.DataContext as Customer).ID, cell.Column.Header as string),
-                    Owner = mainWindow,
-                    SizeToContent = SizeToContent.WidthAndHeight,
-                    WindowStartupLocation = WindowStartupLocation.CenterOwner
-                }.Show();
-                return;
-            }
-            var image = e.OriginalSource as Image;
-            if (image != null && image.DataContext is Customer)
-            {
-                new Window
+                    return;
+                }
+                // The click has made the cell under it the current one.
+                var current = tb.CurrentCellInfo;
+                var column = current.Column as GridViewDataColumn;
+                if (column != null && current.Item is Customer && column.DataMemberBinding.Path.Path.StartsWith("REV_"))
                 {
-                    Title = "Image",
-                    Content = new CommantImage(image),
-                    Owner = mainWindow,
-                    SizeToContent = SizeToContent.WidthAndHeight,
-                    WindowStartupLocation = WindowStartupLocation.CenterOwner
-                }.Show();
+                    ShowWindow("Detail", new CheckList_Detail((current.Item as Customer).ID, column.Header as string));
+                    return;
+                }
+                var image = e.OriginalSource as Image;
+                if (image != null && image.DataContext is Customer)
+                {
+                    ShowWindow("Image", new CommantImage(image));
+                }
             }
+            catch (Exception ex)
+            {
+                Logger.sendResLog("mousedownOnImage", ex.Message, 0);
+            }
+        }
+
+        private void ShowWindow(string header, object content)
+        {
+            new RadWindow
+            {
+                Header = header,
+                Content = content,
+                Owner = mainWindow,
+                WindowStartupLocation = WindowStartupLocation.CenterOwner
+            }.Show();
         }
 
         private void Radio_Unchecked(object sender, RoutedEventArgs e)
@@ -985,15 +1034,7 @@ namespace BELRATO.Controls
         {
             try
             {
-                // The row's DOCUMENT_ID is compared with the current value, and the same one
-                // cannot be compared against itself.
                 old_DocID = ((e.Source as Image).DataContext as Customer).DOCUMENT_ID;
-                if (old_DocID.Equals(Current_Revision))
-                {
-                    DialogMessage_Alert("같은 Revision 은 비교할 수 없습니다.");
-                    return;
-                }
-              
 
                 Logger.sendReqLog("GetVPRevisionFirstOrDefault: ", App.ViewInfo.ProjectNO + "," + old_DocID, 1);
                 VPRevision vPRevision = ViewerDataModel.Instance.SystemMain.dzMainMenu.BaseClient.GetVPRevisionFirstOrDefault(App.ViewInfo.ProjectNO, old_DocID);
@@ -1005,15 +1046,20 @@ namespace BELRATO.Controls
                 {
                     Logger.sendResLog("GetVPRevisionFirstOrDefault", "FALSE", 1);
                 }
+                // The revision found for the row's document cannot be compared with itself.
+                if (vPRevision != null && vPRevision.DOCUMENT_ID == App.ViewInfo.DocumentItemID)
+                {
+                    DialogMessage_Alert("같은 Revision 은 비교할 수 없습니다.");
+                    return;
+                }
                 SyncInit();
                 Rect rect = new Rect();
                 string[] array = ((e.Source as Image).DataContext as Customer).IMAGE_ANCHOR.Split(',');
                 rect = new Rect(new Point(double.Parse(array[0]), double.Parse(array[1])), new Point(double.Parse(array[0]) + double.Parse(array[2]), double.Parse(array[1]) + double.Parse(array[3])));
 
-                ViewerDataModel.Instance.SystemMain.dzMainMenu.pageNavigator.GotoPage(((e.Source as Image).DataContext as Customer).PAGENUMBER);
                 // The revision is looked up before SyncInit closes any open comparison, and
                 // Sync_Event then opens the comparison for this row.
-                ViewerDataModel.Instance.SystemMain.dzMainMenu.zoomAndPanControl.Sync_ZoomTo(rect);
+                GotoAnchor(((e.Source as Image).DataContext as Customer).PAGENUMBER, () => ViewerDataModel.Instance.SystemMain.dzMainMenu.zoomAndPanControl.Sync_ZoomTo(rect));
 
                 mainWindow.dzMainMenu.Sync_Event(vPRevision);
             }

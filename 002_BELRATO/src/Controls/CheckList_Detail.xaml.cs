@@ -56,25 +56,29 @@ namespace BELRATO.Controls
 
             if (data != null)
             {
-                BitmapImage img = new BitmapImage();
-                // IMAGE_URL holds Base64 image bytes, not a link; a malformed string throws
-                // FormatException here.
-                using (MemoryStream m = new MemoryStream(Convert.FromBase64String(data.IMAGE_URL)))
+                // A history row without an image opens with no image.
+                if (!string.IsNullOrEmpty(data.IMAGE_URL))
                 {
-                    img.BeginInit();
-                    img.CreateOptions = BitmapCreateOptions.PreservePixelFormat;
-                    // OnLoad decodes the whole stream during EndInit, which is why the
-                    // MemoryStream can be disposed right after.
-                    img.CacheOption = BitmapCacheOption.OnLoad;
-                    img.StreamSource = (Stream)m;
-                    img.EndInit();
-                }
+                    BitmapImage img = new BitmapImage();
+                    // IMAGE_URL holds Base64 image bytes, not a link; a malformed string throws
+                    // FormatException here.
+                    using (MemoryStream m = new MemoryStream(Convert.FromBase64String(data.IMAGE_URL)))
+                    {
+                        img.BeginInit();
+                        img.CreateOptions = BitmapCreateOptions.PreservePixelFormat;
+                        // OnLoad decodes the whole stream during EndInit, which is why the
+                        // MemoryStream can be disposed right after.
+                        img.CacheOption = BitmapCacheOption.OnLoad;
+                        img.StreamSource = (Stream)m;
+                        img.EndInit();
+                    }
 
-                // This Image is never placed in the tree; it only keeps a reference to the decoded
-                // bitmap.
-                image = new Image();
-                image.Source = img;
-                MainImg.Source = img;                
+                    // This Image is never placed in the tree; it only keeps a reference to the decoded
+                    // bitmap.
+                    image = new Image();
+                    image.Source = img;
+                    MainImg.Source = img;                
+                }
 
                 txtRevision.Text = data.REVISION;
                 txtStatus.Text = data.STATUS;

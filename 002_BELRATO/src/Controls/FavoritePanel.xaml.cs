@@ -41,7 +41,7 @@ namespace BELRATO.Controls
             // guarded by IsLoaded.
             ViewerDataModel.Instance.SystemMain.dzMainMenu.BaseClient.GetFavoriteVPCompleted += BaseClient_GetFavoriteVPCompleted;
             ViewerDataModel.Instance.SystemMain.dzMainMenu.BaseClient.EditFavoriteVPCompleted += BaseClient_EditFavoriteVPCompleted;
-            ViewerDataModel.Instance.SystemMain.dzMainMenu.BaseClient.DelFavoriteVPCompleted += BaseClient_DeleteMarkupCompleted;
+            ViewerDataModel.Instance.SystemMain.dzMainMenu.BaseClient.DelFavoriteVPCompleted += BaseClient_DelFavoriteVPCompleted;
 
             if (!IsLoaded)
             {
@@ -60,11 +60,11 @@ namespace BELRATO.Controls
             }
         }
 
-        private void BaseClient_DeleteMarkupCompleted(object sender, DelFavoriteVPCompletedEventArgs e)
+        private void BaseClient_DelFavoriteVPCompleted(object sender, DelFavoriteVPCompletedEventArgs e)
         {
-            // The list is refetched only when the call succeeded and returned false; any other
-            // outcome is just logged.
-            if (e.Error == null && e.Result == false)
+            // The list is refetched only when the favourite was deleted; any other outcome is just
+            // logged.
+            if (e.Error == null && e.Result == true)
             {
                 Logger.sendReqLog("GetFavoriteVPAsync: ", App.ViewInfo.ProjectNO + "," + App.ViewInfo.UserID + "," + App.ViewInfo.DocumentItemID);
                 ViewerDataModel.Instance.SystemMain.dzMainMenu.BaseClient.GetFavoriteVPAsync(App.ViewInfo.ProjectNO, App.ViewInfo.UserID, App.ViewInfo.DocumentItemID);
@@ -72,7 +72,7 @@ namespace BELRATO.Controls
             else
             {
             }
-            Logger.sendResLog("DeleteMarkupCompleted", "UserState : " + e.UserState + "\r Result :" + e.Result + "\r Cancelled :" + e.Cancelled + "\r Error :" + e.Error);
+            Logger.sendResLog("DelFavoriteVPCompleted", "UserState : " + e.UserState + "\r Result :" + e.Result + "\r Cancelled :" + e.Cancelled + "\r Error :" + e.Error);
         }
 
         private void BaseClient_EditFavoriteVPCompleted(object sender, EditFavoriteVPCompletedEventArgs e)
@@ -96,11 +96,11 @@ namespace BELRATO.Controls
                 ViewerDataModel.Instance.FavoriteSet = ViewerDataModel.Instance.FavoriteSelctedSet;
 
                 // Index 0 and -1 (nothing selected) leave the list unfiltered. Index n keeps items
-                // whose FLAG is n - 1, so index 2 keeps FLAG 1.
+                // whose FLAG is n, as the combo's own filter does.
                 if (cbState.SelectedIndex != 0)
                 {
                     if (cbState.SelectedIndex > 0)
-                        ViewerDataModel.Instance.FavoriteSet = ViewerDataModel.Instance.FavoriteSelctedSet.Where(data => data.FLAG == cbState.SelectedIndex - 1).ToList();
+                        ViewerDataModel.Instance.FavoriteSet = ViewerDataModel.Instance.FavoriteSelctedSet.Where(data => data.FLAG == cbState.SelectedIndex).ToList();
                 }
                 lstFavoriteInternal.ItemsSource = ViewerDataModel.Instance.FavoriteSet;
                 // Only items of the open project and document reach the page navigator. When none

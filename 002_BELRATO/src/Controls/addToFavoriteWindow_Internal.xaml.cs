@@ -40,6 +40,12 @@ namespace BELRATO.Controls
                 IsEditMode = true;
             }
             this.Loaded += new RoutedEventHandler(AddToFavoriteWindow_Internal_Loaded);
+            // A closed window no longer takes the service's replies.
+            this.Closed += (s, e) =>
+            {
+                Common.ViewerDataModel.Instance.SystemMain.dzMainMenu.BaseClient.EditFavoriteVPCompleted -= BaseClient_EditFavoriteVPCompleted;
+                Common.ViewerDataModel.Instance.SystemMain.dzMainMenu.BaseClient.SetFavoriteVPCompleted -= _Client_SetFavoriteVPCompleted;
+            };
         }
 
         /// <summary>
@@ -72,9 +78,9 @@ namespace BELRATO.Controls
             }
             else
             {
-                // A _typeIdx of 2 maps to index 1. Any other value is used as the index directly,
-                // so 1 maps to 1 and 0 maps to 0.
-                cbState.SelectedIndex = _typeIdx == 2 ? (_typeIdx - 1) : _typeIdx;
+                // The panel's index counts ALL first, so its index less one is this list's; ALL
+                // maps to the first entry.
+                cbState.SelectedIndex = Math.Max(_typeIdx - 1, 0);
                 Common.ViewerDataModel.Instance.SystemMain.dzMainMenu.BaseClient.SetFavoriteVPCompleted += new EventHandler<ServiceTalbeNia.SetFavoriteVPCompletedEventArgs>(_Client_SetFavoriteVPCompleted);
             }
             tbDescription.Focus();

@@ -326,9 +326,35 @@ namespace BELRATO.Views
             string anchor = string.Join(",", (int)area.X, (int)area.Y, (int)area.Width, (int)area.Height);
 
             string id = ViewerDataModel.Instance.CheckList_ID;
+            try
+            {
+                CaptureSave(id, image, anchor);
+            }
+            catch (Exception ex)
+            {
+                Logger.sendResLog("CaptureCheckList", ex.Message, 0);
+            }
+
+            // Shown again, the check list reads its items anew.
+            var checkList = ViewerDataModel.Instance.SystemMain.dzTopMenu.checkList;
+            if (checkList != null)
+            {
+                checkList.DataBind();
+                checkList.Visibility = Visibility.Collapsed;
+                checkList.Visibility = Visibility.Visible;
+            }
+        }
+
+        /// <summary>
+        /// Stores the capture as the image of check list item id: a new item while the check
+        /// list's Add runs (Capture_Opacity 0.5), else the item's own.
+        /// </summary>
+        private void CaptureSave(string id, string image, string anchor)
+        {
             if (ViewerDataModel.Instance.Capture_Opacity == 0.5)
             {
-                BaseClient.AddCheckList(_ViewInfo.ProjectNO, new CHECK_LIST
+                Logger.sendReqLog("AddCheckList", _ViewInfo.ProjectNO + "," + id, 1);
+                bool added = BaseClient.AddCheckList(_ViewInfo.ProjectNO, new CHECK_LIST
                 {
                     ID = id,
                     PROJECT_NO = _ViewInfo.ProjectNO,
@@ -341,26 +367,21 @@ namespace BELRATO.Views
                     STATUS = "False",
                     CREATE_TIME = DateTime.Now
                 });
+                Logger.sendResLog("AddCheckList", added.ToString(), 1);
             }
             else
             {
+                Logger.sendReqLog("GetCheckList", _ViewInfo.ProjectNO + "," + id, 1);
                 var item = BaseClient.GetCheckList(_ViewInfo.ProjectNO, id);
+                Logger.sendResLog("GetCheckList", item != null ? "TRUE" : "FALSE", 1);
                 if (item != null)
                 {
                     item.IMAGE_URL = image;
                     item.IMAGE_ANCHOR = anchor;
                     item.PAGENUMBER = pageNavigator.CurrentPage.PageNumber;
-                    BaseClient.SaveCheckList(_ViewInfo.ProjectNO, id, item);
+                    Logger.sendReqLog("SaveCheckList", _ViewInfo.ProjectNO + "," + id, 1);
+                    Logger.sendResLog("SaveCheckList", BaseClient.SaveCheckList(_ViewInfo.ProjectNO, id, item).ToString(), 1);
                 }
-            }
-
-            // Shown again, the check list reads its items anew.
-            var checkList = ViewerDataModel.Instance.SystemMain.dzTopMenu.checkList;
-            if (checkList != null)
-            {
-                checkList.DataBind();
-                checkList.Visibility = Visibility.Collapsed;
-                checkList.Visibility = Visibility.Visible;
             }
         }
     }

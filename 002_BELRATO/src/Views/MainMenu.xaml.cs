@@ -273,9 +273,10 @@ namespace BELRATO.Views
 
         private void BaseClient_GetDocumentItemInfoCompleted(object sender, GetDocumentItemInfoCompletedEventArgs e)
         {
+            // The result is read only without an error: its getter throws otherwise.
             Logger.sendResLog("GetDocumentItemInfoCompleted", String.Format("UserState : {0}\r Result :{1}\r Cancelled :{2}\r Error :{3}",
-                e.UserState, e.Result, e.Cancelled.ToString(), e.Error), 1);
-            if (e.Result != null)
+                e.UserState, e.Error == null ? e.Result : null, e.Cancelled.ToString(), e.Error), 1);
+            if (e.Error == null && e.Result != null)
             {
                 _DocItem = e.Result;
                 // The prefix is stripped from UserID only when the returned item has an empty
@@ -303,7 +304,7 @@ namespace BELRATO.Views
                 BaseClient.GetCheckSystemAdminCompleted += (object sen, GetCheckSystemAdminCompletedEventArgs ea) =>
                 {
                     Logger.sendResLog("GetCheckSystemAdminCompleted", String.Format("UserState : {0}\r Result :{1}\r Cancelled :{2}\r Error :{3}",
-                    ea.UserState, ea.Result.ToString(), ea.Cancelled.ToString(), ea.Error), 1);
+                    ea.UserState, ea.Error == null ? ea.Result.ToString() : "", ea.Cancelled.ToString(), ea.Error), 1);
                     if (ea.Error == null)
                     {
                         // Only a system admin is marked isAdmin and allowed to go on to load
@@ -339,7 +340,7 @@ namespace BELRATO.Views
         private void BaseClient_GetSystemDataCompleted(object sender, GetSystemDataCompletedEventArgs e)
         {
             Logger.sendResLog("GetSystemDataCompleted", String.Format("UserState : {0}\r Result :{1}\r Cancelled :{2}\r Error :{3}",
-                e.UserState, e.Result, e.Cancelled.ToString(), e.Error), 1);
+                e.UserState, e.Error == null ? e.Result : null, e.Cancelled.ToString(), e.Error), 1);
 
             // On error or null result the chain stops here silently.
             if (e.Error == null && e.Result != null)
@@ -357,7 +358,7 @@ namespace BELRATO.Views
         private void BaseClient_GetConversionStateCompleted(object sender, GetConversionStateCompletedEventArgs e)
         {
             Logger.sendResLog("GetConversionStateCompleted", String.Format("UserState : {0}\r Result :{1}\r Cancelled :{2}\r Error :{3}",
-                e.UserState, e.Result.ToString(), e.Cancelled.ToString(), e.Error), 1);
+                e.UserState, e.Error == null ? e.Result.ToString() : "", e.Cancelled.ToString(), e.Error), 1);
             // The message is built from a message key with a default text, before the result is
             // checked, so it is ready for the failure branch.
             string errmsg = CommonLib.Common.GetAlertMessageString("GetConversionStateFailed", "MSG", "Too Many V/P Files are uploading instantaneously, This V/P file can not be open now. Please feel free to re-open wait a moment again!\n\n현재 일시적으로 많은 양의 V/P가 등록되고 있어 이 문서를 열람할 수 없습니다.\n잠시만 기다려 주신 후 다시 열람하여 주시기 바랍니다");

@@ -61,12 +61,11 @@ namespace BELRATO.Views
                 return;
             }
             mainMenu.symbolname = null;
-            new Window
+            new RadWindow
             {
-                Title = "Symbol",
+                Header = "Symbol",
                 Content = new SymbolPrompt(),
                 Owner = ViewerDataModel.Instance.SystemMain,
-                SizeToContent = SizeToContent.WidthAndHeight,
                 WindowStartupLocation = WindowStartupLocation.CenterOwner
             }.ShowDialog();
             if (string.IsNullOrEmpty(mainMenu.symbolname))
@@ -74,17 +73,26 @@ namespace BELRATO.Views
                 return;
             }
 
-            string data = string.Concat(adorner.Members.Select(m => "|OR|" + MarkupParser.MarkupToString(m.DrawingData as CommentUserInfo, App.ViewInfo.UserID).ConvertData));
-            byte[] png = mainMenu.CapturePng(adorner.Bounds);
-            string url = new FileUpload().Run(App.ViewInfo.ProjectNO, mainMenu._DocItem?.DOCUMENT_NO, App.ViewInfo.UserID, Commons.shortFileKey() + ".png", png);
+            try
+            {
+                string data = string.Concat(adorner.Members.Select(m => "|OR|" + MarkupParser.MarkupToString(m.DrawingData as CommentUserInfo, App.ViewInfo.UserID).ConvertData));
+                byte[] png = mainMenu.CapturePng(adorner.Bounds);
+                Logger.sendReqLog("FileUpload.Run", App.ViewInfo.ProjectNO + "," + mainMenu._DocItem?.DOCUMENT_NO + "," + App.ViewInfo.UserID, 1);
+                string url = new FileUpload().Run(App.ViewInfo.ProjectNO, mainMenu._DocItem?.DOCUMENT_NO, App.ViewInfo.UserID, Commons.shortFileKey() + ".png", png);
+                Logger.sendResLog("FileUpload.Run", url, 1);
 
-            if (Convert.ToBoolean((sender as FrameworkElement).Tag))
-            {
-                SaveCommand.Instance.SymbolSave_Public(mainMenu.symbolname, url, data, mainMenu.userData?.DEPARTMENT);
+                if (Convert.ToBoolean((sender as FrameworkElement).Tag))
+                {
+                    SaveCommand.Instance.SymbolSave_Public(mainMenu.symbolname, url, data, mainMenu.userData?.DEPARTMENT);
+                }
+                else
+                {
+                    SaveCommand.Instance.SymbolSave(mainMenu.symbolname, url, data);
+                }
             }
-            else
+            catch (Exception ex)
             {
-                SaveCommand.Instance.SymbolSave(mainMenu.symbolname, url, data);
+                Logger.sendResLog("SymbolEvent", ex.Message, 0);
             }
         }
 
@@ -153,9 +161,9 @@ namespace BELRATO.Views
 
         public void PanoramaShow()
         {
-            new Window
+            new RadWindow
             {
-                Title = "Panorama",
+                Header = "Panorama",
                 Content = new Panorama(),
                 Owner = ViewerDataModel.Instance.SystemMain,
                 Width = 900,
