@@ -312,7 +312,7 @@ namespace BELRATO.Views
 
         /// <summary>
         /// Parses the page's markups of every checked set onto its layer, but for a set already
-        /// there (checked while the page loaded).
+        /// there (checked while the page loaded), then those of the compared revision's sets.
         /// </summary>
         private async Task LoadPageMarkupAsync(int pageNumber, CancellationToken token)
         {
@@ -334,7 +334,11 @@ namespace BELRATO.Views
                     await MarkupParser.ParseExAsync(token, App.ViewInfo.ProjectNO, markup.Data, layer, item.DisplayColor, "", item.MarkupInfoID, markup.ID);
                 }
             }
-            // The compared revision's checked sets, on the same page.
+            // While the comparison is on, the compared revision's checked sets, on the same page.
+            if (UserList.IsChecked != true)
+            {
+                return;
+            }
             foreach (MarkupInfoItem item in gridViewRevMarkup.SelectedItems.Cast<MarkupInfoItem>().ToList())
             {
                 foreach (MarkupItem markup in item.MarkupList.Where(m => m.PageNumber == pageNumber).ToList())
