@@ -313,7 +313,6 @@ namespace BELRATO
 
         }
 
-        public static Undo_data UndoData { get; set; }
         /// <summary>
         /// When this document has a temp file with records, asks the user whether to restore them;
         /// an empty file is deleted. Declining leaves the file in place, so the prompt comes back

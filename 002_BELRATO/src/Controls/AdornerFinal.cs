@@ -25,7 +25,6 @@ namespace BELRATO.Controls
         private readonly Rectangle frame = new Rectangle { Stroke = Brushes.DodgerBlue, StrokeDashArray = new DoubleCollection { 4, 2 }, IsHitTestVisible = false };
         private readonly Thumb moveThumb = new Thumb { Opacity = 0.01, Cursor = Cursors.SizeAll };
         private readonly MyThumb rotateThumb = new MyThumb { Width = 12, Height = 12, Cursor = Cursors.Hand };
-        private double angle;
         private double rotateFrom;
 
         public List<AdornerMember> Members { get; } = new List<AdornerMember>();
@@ -91,7 +90,6 @@ namespace BELRATO.Controls
                 double to = AngleTo(Mouse.GetPosition(canvas));
                 var center = Centeroid;
                 Members.Where(m => m.DrawingData is IPath).ToList().ForEach(m => m.RotateAbout(center, to - rotateFrom));
-                angle += to - rotateFrom;
                 rotateFrom = to;
                 UpdateFrame();
             };
@@ -105,11 +103,11 @@ namespace BELRATO.Controls
         }
 
         /// <summary>
-        /// Records the selection as it is before it changes.
+        /// Records the selection as it is before it changes; each markup keeps its own angle.
         /// </summary>
         private void Push()
         {
-            UndoCommand.Instance.Push(Members.Select(m => m.DrawingData as CommentUserInfo).ToList(), angle);
+            UndoCommand.Instance.Push(Members.Select(m => m.DrawingData as CommentUserInfo).ToList(), 0);
         }
 
         /// <summary>

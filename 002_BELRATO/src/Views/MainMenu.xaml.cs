@@ -79,8 +79,6 @@ namespace BELRATO.Views
 
         private async void gridViewRevMarkup_SelectionChanged(object sender, SelectionChangeEventArgs e)
         {
-            List<MarkupInfoItem> gridSelectionItem = gridViewRevMarkup.SelectedItems.Cast<MarkupInfoItem>().ToList();
-            
             // Page 0 is treated as no page yet, so markups are taken from page 1.
             if(ViewerDataModel.Instance.PageNumber == 0)
             {
