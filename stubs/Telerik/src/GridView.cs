@@ -276,8 +276,16 @@ namespace Telerik.Windows.Controls
                 Column = e.Column as GridViewColumn,
                 NewSortingState = direction == ListSortDirection.Ascending ? SortingState.Descending : SortingState.Ascending
             };
+            var source = ItemsSource;
             Sorting?.Invoke(this, args);
             e.Handled = args.Cancel;
+            // A handler that replaced the items has sorted them itself: the grid keeps that order
+            // and the column shows the new state, which the new items source cleared.
+            if (!args.Cancel && source != ItemsSource)
+            {
+                e.Column.SortDirection = args.NewSortingState == SortingState.Ascending ? ListSortDirection.Ascending : ListSortDirection.Descending;
+                e.Handled = true;
+            }
             if (!args.Cancel)
             {
                 Dispatcher.BeginInvoke(new Action(() => Sorted?.Invoke(this, new GridViewSortedEventArgs { Column = args.Column })));
