@@ -57,7 +57,7 @@ namespace BELRATO
                 case Key.V when ctrl:
                     PasteCommand.Instance.Execute();
                     break;
-                case Key.Delete:
+                case Key.Delete when SelectionSet.Instance.SelectedItems.Count > 0:
                     // The frame lets its markups go first, so that they leave the page with it.
                     var selected = SelectionSet.Instance.SelectedItems;
                     SelectionSet.Instance.UnSelect(dzMainMenu);

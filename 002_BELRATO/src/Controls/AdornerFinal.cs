@@ -26,6 +26,7 @@ namespace BELRATO.Controls
         private readonly Thumb moveThumb = new Thumb { Opacity = 0.01, Cursor = Cursors.SizeAll };
         private readonly MyThumb rotateThumb = new MyThumb { Width = 12, Height = 12, Cursor = Cursors.Hand };
         private double rotateFrom;
+        private bool recorded;
 
         public List<AdornerMember> Members { get; } = new List<AdornerMember>();
 
@@ -59,9 +60,10 @@ namespace BELRATO.Controls
                 {
                     int index = i;
                     var thumb = new MyThumb { Width = 8, Height = 8, Margin = new Thickness(-4, -4, 0, 0) };
-                    thumb.DragStarted += (s, e) => Push();
+                    thumb.DragStarted += (s, e) => recorded = false;
                     thumb.DragDelta += (s, e) =>
                     {
+                        Push();
                         path.PointSet[index] = path.PointSet[index] + new Vector(e.HorizontalChange, e.VerticalChange);
                         control.UpdateControl();
                         member.UpdateThumb();
@@ -78,15 +80,20 @@ namespace BELRATO.Controls
             }
             canvas.Children.Add(rotateThumb);
 
-            moveThumb.DragStarted += (s, e) => Push();
-            moveThumb.DragDelta += (s, e) => TranslateItems(e.HorizontalChange, e.VerticalChange);
-            rotateThumb.DragStarted += (s, e) =>
+            moveThumb.DragStarted += (s, e) => recorded = false;
+            moveThumb.DragDelta += (s, e) =>
             {
                 Push();
+                TranslateItems(e.HorizontalChange, e.VerticalChange);
+            };
+            rotateThumb.DragStarted += (s, e) =>
+            {
+                recorded = false;
                 rotateFrom = AngleTo(Mouse.GetPosition(canvas));
             };
             rotateThumb.DragDelta += (s, e) =>
             {
+                Push();
                 double to = AngleTo(Mouse.GetPosition(canvas));
                 var center = Centeroid;
                 Members.Where(m => m.DrawingData is IPath).ToList().ForEach(m => m.RotateAbout(center, to - rotateFrom));
@@ -103,10 +110,16 @@ namespace BELRATO.Controls
         }
 
         /// <summary>
-        /// Records the selection as it is before it changes; each markup keeps its own angle.
+        /// Records the selection as it is before a drag first changes it, so a click records
+        /// nothing; each markup keeps its own angle.
         /// </summary>
         private void Push()
         {
+            if (recorded)
+            {
+                return;
+            }
+            recorded = true;
             UndoCommand.Instance.Push(Members.Select(m => m.DrawingData as CommentUserInfo).ToList(), 0);
         }
 

@@ -917,8 +917,9 @@ namespace BELRATO.Controls
         }
 
         /// <summary>
-        /// The list is built from the markup info only while it is empty. Loaded can fire again
-        /// each time the list is shown, and those later calls change nothing.
+        /// The list is built from the markup info only while it is empty. It runs on Loaded, which
+        /// can fire again each time the list is shown, and when MainMenu has loaded the sets;
+        /// once the list is built, later calls change nothing.
         /// </summary>
         internal void MarkupList_Loaded(object sender, RoutedEventArgs e)
         {

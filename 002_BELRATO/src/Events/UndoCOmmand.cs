@@ -47,8 +47,8 @@ namespace BELRATO.Events
             {
                 mult.PointSet = new List<Point>();
                 pts = new List<Point>();
-                // For text, StartPoint goes in first, so PointSet[0] is the position that undo
-                // later passes to Canvas.SetLeft and SetTop.
+                // For text, StartPoint goes in first, so PointSet[0] is the position that the text
+                // is placed at when undo gives it these points back.
                 if (comment is MarkupToPDF.Controls.Text.TextControl)
                 {
                     mult.PointSet.Add((comment as MarkupToPDF.Controls.Text.TextControl).StartPoint);

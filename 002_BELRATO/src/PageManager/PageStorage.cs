@@ -267,6 +267,13 @@ namespace BELRATO.PageManager
                         LocalUri = new Uri(downloadFilePath, UriKind.Absolute),
                         LocalFilePath = downloadFilePath
                     };
+                    // A retry after a failed download reuses the cached item, so a request made
+                    // meanwhile waits for it as for the first download.
+                    if (page.Count > 0)
+                    {
+                        result = page.First();
+                        result.IsDownLoad = false;
+                    }
 
                     // Checks again before adding, since ConcurrentBag itself accepts duplicate
                     // entries for the same page.

@@ -171,12 +171,14 @@ namespace BELRATO.Views
         }
 
         /// <summary>
-        /// The document's favourites are the pages the favourite pages filter shows.
+        /// The document's favourites are the pages the favourite pages filter shows, until the
+        /// favourites panel, which takes every later reply, applies its own filter.
         /// </summary>
         private void BaseClient_GetFavoriteVPCompleted(object sender, GetFavoriteVPCompletedEventArgs e)
         {
             if (e.Error == null && e.Result != null)
             {
+                BaseClient.GetFavoriteVPCompleted -= BaseClient_GetFavoriteVPCompleted;
                 pageNavigator._FavoriteSet = e.Result.Where(data => data.PROJECT_NO == _ViewInfo.ProjectNO && data.DOCUMENT_ID == _ViewInfo.DocumentItemID).ToList();
             }
         }
@@ -185,7 +187,7 @@ namespace BELRATO.Views
         /// The markup sets: the user's own go to MyMarkupList, the others' to MarkupList_Pre; the
         /// own set is checked, and a new one is made when the user has none.
         /// </summary>
-        private void BaseClient_GetMarkupInfoItemsCompleted(object sender, GetMarkupInfoItemsCompletedEventArgs e)
+        private async void BaseClient_GetMarkupInfoItemsCompleted(object sender, GetMarkupInfoItemsCompletedEventArgs e)
         {
             Logger.sendResLog("GetMarkupInfoItemsCompleted", "Error :" + e.Error, 1);
             if (e.Error != null || e.Result == null)
@@ -218,7 +220,11 @@ namespace BELRATO.Views
             // Unsaved markups go into the user's set before any page shows it.
             TempFile.TempLoad();
             gridViewMarkup.ItemsSource = ViewerDataModel.Instance._markupInfoList;
+            // The shown page takes the user's set through its page load, below or when its image
+            // arrives, so the first save finds all of its markups on the layer.
+            gridViewMarkup.SelectionChanged -= gridViewMarkup_SelectionChanged;
             gridViewMarkup.SelectedItems.Add(mine);
+            gridViewMarkup.SelectionChanged += gridViewMarkup_SelectionChanged;
             pageNavigator.MarkupList_Loaded(null, null);
 
             pageNavigator.SetCommentList(sets.Select(x => new UsersCommentPagesMember
@@ -230,6 +236,19 @@ namespace BELRATO.Views
                 PageNumber = x.MarkupList.Select(m => m.PageNumber).Distinct().ToList()
             }).ToList(), null);
 
+            // A page that loaded before the sets arrived parses them now; meanwhile the save
+            // leaves its rows alone.
+            int page = loadedPage;
+            if (page != 0)
+            {
+                loadedPage = 0;
+                var token = ViewerDataModel.Instance.CancellationToken();
+                await LoadPageMarkupAsync(page, token);
+                if (!token.IsCancellationRequested)
+                {
+                    loadedPage = page;
+                }
+            }
             if (dataSaveTask == null)
             {
                 dataSaveTask = new DataSaveTask(TimeSpan.FromMinutes(Properties.Settings.Default.SaveInterval), true);
@@ -277,16 +296,17 @@ namespace BELRATO.Views
                 return;
             }
             ViewerDataModel.Instance.ImageViewPath = image;
-            if (image == null)
+            // A page whose image did not arrive keeps the last page's size, but gets its own angle
+            // and markups.
+            if (image != null)
             {
-                return;
+                ViewerDataModel.Instance.ImageViewWidth = ViewerDataModel.Instance.ContentWidth = image.PixelWidth;
+                ViewerDataModel.Instance.ImageViewHeight = ViewerDataModel.Instance.ContentHeight = image.PixelHeight;
             }
-            ViewerDataModel.Instance.ImageViewWidth = image.PixelWidth;
-            ViewerDataModel.Instance.ImageViewHeight = image.PixelHeight;
             rotate.Angle = 0;
             translate.X = translate.Y = 0;
-            zoomAndPanCanvas.Width = ViewerDataModel.Instance.ContentWidth = image.PixelWidth;
-            zoomAndPanCanvas.Height = ViewerDataModel.Instance.ContentHeight = image.PixelHeight;
+            zoomAndPanCanvas.Width = ViewerDataModel.Instance.ContentWidth;
+            zoomAndPanCanvas.Height = ViewerDataModel.Instance.ContentHeight;
             ViewerDataModel.Instance.Angle = 0;
             // Each turn writes the page's angle and queues it for saving: the page opens at its
             // stored angle with nothing queued.
@@ -311,8 +331,8 @@ namespace BELRATO.Views
         }
 
         /// <summary>
-        /// Parses the page's markups of every checked set onto its layer, but for a set already
-        /// there (checked while the page loaded), then those of the compared revision's sets.
+        /// Parses the page's markups of every checked set onto its layer, then those of the
+        /// compared revision's sets, but for a set already there (checked while the page loaded).
         /// </summary>
         private async Task LoadPageMarkupAsync(int pageNumber, CancellationToken token)
         {
@@ -341,6 +361,10 @@ namespace BELRATO.Views
             }
             foreach (MarkupInfoItem item in gridViewRevMarkup.SelectedItems.Cast<MarkupInfoItem>().ToList())
             {
+                if (ViewerDataModel.Instance.MarkupControls_Sync.Any(c => c.MarkupInfoID == item.MarkupInfoID))
+                {
+                    continue;
+                }
                 foreach (MarkupItem markup in item.MarkupList.Where(m => m.PageNumber == pageNumber).ToList())
                 {
                     if (token.IsCancellationRequested)
@@ -481,6 +505,7 @@ namespace BELRATO.Views
             testPanel2.IsHidden = true;
             ViewerDataModel.Instance.IsSync = false;
             ViewerDataModel.Instance.MarkupControls_Sync.Clear();
+            gridViewRevMarkup.SelectedItems.Clear();
         }
         #endregion
     }

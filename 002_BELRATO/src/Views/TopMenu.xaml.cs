@@ -120,7 +120,7 @@ namespace BELRATO.Views
         }
 
         /// <summary>
-        /// The save button and Ctrl+S: saves, or says that no own markup set is checked.
+        /// The save button: saves, or says that no own markup set is checked.
         /// </summary>
         public void SaveEventCallback(object sender, RoutedEventArgs e)
         {
