@@ -744,7 +744,8 @@ namespace BELRATO.Controls
         }
 
         /// <summary>
-        /// Shows the page and then zooms: at once on the page shown, else when the page has loaded.
+        /// Shows the page and then zooms: at once on the page shown, else when the next page to
+        /// load is the anchor's.
         /// </summary>
         private void GotoAnchor(int pageNumber, Action zoom)
         {
@@ -758,7 +759,10 @@ namespace BELRATO.Controls
             handler = (snd, evt) =>
             {
                 ViewerDataModel.Instance.PageLoaded -= handler;
-                zoom();
+                if (pageNavigator.CurrentPage.PageNumber == pageNumber)
+                {
+                    zoom();
+                }
             };
             ViewerDataModel.Instance.PageLoaded += handler;
             pageNavigator.GotoPage(pageNumber);
@@ -986,10 +990,12 @@ namespace BELRATO.Controls
                 {
                     return;
                 }
-                // The click has made the cell under it the current one.
+                // A click on a cell has made it the current one; a click on a header or an empty
+                // part leaves an older cell current, whose row the clicked element is not in.
                 var current = tb.CurrentCellInfo;
                 var column = current.Column as GridViewDataColumn;
-                if (column != null && current.Item is Customer && column.DataMemberBinding.Path.Path.StartsWith("REV_"))
+                bool onRow = (e.OriginalSource as DependencyObject)?.GetValue(DataContextProperty) == current.Item;
+                if (column != null && onRow && current.Item is Customer && column.DataMemberBinding.Path.Path.StartsWith("REV_"))
                 {
                     ShowWindow("Detail", new CheckList_Detail((current.Item as Customer).ID, column.Header as string));
                     return;

@@ -72,7 +72,7 @@ namespace BELRATO.Controls
             else
             {
             }
-            Logger.sendResLog("DelFavoriteVPCompleted", "UserState : " + e.UserState + "\r Result :" + e.Result + "\r Cancelled :" + e.Cancelled + "\r Error :" + e.Error);
+            Logger.sendResLog("DelFavoriteVPCompleted", "UserState : " + e.UserState + "\r Result :" + (e.Error == null ? e.Result.ToString() : null) + "\r Cancelled :" + e.Cancelled + "\r Error :" + e.Error);
         }
 
         private void BaseClient_EditFavoriteVPCompleted(object sender, EditFavoriteVPCompletedEventArgs e)
@@ -83,7 +83,7 @@ namespace BELRATO.Controls
                 Logger.sendReqLog("GetFavoriteVPAsync: ", App.ViewInfo.ProjectNO + "," + App.ViewInfo.UserID + "," + App.ViewInfo.DocumentItemID);
                 ViewerDataModel.Instance.SystemMain.dzMainMenu.BaseClient.GetFavoriteVPAsync(App.ViewInfo.ProjectNO, App.ViewInfo.UserID, App.ViewInfo.DocumentItemID);
             }
-            Logger.sendResLog("EditFavoriteVPCompleted", "UserState : " + e.UserState + "\r Result :" + e.Result + "\r Cancelled :" + e.Cancelled + "\r Error :" + e.Error);
+            Logger.sendResLog("EditFavoriteVPCompleted", "UserState : " + e.UserState + "\r Result :" + (e.Error == null ? e.Result.ToString() : null) + "\r Cancelled :" + e.Cancelled + "\r Error :" + e.Error);
         }
 
         private void BaseClient_GetFavoriteVPCompleted(object sender, GetFavoriteVPCompletedEventArgs e)
@@ -111,7 +111,7 @@ namespace BELRATO.Controls
                     ViewerDataModel.Instance.SystemMain.dzMainMenu.pageNavigator._FavoriteSet = result;
                 }
             }
-            Logger.sendResLog("GetFavoriteVPCompleted", "UserState : " + e.UserState + "\r Result :" + e.Result + "\r Cancelled :" + e.Cancelled + "\r Error :" + e.Error);
+            Logger.sendResLog("GetFavoriteVPCompleted", "UserState : " + e.UserState + "\r Result :" + (e.Error == null ? e.Result : null) + "\r Cancelled :" + e.Cancelled + "\r Error :" + e.Error);
         }
 
         private void cbState_Loaded(object sender, RoutedEventArgs e)

@@ -91,12 +91,12 @@ namespace BELRATO.Controls
         /// </summary>
         void BaseClient_EditFavoriteVPCompleted(object sender, ServiceTalbeNia.EditFavoriteVPCompletedEventArgs e)
         {
-            Logger.sendResLog("EditFavoriteVPCompleted", "UserState : " + e.UserState + "\r Result :" + e.Result + "\r Cancelled :" + e.Cancelled + "\r Error :" + e.Error);
+            Logger.sendResLog("EditFavoriteVPCompleted", "UserState : " + e.UserState + "\r Result :" + (e.Error == null ? e.Result.ToString() : null) + "\r Cancelled :" + e.Cancelled + "\r Error :" + e.Error);
             DialogResult = e.Error == null && e.Result;
         }
         void _Client_SetFavoriteVPCompleted(object sender, ServiceTalbeNia.SetFavoriteVPCompletedEventArgs e)
         {
-            Logger.sendResLog("SetFavoriteVPCompleted", "UserState : " + e.UserState + "\r Result :" + e.Result + "\r Cancelled :" + e.Cancelled + "\r Error :" + e.Error);
+            Logger.sendResLog("SetFavoriteVPCompleted", "UserState : " + e.UserState + "\r Result :" + (e.Error == null ? e.Result.ToString() : null) + "\r Cancelled :" + e.Cancelled + "\r Error :" + e.Error);
             // On error or a false result the window just closes. On success the favourite list is
             // requested again.
             if (e.Error != null || !e.Result)
