@@ -202,6 +202,8 @@ namespace BELRATO
             catch (Exception ex)
             {
                 Logger.sendReqLog("OnStartUp", ex.ToString() + " " + ex.InnerException, 1);
+                // Without the document's view info and endpoint the viewer has nothing to show.
+                Shutdown();
             }
             finally {
                 await SplashScreenAsnyc();

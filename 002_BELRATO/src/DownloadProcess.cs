@@ -27,9 +27,9 @@ namespace BELRATO {
 			try {
 				Process process = new Process();
 
-				// Arguments are joined by single spaces with no quoting, so each value must hold
-				// no spaces to reach the helper as one argument. With isDebug, shell execute shows
-				// the helper's window.
+				// Arguments are joined by single spaces; the URI and the folder are quoted, so a
+				// space in them stays inside one argument. With isDebug, shell execute shows the
+				// helper's window.
 				ProcessStartInfo startInfo = new ProcessStartInfo {
 					CreateNoWindow = true,
 					UseShellExecute = isDebug,
@@ -37,7 +37,7 @@ namespace BELRATO {
 					WindowStyle = isDebug ? ProcessWindowStyle.Normal : ProcessWindowStyle.Hidden,
 					ErrorDialog = false,     // If error occurred, don't show error dialog box.
 					RedirectStandardError = false,
-					Arguments = string.Format(@"{0} {1} {2} {3} {4} {5} {6}", "THUMBNAIL", endpoint, isDebug, BaseUri, localStoragePath, fileExt, totalPages),
+					Arguments = string.Format(@"{0} {1} {2} ""{3}"" ""{4}"" {5} {6}", "THUMBNAIL", endpoint, isDebug, BaseUri, localStoragePath, fileExt, totalPages),
 				};
 
 				process.StartInfo = startInfo;
@@ -47,6 +47,7 @@ namespace BELRATO {
 				// If Start began no new process, reading Id throws and the catch returns false, so
 				// only started helpers are recorded.
 				processId.Add(process.Id);
+				process.Dispose();
 			} catch (Exception exception) {
 				result = false;
 			}
@@ -70,7 +71,7 @@ namespace BELRATO {
 					WindowStyle = isDebug ? ProcessWindowStyle.Normal : ProcessWindowStyle.Hidden,
 					ErrorDialog = false,     // If error occurred, don't show error dialog box.
 					RedirectStandardError = false,
-					Arguments = string.Format(@"{0} {1} {2} {3} {4}", "FILE", endpoint, isDebug, OriginalUri, localPath),
+					Arguments = string.Format(@"{0} {1} {2} ""{3}"" ""{4}""", "FILE", endpoint, isDebug, OriginalUri, localPath),
 				};
 
 				process.StartInfo = startInfo;
@@ -78,6 +79,7 @@ namespace BELRATO {
 				result = process.Start();
 
 				processId.Add(process.Id);
+				process.Dispose();
 			} catch (Exception exception) {
 				result = false;
 			}
@@ -102,12 +104,13 @@ namespace BELRATO {
 					WindowStyle = isDebug ? ProcessWindowStyle.Normal : ProcessWindowStyle.Hidden,
 					ErrorDialog = false,     // If error occurred, don't show error dialog box.
 					RedirectStandardError = false,
-					Arguments = string.Format(@"{0} {1} {2} {3} {4} {5} {6}", "MONITOR", isDebug, Process.GetCurrentProcess().Id, string.Join(" ", processId), thumbnailFolder, App.PageStorage.LocalStorage, ViewerDataModel.Instance.OriginalTempFile),
+					Arguments = string.Format(@"{0} {1} {2} {3} ""{4}"" ""{5}"" ""{6}""", "MONITOR", isDebug, Process.GetCurrentProcess().Id, string.Join(" ", processId), thumbnailFolder, App.PageStorage.LocalStorage, ViewerDataModel.Instance.OriginalTempFile),
 				};
 
 				process.StartInfo = startInfo;
 				process.EnableRaisingEvents = false;    // If you need Exit invoke
 				result = process.Start();
+				process.Dispose();
 			} catch (Exception exception) {
 				result = false;
 			}
@@ -118,7 +121,6 @@ namespace BELRATO {
 		public static void ProcessKill() {
 			for (int j = 0; j < processId.Count; j++) {
 				// Each ID is tried on its own so an already exited helper does not stop the rest.
-				// The list is not cleared afterwards.
 				try {
 					Process proc = Process.GetProcessById(processId[j]);
 					proc.Kill();
@@ -126,6 +128,8 @@ namespace BELRATO {
 					Debug.WriteLine(ex.ToString());
 				}
 			}
+			// The IDs are spent; a later call must not reach a process that reuses one.
+			processId.Clear();
 		}
 
 		#endregion

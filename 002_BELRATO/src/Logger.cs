@@ -12,7 +12,7 @@ namespace BELRATO
                 var level = Properties.Settings.Default.loglevel;
                 if (level >= Loglevel)
                 {
-                    string log = System.DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss") + "\tREQ\t" + name + "(" + text + ")" + "\r\n";
+                    string log = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "\tREQ\t" + name + "(" + text + ")" + "\r\n";
                     App.FileLogger.Debug(log);
 
                 }
@@ -29,7 +29,7 @@ namespace BELRATO
                 var level = Properties.Settings.Default.loglevel;
                 if (level >= Loglevel)
                 {
-                    string log = System.DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss") + "\tRES\t" + name + "(" + text + ")" + "\r\n";
+                    string log = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "\tRES\t" + name + "(" + text + ")" + "\r\n";
                     App.FileLogger.Debug(log);
                 }
 
@@ -47,7 +47,7 @@ namespace BELRATO
                 var level = Properties.Settings.Default.loglevel;
                 if (level >= Loglevel)
                 {
-                    string log = System.DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss") + "\tRES\t" + text + "\r\n";
+                    string log = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "\tRES\t" + text + "\r\n";
 
                     string path = Path.Combine(App.AppDataFolder, "Check");
                     if (!Directory.Exists(path))

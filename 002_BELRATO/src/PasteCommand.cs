@@ -36,6 +36,9 @@ namespace BELRATO
             }
         }
 
+        [System.Runtime.InteropServices.DllImport("gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
+
         public async void Execute()
         {
                 
@@ -85,11 +88,12 @@ namespace BELRATO
 
                         multi_Undo_Data = ViewerDataModel.Instance.SystemMain.dzMainMenu.Control_Style(item as CommentUserInfo);
                         UndoData.Markup_List.Add(multi_Undo_Data);
-                        ViewerDataModel.Instance.UndoDataList.Add(UndoData);
                         ViewerDataModel.Instance.SystemMain.dzMainMenu.pageNavigator.MarkupListUpdate(MarkupParser.MarkupToString(multi_Undo_Data.Markup, App.ViewInfo.UserID), Event_Type.Create_Markup);
                     }
 
                 }
+                // One undo record holds the whole pasted group.
+                ViewerDataModel.Instance.UndoDataList.Add(UndoData);
                 // The pasted group is moved as a whole so that its centroid lands on the current
                 // point.
                 AdornerFinal final = new AdornerFinal(adornerSet);
@@ -119,20 +123,24 @@ namespace BELRATO
                     FileUpload fileUploader = new FileUpload();
                     if (dLen < 4)
                     {
-                        FileStream fStream = new FileStream(fileInfo.FullName, FileMode.Open, FileAccess.Read);
-                        BinaryReader br = new BinaryReader(fStream);
-                        byte[] data = br.ReadBytes((int)numByte);
-                        // The upload returns a URI, and it replaces the temp file key. All later
-                        // image loading uses that URI, not the local file.
-                        filename = fileUploader.Run(App.ViewInfo.ProjectNO, ViewerDataModel.Instance.SystemMain.dzMainMenu._DocItem.DOCUMENT_NO, App.ViewInfo.UserID, strFile + ".png", data);
-                        Check_Uri.UriCheck(filename);
-                        br.Close();
-                        fStream.Close();
-                        fStream.Dispose();
+                        // The stream is closed also when the upload throws.
+                        using (FileStream fStream = new FileStream(fileInfo.FullName, FileMode.Open, FileAccess.Read))
+                        {
+                            BinaryReader br = new BinaryReader(fStream);
+                            byte[] data = br.ReadBytes((int)numByte);
+                            // The upload returns a URI, and it replaces the temp file key. All later
+                            // image loading uses that URI, not the local file.
+                            filename = fileUploader.Run(App.ViewInfo.ProjectNO, ViewerDataModel.Instance.SystemMain.dzMainMenu._DocItem.DOCUMENT_NO, App.ViewInfo.UserID, strFile + ".png", data);
+                            Check_Uri.UriCheck(filename);
+                            br.Close();
+                            fStream.Close();
+                            fStream.Dispose();
+                        }
                     }
                     else
                     {
                         ViewerDataModel.Instance.SystemMain.dzMainMenu.DialogMessage_Alert("Available Memory less than 4 mega byte", "Alert");
+                        fileInfo.Delete();
                         return;
                     }
                     fileInfo.Delete();
@@ -141,6 +149,9 @@ namespace BELRATO
                     IntPtr hBitmap = bmp.GetHbitmap();
                     ImageSource WpfBitmap = Imaging.CreateBitmapSourceFromHBitmap(hBitmap, IntPtr.Zero, Int32Rect.Empty,
                     BitmapSizeOptions.FromEmptyOptions());
+                    // The copy holds its own pixels; the GDI handle and bitmap are released.
+                    DeleteObject(hBitmap);
+                    bmp.Dispose();
 
 
 

@@ -230,8 +230,8 @@ namespace BELRATO
         }
 
         /// <summary>
-        /// Always appends a new deletion record (IsUpdate 2) without looking for an existing
-        /// element with the same CommentID, so one ID can appear several times in the file.
+        /// Records a deletion (IsUpdate 2) with the same CommentID merge as WriteTemp, so a later
+        /// restore of the markup overwrites this record instead of being replayed before it.
         /// </summary>
         internal static void DelTemp(string CommentID, string PageNumber)
         {
@@ -260,7 +260,21 @@ namespace BELRATO
 
             bool isSagment = true;
 
-            // isSagment is always true here, so the record is always appended.
+            foreach (System.Xml.XmlNode node in doc.GetElementsByTagName("CommentID"))
+            {
+                if (node.Attributes["Value"].Value.Equals(CommentID))
+                {
+                    node.SelectSingleNode("ConvertData").InnerText = "";
+                    node.SelectSingleNode("DATA_TYPE").InnerText = "";
+                    node.SelectSingleNode("MarkupInfoID").InnerText = "";
+                    node.SelectSingleNode("PageNumber").InnerText = PageNumber;
+                    node.SelectSingleNode("IsUpdate").InnerText = 2.ToString();
+
+                    isSagment = false;
+                    break;
+                }
+            }
+
             if (isSagment)
             {
                 XmlNode root = doc.SelectSingleNode("Root");

@@ -77,8 +77,9 @@ namespace BELRATO
 
             if (window.GetType().GetProperty("Owner").GetValue(window) == null)
             {
-                // An unset owner defaults to the first open application window.
-                window.GetType().GetProperty("Owner").SetValue(window, Application.Current.Windows.Cast<Window>().FirstOrDefault());
+                // An unset owner defaults to the first other open application window; a window
+                // cannot own itself.
+                window.GetType().GetProperty("Owner").SetValue(window, Application.Current.Windows.Cast<Window>().FirstOrDefault(w => w != window));
             }
 
 

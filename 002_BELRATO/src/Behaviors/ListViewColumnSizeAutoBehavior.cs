@@ -21,12 +21,12 @@ namespace BELRATO.Behaviors
         protected override void OnDetaching()
         {
             this.AssociatedObject.Loaded -= new RoutedEventHandler(AssociatedObject_Loaded);
+            this.AssociatedObject.SizeChanged -= new SizeChangedEventHandler(AssociatedObject_SizeChanged);
             base.OnDetaching();
         }
         protected override void OnAttached()
         {
             this.AssociatedObject.Loaded += new RoutedEventHandler(AssociatedObject_Loaded);
-            // SizeChanged is never unsubscribed in OnDetaching.
             this.AssociatedObject.SizeChanged += new SizeChangedEventHandler(AssociatedObject_SizeChanged);
             base.OnAttached();
         }
@@ -46,8 +46,7 @@ namespace BELRATO.Behaviors
 
         void UpdateColumnsWidth()
         {
-            // Comparing with == double.NaN is always false, so Measure never runs.
-            if (this.AssociatedObject.ActualWidth == double.NaN)
+            if (double.IsNaN(this.AssociatedObject.ActualWidth))
             {
                 this.AssociatedObject.Measure(new Size(double.PositiveInfinity, double.PositiveInfinity));
             }
@@ -65,7 +64,7 @@ namespace BELRATO.Behaviors
                 }
             }
             int marine = 6;
-            (this.AssociatedObject.View as GridView).Columns[autoFillColumnIndex].Width = (availableWidth >= 0 ? availableWidth - marine : 0);
+            (this.AssociatedObject.View as GridView).Columns[autoFillColumnIndex].Width = (availableWidth >= marine ? availableWidth - marine : 0);
         }
 
     }

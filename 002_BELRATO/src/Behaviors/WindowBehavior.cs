@@ -54,21 +54,21 @@ namespace BELRATO.Behaviors
                     if (_owner is ContentControl)
                     {
                         Type _ownerType = _owner.GetType();
-                        // These read the dialog's own Width and Height; if they are NaN (Auto),
-                        // the computed position comes out as NaN.
-                        ownerWidth = (double)objectType.GetProperty("Width").GetValue(this.AssociatedObject);
-                        ownerHeight = (double)objectType.GetProperty("Height").GetValue(this.AssociatedObject);
+                        // These read the dialog's own laid-out size, also when it is sized to
+                        // its content.
+                        ownerWidth = (double)objectType.GetProperty("ActualWidth").GetValue(this.AssociatedObject);
+                        ownerHeight = (double)objectType.GetProperty("ActualHeight").GetValue(this.AssociatedObject);
                         ownerLeft = (double)_ownerType.GetProperty("Left").GetValue(_owner);
                         ownerTop = (double)_ownerType.GetProperty("Top").GetValue(_owner);
-                        ownerActualWidth = (double)_ownerType.GetProperty("Width").GetValue(_owner);
-                        ownerActualHeight = (double)_ownerType.GetProperty("Height").GetValue(_owner);
+                        ownerActualWidth = (double)_ownerType.GetProperty("ActualWidth").GetValue(_owner);
+                        ownerActualHeight = (double)_ownerType.GetProperty("ActualHeight").GetValue(_owner);
                         //Maximize,Minimum,FullScreen 값이 나올 시 실수 값이 나옴
                         if ((WindowState)_ownerType.GetProperty("WindowState").GetValue(_owner) != WindowState.Normal)
                         {
-                            // PointToScreen returns device pixels, while Left and Top are in
-                            // device-independent units, so the two can differ at DPI settings
-                            // other than 100%.
+                            // PointToScreen returns device pixels, so the point is turned into the
+                            // device-independent units of Left and Top.
                             Point _screenPoint = (_owner as Visual).PointToScreen(new Point(0, 0));
+                            _screenPoint = PresentationSource.FromVisual(_owner as Visual).CompositionTarget.TransformFromDevice.Transform(_screenPoint);
                             ownerLeft = _screenPoint.X;
                             ownerTop = _screenPoint.Y;
                         }

@@ -30,8 +30,9 @@ namespace BELRATO.Common
       get => _IsEnabled;
       set
       {
-        // Only a change from false to true calls Start. Assigning true again adds no loop. Setting
-        // false lets the running loop exit after its current delay.
+        // Only a change from false to true calls Start. Assigning true again adds no loop, nor does
+        // Start while the previous loop still waits out its delay. Setting false lets the running
+        // loop exit after its current delay.
         if (_IsEnabled != value)
         {
           _IsEnabled = value;
@@ -68,6 +69,7 @@ namespace BELRATO.Common
     }
 
     private MainMenu mainMenu;
+    private bool looping;
 
     /// <summary>
     /// This method is async void, so callers cannot await the loop, and exceptions go to the
@@ -75,6 +77,11 @@ namespace BELRATO.Common
     /// </summary>
     public async void Start()
     {
+      if (looping)
+      {
+        return;
+      }
+      looping = true;
       while (IsEnabled)
       {
         if (ViewerDataModel.Instance?.SystemMain?.dzMainMenu != null)
@@ -95,6 +102,7 @@ namespace BELRATO.Common
         // apart.
         await Task.Delay(this.Interval);
       }
+      looping = false;
     }
 
     private async Task<Boolean> AutoSaveTaskAsync(MainMenu mainMenu)
@@ -164,6 +172,7 @@ namespace BELRATO.Common
                 DATA = value.Data,
                 MARKUPINFO_VERSION_ID = UserState.MarkupVersionID,
                 DATA_TYPE = value.Data_Type,
+                SYMBOL_ID = value.Symbol_ID,
               });
             });
             IsSuccess = await TalbeNiaTaskClient.SavePageMarkupDataAsync(UserState, currentPageNo, project_no, doc_id, user_id, markupdata);
@@ -189,12 +198,17 @@ namespace BELRATO.Common
       {
         Debug.WriteLine("SaveProcessTaskAsync Error " + e.ToString());
         Logger.sendResLog("SaveProcessTaskAsync", e.Message, 1);
+        // The items from the failing one on are not saved.
+        result = false;
       }
       return result;
     }
 
     public void Dispose()
     {
+      // The loop ends after its delay, and the channel is released.
+      this.IsEnabled = false;
+      this.TalbeNiaTaskClient?.Abort();
       this.TalbeNiaTaskClient = null;
     }
 

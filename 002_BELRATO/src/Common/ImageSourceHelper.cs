@@ -47,7 +47,7 @@ namespace BELRATO.Common
                     // OnLoad decodes everything during EndInit, so the memory stream can be
                     // disposed when the using block ends.
                     image.CacheOption = BitmapCacheOption.OnLoad;
-                    image.UriSource = uri;
+                    // The copy is decoded; a UriSource would be downloaded again instead.
                     image.StreamSource = memoryStream;
 
                     // Both sizes are truncated to whole pixels. With both set, the image is
@@ -149,11 +149,11 @@ namespace BELRATO.Common
                         G = G + brightness;
                         R = R + brightness;
 
-                        if (R < 0) R = 1;
+                        if (R < 0) R = 0;
                         if (R > 255) R = 255;
-                        if (G < 0) G = 1;
+                        if (G < 0) G = 0;
                         if (G > 255) G = 255;
-                        if (B < 0) B = 1;
+                        if (B < 0) B = 0;
                         if (B > 255) B = 255;
 
                         pixels[i * 4 + 0] = (byte)B;
@@ -194,11 +194,11 @@ namespace BELRATO.Common
                     G = G + brightness;
                     R = R + brightness;
 
-                    if (R < 0) R = 1;
+                    if (R < 0) R = 0;
                     if (R > 255) R = 255;
-                    if (G < 0) G = 1;
+                    if (G < 0) G = 0;
                     if (G > 255) G = 255;
-                    if (B < 0) B = 1;
+                    if (B < 0) B = 0;
                     if (B > 255) B = 255;
 
                     // Scales the distance from mid-grey 0.5. The cast to byte truncates.
@@ -260,11 +260,11 @@ namespace BELRATO.Common
                     G = G + brightness;
                     R = R + brightness;
 
-                    if (R < 0) R = 1;
+                    if (R < 0) R = 0;
                     if (R > 255) R = 255;
-                    if (G < 0) G = 1;
+                    if (G < 0) G = 0;
                     if (G > 255) G = 255;
-                    if (B < 0) B = 1;
+                    if (B < 0) B = 0;
                     if (B > 255) B = 255;
 
 

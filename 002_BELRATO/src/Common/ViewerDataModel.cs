@@ -231,7 +231,7 @@ namespace BELRATO.Common
             set
             {
                 _MarkupList_USER = value;
-                OnPropertyChanged ("_MarkupList_USER");
+                OnPropertyChanged ("MyMarkupList");
             }
         }
 

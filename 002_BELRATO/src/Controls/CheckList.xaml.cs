@@ -352,7 +352,6 @@ namespace BELRATO.Controls
                     }
                     if (Lists.Where(info => info.REV_2 != null).FirstOrDefault() != null)
                         REV_2.IsVisible = true;
-                    REV_2.IsVisible = true;
                     if (Lists.Where(info => info.REV_3 != null).FirstOrDefault() != null)
                         REV_3.IsVisible = true;
                     if (Lists.Where(info => info.REV_4 != null).FirstOrDefault() != null)
@@ -425,11 +424,10 @@ namespace BELRATO.Controls
 
         public System.Drawing.Image byteArrayToImage(byte[] byteArrayIn)
         {
-            using (var ms = new MemoryStream(byteArrayIn))
-            {
-                System.Drawing.Image img = System.Drawing.Image.FromStream(ms);
-                return img;
-            }
+            // The image reads its stream while it lives, so the stream is left open with it.
+            var ms = new MemoryStream(byteArrayIn);
+            System.Drawing.Image img = System.Drawing.Image.FromStream(ms);
+            return img;
         }
 
         public System.Drawing.Image Resize(System.Drawing.Image image, int newWidth, int maxHeight)
@@ -707,6 +705,8 @@ namespace BELRATO.Controls
             catch (Exception ex)
             {
                 Logger.sendResLog("Checklist SaveEvent", ex.Message, 0);
+                // The rows from the failing one on are not saved.
+                DialogMessage_Alert(ex.Message);
             }
         }
 

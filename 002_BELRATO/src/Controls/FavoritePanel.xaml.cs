@@ -17,9 +17,9 @@ namespace BELRATO.Controls
     public partial class FavoritePanel : UserControl
     {
         /// <summary>
-        /// Hides the inherited FrameworkElement.IsLoaded. Here it only records that the first
-        /// favorites fetch was issued, because Loaded can fire again when the panel re-enters the
-        /// visual tree.
+        /// Hides the inherited FrameworkElement.IsLoaded. Here it only records that the service
+        /// handlers were attached and the first favorites fetch was issued, because Loaded can
+        /// fire again when the panel re-enters the visual tree.
         /// </summary>
         private Boolean IsLoaded = false;
 
@@ -37,14 +37,14 @@ namespace BELRATO.Controls
         private void FavoritePanel_Loaded(object sender, System.Windows.RoutedEventArgs e)
         {
             this.InitializeComponent();
-            // These service handlers are attached on every Loaded event; only the fetch below is
-            // guarded by IsLoaded.
-            ViewerDataModel.Instance.SystemMain.dzMainMenu.BaseClient.GetFavoriteVPCompleted += BaseClient_GetFavoriteVPCompleted;
-            ViewerDataModel.Instance.SystemMain.dzMainMenu.BaseClient.EditFavoriteVPCompleted += BaseClient_EditFavoriteVPCompleted;
-            ViewerDataModel.Instance.SystemMain.dzMainMenu.BaseClient.DelFavoriteVPCompleted += BaseClient_DelFavoriteVPCompleted;
 
+            // The service handlers are attached once, with the first fetch.
             if (!IsLoaded)
             {
+                ViewerDataModel.Instance.SystemMain.dzMainMenu.BaseClient.GetFavoriteVPCompleted += BaseClient_GetFavoriteVPCompleted;
+                ViewerDataModel.Instance.SystemMain.dzMainMenu.BaseClient.EditFavoriteVPCompleted += BaseClient_EditFavoriteVPCompleted;
+                ViewerDataModel.Instance.SystemMain.dzMainMenu.BaseClient.DelFavoriteVPCompleted += BaseClient_DelFavoriteVPCompleted;
+
                 // Without a project number there is nothing to fetch, so the favorites pane is
                 // hidden instead.
                 if (App.ViewInfo != null && App.ViewInfo.ProjectNO != "")
@@ -152,7 +152,7 @@ namespace BELRATO.Controls
         private void lstFavoriteInternal_ItemDoubleClickEvent(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
             // 더블 클릭시 해당 페이지로 이동.
-            if (e.ClickCount == 2)
+            if (e.ClickCount == 2 && lstFavoriteInternal.SelectedItem != null)
             {
                 // Acts on the list's selected item, not on the row that received the click.
                 FAVORITE_DOC DocItem = lstFavoriteInternal.SelectedItem as FAVORITE_DOC;

@@ -47,7 +47,8 @@ namespace BELRATO.Controls
             fill.EndPoint = new Point(1, 0);
 
             double offset = 0;
-            foreach (SetColorMarkupItem item in _This.ColorList)
+            // A cleared list gives an empty brush.
+            foreach (SetColorMarkupItem item in _This.ColorList ?? new List<SetColorMarkupItem>())
             {
                 Color color = StringToColorConverter.Parse(item.DisplayColor);
                 // Alpha follows the control's Opacity, so an Opacity of 0.5 gives 127.

@@ -74,20 +74,23 @@ namespace BELRATO.Controls
 
         private void ImgListbox_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            // The list box is read here, on its own thread.
+            var selectedPage = ImgListbox.SelectedItem as ThumbnailItem;
             Task.Factory.StartNew(() =>
             {
                 int _CurrentPageNo = -1;
 
-                if (CurrentPage != null)
+                // _NextPage is the page last navigated to, the one shown.
+                if (_NextPage != null)
                 {
-                    _CurrentPageNo = CurrentPage.PageNumber;
+                    _CurrentPageNo = _NextPage.PageNumber;
                 }
 
-                // Navigation is skipped only when the selected number equals CurrentPage's. With
-                // no CurrentPage, -1 never matches.
-                if (_CurrentPageNo != (ImgListbox.SelectedItem as ThumbnailItem).PageNumber)
+                // Navigation is skipped only when the selected number equals the shown page's.
+                // With none shown, -1 never matches.
+                if (_CurrentPageNo != selectedPage.PageNumber)
                 {
-                    GotoPage((ImgListbox.SelectedItem as ThumbnailItem).PageNumber);
+                    GotoPage(selectedPage.PageNumber);
                 }
             }).RunAndForget();
         }

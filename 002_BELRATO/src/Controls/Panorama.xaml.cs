@@ -66,7 +66,8 @@ namespace BELRATO.Controls
 
         void tileList_PreviewMouseWheel(object sender, MouseWheelEventArgs e)
         {
-            if (controlKey)
+            // The key is checked again, since its release elsewhere does not reach the tile view.
+            if (controlKey && Keyboard.IsKeyDown(Key.LeftCtrl))
             {
                 // Handling the tunnelling event keeps the tile view from scrolling while
                 // Ctrl-zooming.

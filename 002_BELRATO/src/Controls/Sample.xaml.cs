@@ -347,7 +347,7 @@ namespace BELRATO.Controls
                             });
                         }
                     }
-                }).ConfigureAwait(true);
+                }).RunAndForget(err => Logger.sendResLog("GotoPage", err.Message));
             }
             catch (Exception err)
             {
@@ -613,7 +613,7 @@ namespace BELRATO.Controls
             Logger.sendCheckLog("SetCommentList_SelectComment.ItemsSource 설정", 1);
             // Consolidated entries, where isConSolidation equals 1, sort first. The first one is
             // shown under the name "Consolidated" with no department.
-            var ProcList = UsersCommentPagesList.OrderByDescending(p => p.isConSolidation == Convert.ToInt32(true)).ToList();
+            var ProcList = this.UsersCommentPagesList.OrderByDescending(p => p.isConSolidation == Convert.ToInt32(true)).ToList();
             if (ProcList.Count() != 0)
             {
 
@@ -624,7 +624,8 @@ namespace BELRATO.Controls
                     lstSelectComment.ItemsSource = ProcList;
                 }
             }
-            lstSelectComment.ItemsSource = this.UsersCommentPagesList;
+            // The list shows the members in that order.
+            lstSelectComment.ItemsSource = ProcList;
             
             Logger.sendCheckLog("SetComme6ntList_ImgListbox 설정", 1);
         }
@@ -726,7 +727,8 @@ namespace BELRATO.Controls
                 {
                     if (_thumbnailItems.Count() > 0)
                     {
-                        ImgListbox.SelectedItem = _thumbnailItems[0];
+                        // The first page the filter shows, in the view's order.
+                        ImgListbox.SelectedItem = FilteredThumbnail.View.Cast<Common.ThumbnailItem>().FirstOrDefault();
                     }
                 }
                 else
@@ -798,7 +800,7 @@ namespace BELRATO.Controls
                             case ControlType.Telerik:
                                 {
                                     MarkupToPDF.Serialize.S_Control.S_TextControl ctrlItem = JsonSerializerHelper.JsonDeserialize<MarkupToPDF.Serialize.S_Control.S_TextControl>(data) as MarkupToPDF.Serialize.S_Control.S_TextControl;
-                                    rect = new Rect(new Point(ctrlItem.StartPoint.X - 100, ctrlItem.StartPoint.Y - 100), new Point(ctrlItem.StartPoint.X + ctrlItem.BoxW + 100, ctrlItem.StartPoint.Y + ctrlItem.BoxW + 100));
+                                    rect = new Rect(new Point(ctrlItem.StartPoint.X - 100, ctrlItem.StartPoint.Y - 100), new Point(ctrlItem.StartPoint.X + ctrlItem.BoxW + 100, ctrlItem.StartPoint.Y + ctrlItem.BoxH + 100));
                                 }
                                 break;
 
@@ -966,7 +968,7 @@ namespace BELRATO.Controls
                     {
                         d.MarkupList.ForEach(b =>
                         {
-                            MarkupInfoSmallList.Add(new MarkupInfoItemSmall() { Id = b.ID, Data = b.Data, Data_Type = b.Data_Type, PageNumber = b.PageNumber, UserID = d.UserID, UserName = d.UserName });
+                            MarkupInfoSmallList.Add(new MarkupInfoItemSmall() { Id = b.ID, Data = b.Data, Data_Type = b.Data_Type, PageNumber = b.PageNumber, UserID = d.UserID, UserName = d.UserName, IsConsolidate = d.Consolidate == 1 && d.AvoidConsolidate == 0 });
                         });
                     }
                 });
@@ -1045,7 +1047,7 @@ namespace BELRATO.Controls
             }
             MarkupList.ItemsSource = sortedList
                                      .WhereIf(commentType.SelectedValue != null, d => d.Data_Type == Convert.ToInt32(commentType.SelectedValue))
-                                     .WhereIf(slUserName != null, d => d.UserName == slUserName)
+                                     .WhereIf(slUserName != null, d => d.UserName == slUserName).WhereIf(isConsolidation == true, d => d.IsConsolidate == isConsolidation)
                                      .WhereIf(commentPage.SelectedValue != null, d => d.PageNumber == Convert.ToInt32(commentPage.SelectedValue))
                                      .OrderBy(d => d.PageNumber).ToList();
 

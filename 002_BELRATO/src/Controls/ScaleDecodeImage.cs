@@ -92,9 +92,9 @@ namespace BELRATO.Controls
                     // defers the work.
                     await owner.Dispatcher.InvokeAsync(() =>
                     {
-                        // Only downscaling is built; for values of 1 or more ViewSource keeps its
-                        // previous image.
-                        if (value < 1)
+                        // Only downscaling is built; for values of 1 or more, or before Source is
+                        // set, ViewSource shows Source itself.
+                        if (value < 1 && owner.Source != null)
                         {
                             var transform = new TransformedBitmap();
                             transform.BeginInit();
@@ -106,6 +106,10 @@ namespace BELRATO.Controls
 
                             owner.ViewSource = transform;
                             owner.scaleImages.Add(new ScaleImage() { Scale = value, source = owner.ViewSource });
+                        }
+                        else
+                        {
+                            owner.ViewSource = owner.Source;
                         }
 
 

@@ -68,7 +68,7 @@ namespace BELRATO.Controls
 
                 tbSearch.Focus();
 
-                txtSearchMsg.Text = "search has completed.";
+                txtSearchMsg.Text = e.Error == null ? "search has completed." : e.Error.Message;
             }));
             
         }
@@ -94,13 +94,19 @@ namespace BELRATO.Controls
 
             
 
-            extractor.LoadDocumentFromFile(ViewerDataModel.Instance.searchPDF.FullName);
-            // Regex search is on, so the typed text is taken as a pattern and characters such as
-            // dot or bracket keep their pattern meaning.
-            extractor.RegexSearch = true;
+            // GotoPosition reads the extractor on the UI thread, so each use here holds its lock;
+            // none is held across an Invoke, which waits for the UI thread.
+            Func<Func<bool>, bool> locked = call => { lock (extractor) { return call(); } };
+            lock (extractor)
+            {
+                extractor.LoadDocumentFromFile(ViewerDataModel.Instance.searchPDF.FullName);
+                // Regex search is on, so the typed text is taken as a pattern and characters such
+                // as dot or bracket keep their pattern meaning.
+                extractor.RegexSearch = true;
+            }
             if (pageoption)
             {   
-                if (extractor.Find(currentPage, searchString, false))
+                if (locked(() => extractor.Find(currentPage, searchString, false)))
                 {
                     do
                     {
@@ -114,19 +120,21 @@ namespace BELRATO.Controls
                                 searchResult = extractor.FoundText
                             });
                         }));
-                    } while (extractor.FindNext());
+                    } while (locked(extractor.FindNext));
                 }
                  
             }
             else
             {
-                int pageCount = extractor.GetPageCount();
+                int pageCount;
+                lock (extractor)
+                    pageCount = extractor.GetPageCount();
                 for (int i = 0; i < pageCount; i++)
                 {
                     // i is read when the lambda runs; Invoke waits for it, so the shown count is
                     // the current page.
                     txtSearchMsg.Dispatcher.Invoke(() => txtSearchMsg.Text = string.Format("Search Pages {0}/{1}", i + 1,pageCount));
-                    if (extractor.Find(i, searchString, false))
+                    if (locked(() => extractor.Find(i, searchString, false)))
                     {
                         do
                         {
@@ -143,7 +151,7 @@ namespace BELRATO.Controls
                             // below is still needed to stop the page loop.
                             if (IsCancelWork)
                                 break;
-                        } while (extractor.FindNext());
+                        } while (locked(extractor.FindNext));
                     }
 
                     if (IsCancelWork)
@@ -218,9 +226,9 @@ namespace BELRATO.Controls
 
         private void Client_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
-            // Runs even when the download failed or was cancelled, so the overlay is then hidden
-            // for a file that may be empty or partial.
-            SetSerachPDFFile(e.UserState.ToString());
+            // A failed or cancelled download leaves the overlay, so it can be tried again.
+            if (e.Error == null && !e.Cancelled)
+                SetSerachPDFFile(e.UserState.ToString());
         }
         public void SetSerachPDFFile(string FileFullPath)
         {
@@ -383,8 +391,13 @@ namespace BELRATO.Controls
                 // The extractor measures in its own page units and the viewer in Document_Info
                 // units; dividing gives a scale per axis. A 1000-wide page with a 500-wide
                 // extractor rect gives 2, so a hit at Left 100 draws at 200.
-                double page_width_ratio = docWidth / Convert.ToDouble(extractor.GetPageRect_Width(item.PageNo - 1));
-                double page_height_ratio = docHeight / Convert.ToDouble(extractor.GetPageRect_Height(item.PageNo - 1));
+                // A running search uses the extractor on its worker thread.
+                double page_width_ratio, page_height_ratio;
+                lock (extractor)
+                {
+                    page_width_ratio = docWidth / Convert.ToDouble(extractor.GetPageRect_Width(item.PageNo - 1));
+                    page_height_ratio = docHeight / Convert.ToDouble(extractor.GetPageRect_Height(item.PageNo - 1));
+                }
                 
                 System.Windows.Controls.Canvas focusbox = ViewerDataModel.Instance.SystemMain.dzMainMenu.SearchFocusBorder;
                 focusbox.Visibility = Visibility;

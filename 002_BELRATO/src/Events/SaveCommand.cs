@@ -61,7 +61,8 @@ namespace BELRATO.Events
                                                 PAGENUMBER = value.PageNumber,
                                                 DATA = value.Data,
                                                 MARKUPINFO_VERSION_ID = UserState.MarkupVersionID,
-                                                DATA_TYPE = value.Data_Type
+                                                DATA_TYPE = value.Data_Type,
+                                                SYMBOL_ID = value.Symbol_ID
                                             });
                                         });
                     var SaveResult = await client.SaveMarkupDataAsync(UserState, Project_No, document_id, user_id, markupdata);

@@ -84,9 +84,10 @@ namespace BELRATO.PageManager
         /// <summary>
         /// Loops while work is queued and only takes an item when IsDownload is false. IsDownload
         /// is only set by a download that was given a token, so a foreground request pauses
-        /// prefetch.
+        /// prefetch. Each download is waited for here, so the worker stays busy until the queue
+        /// is empty and DownloadWorkAsync starts no second loop.
         /// </summary>
-        private async void BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
+        private void BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             while (WorkItems.Count > 0)
             {
@@ -96,19 +97,22 @@ namespace BELRATO.PageManager
 
                     try
                     {
-                        if ( WorkItems.TryFrist(true, out item) )
+                        bool taken;
+                        lock (WorkItems)
+                            taken = WorkItems.TryFrist(true, out item);
+                        if (taken)
                         {
                             
                            // A null token means prefetch downloads are never cancelled and never
                            // set IsDownload.
-                           var page= await DownloadPageAsync(item, null);
+                           var page= DownloadPageAsync(item, null).GetAwaiter().GetResult();
 
                             if (!page.IsDownLoad)
                             {
                                 Thread.Sleep(100);
                             }
 
-                                await Task.Delay(100);
+                                Thread.Sleep(100);
                         }
                     }
                     catch (Exception ex)
@@ -187,16 +191,16 @@ namespace BELRATO.PageManager
                 if (pageitem != null)
                 {
                     // Prefetch happens only while it is enabled and a next page exists (PageNo + 1
-                    // < _TotalPages).
-                    if (_TakeCount > 0 && (PageNo + 1) < _TotalPages)
+                    // <= _TotalPages, pages counting from 1).
+                    if (_TakeCount > 0 && (PageNo + 1) <= _TotalPages)
                     {
                         int takecount = _TakeCount;
                         if (_TotalPages < (PageNo + 1) + takecount)
                         {
                             // Trims the batch near the end. For example, with total 10, PageNo 7
-                            // and take 5: (8+5)-10 = 3, so takecount = 5-3-1 = 1, and only page 8
-                            // is queued.
-                            takecount = takecount - (((PageNo + 1) + takecount) - _TotalPages) - 1;
+                            // and take 5: (8+5)-10 = 3, so takecount = 5-3+1 = 3, and pages 8 to
+                            // 10 are queued.
+                            takecount = takecount - (((PageNo + 1) + takecount) - _TotalPages) + 1;
                         }
                         DownloadWorkAsync(PageNo + 1, takecount);
                     }
@@ -314,9 +318,12 @@ namespace BELRATO.PageManager
                             {
                                 File.Delete(downloadFilePath);
                             }
+                            // The download has ended either way, so waiters go on; only a file
+                            // that arrived is reported as loaded.
                             result.IsDownLoad = true;
                             Debug.WriteLine("Download : " + downloadFilePath);
-                            PageLoadCompleted?.Invoke(this, new PageLoadCompletedEventArgs(result));
+                            if (evt.Error == null && !evt.Cancelled)
+                                PageLoadCompleted?.Invoke(this, new PageLoadCompletedEventArgs(result));
                         };
 
                         await client.DownloadFileTaskAsync(originalUri, downloadFilePath);
@@ -357,6 +364,9 @@ namespace BELRATO.PageManager
             }
             try
             {
+                // The queue is emptied, so the prefetch loop ends instead of downloading on.
+                lock (WorkItems)
+                    WorkItems.Clear();
                 backgroundWorker.CancelAsync();
                 backgroundWorker.Dispose();
 

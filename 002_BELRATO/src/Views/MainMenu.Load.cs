@@ -448,7 +448,8 @@ namespace BELRATO.Views
                 MarkupInfoID = c.MarkupInfoID,
                 PageNumber = page,
                 Data = r.ConvertData,
-                Data_Type = r.DATA_TYPE
+                Data_Type = r.DATA_TYPE,
+                Symbol_ID = c.SymbolID
             }));
         }
 

@@ -151,7 +151,8 @@ namespace BELRATO.Views
                             // Yes keeps a consolidated or partly consolidated set: the added row
                             // if it is one, otherwise the first such row in resultA, otherwise
                             // nothing.
-                            if (ea.DialogResult.Value == true)//취합 선택
+                            // Closing the dialog without a choice counts as No.
+                            if (ea.DialogResult == true)//취합 선택
                             {
                                 if (addedItem.Consolidate == 1 || addedItem.PartConsolidate ==1)//선택 아이템이 취합
                                 {
@@ -297,10 +298,11 @@ namespace BELRATO.Views
             {
                 this.DialogMessage_Alert("Document Information Not Found.", "Error");
 
-                // A new handler is attached each time this branch runs, so repeated failures add
-                // handlers that all fire on later completions.
-                BaseClient.GetCheckSystemAdminCompleted += (object sen, GetCheckSystemAdminCompletedEventArgs ea) =>
+                // The handler detaches itself on its reply, so a later failure attaches the only one.
+                EventHandler<GetCheckSystemAdminCompletedEventArgs> adminCompleted = null;
+                adminCompleted = (object sen, GetCheckSystemAdminCompletedEventArgs ea) =>
                 {
+                    BaseClient.GetCheckSystemAdminCompleted -= adminCompleted;
                     Logger.sendResLog("GetCheckSystemAdminCompleted", String.Format("UserState : {0}\r Result :{1}\r Cancelled :{2}\r Error :{3}",
                     ea.UserState, ea.Error == null ? ea.Result.ToString() : "", ea.Cancelled.ToString(), ea.Error), 1);
                     if (ea.Error == null)
@@ -327,6 +329,7 @@ namespace BELRATO.Views
                     {
                     }
                 };
+                BaseClient.GetCheckSystemAdminCompleted += adminCompleted;
                 Logger.sendReqLog("GetCheckSystemAdminAsync", _ViewInfo.UserID, 1);
                 BaseClient.GetCheckSystemAdminAsync(_ViewInfo.UserID);
             }

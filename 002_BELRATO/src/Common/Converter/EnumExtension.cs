@@ -12,8 +12,12 @@ namespace BELRATO.Common.Converter
         public static string ToDescription(this Enum value)
         {
             // Enum values without a field of their own, such as combined flags or undefined
-            // numbers, give a null FieldInfo here.
+            // numbers, give a null FieldInfo here and are named as ToString names them.
             FieldInfo fi = value.GetType().GetField(value.ToString());
+            if (fi == null)
+            {
+                return value.ToString();
+            }
             DescriptionAttribute[] attributes = (DescriptionAttribute[])fi.GetCustomAttributes(typeof(DescriptionAttribute), false);
             // Only the first Description attribute is used; inherited ones are not searched.
             return attributes.Length > 0 ? attributes[0].Description : value.ToString();

@@ -11,12 +11,12 @@ using System.Windows.Media.Imaging;
 namespace BELRATO.Common.Converter
 {
     /// <summary>
-    /// Converts a loaded image to a bitmap, runs potrace on it and uploads the bitmap file.
+    /// Converts a loaded image to a bitmap, runs potrace on it and uploads the SVG it writes.
     /// </summary>
     class SvgConverter
     {
         // 반입된 이미지를 bmp로 저장하고 potrace를 실행한 뒤
-        // bmp 파일을 업로드 하는 함수
+        // svg 결과를 업로드 하는 함수
         public void SvgConvert(string fileurl, string guid, string DOCUMENT_NO)
         {
             try
@@ -32,71 +32,83 @@ namespace BELRATO.Common.Converter
                 defaultBitmapImage.EndInit();
             
                 GC.Collect();
-                // Everything below runs only when the image is still downloading; an image that is
-                // already loaded here is not converted or uploaded.
+                // The image is converted once it has loaded: at once when it already has, for
+                // example a local file, otherwise when its download completes.
+                EventHandler convert = new EventHandler((object ex, EventArgs arg) =>
+                {
+                    try
+                    {
+                        // Freezing after the download lets GetBitmap read the pixels through
+                        // CopyPixels.
+                        defaultBitmapImage.Freeze();
+                        GC.Collect();
+                        var img = GetBitmap(defaultBitmapImage);
+                        image = img;
+                        // The bitmap is written to one fixed path in the application folder, so
+                        // each run overwrites the previous file.
+                        image.Save(AppDomain.CurrentDomain.BaseDirectory + "potrace.bmp", ImageFormat.Bmp);
+                        image.Dispose();
+                        //svg파일로의 변환
+                        using (Process process = new Process()
+                        {
+                            StartInfo = new ProcessStartInfo()
+                            {
+                                FileName = AppDomain.CurrentDomain.BaseDirectory + "potrace.exe",
+                                // The path is quoted, since the folder may hold spaces; "-o -"
+                                // writes the SVG to standard output.
+                                Arguments = "-b svg -o - \"" + AppDomain.CurrentDomain.BaseDirectory + "potrace.bmp\"",
+                                RedirectStandardInput = true,
+                                RedirectStandardOutput = true,
+                                RedirectStandardError = true,
+                                UseShellExecute = false,
+                                CreateNoWindow = true,
+                                WindowStyle = ProcessWindowStyle.Hidden
+                            },
+                            EnableRaisingEvents = false
+                        })
+                        {
+                            StringBuilder svgBuilder = new StringBuilder();
+
+                            //add Output event hanlder
+                            process.OutputDataReceived += new DataReceivedEventHandler((object sender, DataReceivedEventArgs e) =>
+                            {
+
+                                svgBuilder.AppendLine(e.Data);
+
+                            });
+
+                            process.Start();
+                            // The SVG is read to its end before it is uploaded.
+                            process.BeginOutputReadLine();
+                            process.WaitForExit();
+
+                            #region svg파일 업로드
+                            byte[] Ext171219ImageFile = Encoding.UTF8.GetBytes(svgBuilder.ToString());
+                            FileUpload SvgFileUPload = new FileUpload();
+                            fileurl = SvgFileUPload.Run(App.ViewInfo.ProjectNO, DOCUMENT_NO, App.ViewInfo.UserID, guid + ".svg", Ext171219ImageFile);
+                            //업로드가 완료되는동안 기다림(요청이 진행중이면 대기모드초가 완료되면 다음)
+                            Check_Uri.UriCheck(fileurl);
+                            #endregion
+                        }
+                    }
+                    catch (Exception err)
+                    {
+                        // The handler may run on the download's completion, outside the catch below.
+                        ViewerDataModel.Instance.SystemMain.dzMainMenu.DialogMessage_Alert(err + "", "Alert");
+                    }
+                });
+
                 if (defaultBitmapImage.IsDownloading)
                 {
-                    defaultBitmapImage.DownloadCompleted += new EventHandler((object ex, EventArgs arg) =>
-                     {
-                         // Freezing after the download lets GetBitmap read the pixels through
-                         // CopyPixels.
-                         defaultBitmapImage.Freeze();
-                         GC.Collect();
-                         var img = GetBitmap(defaultBitmapImage);
-                         image = img;
-                         // The bitmap is written to one fixed path in the application folder, so
-                         // each run overwrites the previous file.
-                         image.Save(AppDomain.CurrentDomain.BaseDirectory + "potrace.bmp", ImageFormat.Bmp);
-                         //svg파일로의 변환
-                         Process process = new Process()
-                         {
-                             StartInfo = new ProcessStartInfo()
-                             {
-                                 FileName = AppDomain.CurrentDomain.BaseDirectory + "potrace.exe",
-                                 Arguments = "-b svg " + AppDomain.CurrentDomain.BaseDirectory + "potrace.bmp",
-                                 RedirectStandardInput = true,
-                                 RedirectStandardOutput = true,
-                                 RedirectStandardError = true,
-                                 UseShellExecute = false,
-                                 CreateNoWindow = true,
-                                 WindowStyle = ProcessWindowStyle.Hidden
-                             },
-                             EnableRaisingEvents = false
-                         };
-
-                         // OutputDataReceived only fires after BeginOutputReadLine has been
-                         // called, which is not done here.
-                         StringBuilder svgBuilder = new StringBuilder();
-
-                         //add Output event hanlder
-                         process.OutputDataReceived += new DataReceivedEventHandler((object sender, DataReceivedEventArgs e) =>
-                         {
-
-                             svgBuilder.AppendLine(e.Data);
-
-                         });
-
-                         // Start returns without waiting, so the upload below can run while
-                         // potrace is still working.
-                         process.Start();
-
-                         #region bmp파일 업로드
-                         byte[] Ext171219ImageFile = File.ReadAllBytes(AppDomain.CurrentDomain.BaseDirectory + "potrace.bmp");
-                         FileUpload SvgFileUPload = new FileUpload();
-                         // The bitmap bytes are uploaded under the name guid + ".svg".
-                         fileurl = SvgFileUPload.Run(App.ViewInfo.ProjectNO, DOCUMENT_NO, App.ViewInfo.UserID, guid + ".svg", Ext171219ImageFile);
-                         //업로드가 완료되는동안 기다림(요청이 진행중이면 대기모드초가 완료되면 다음)
-                         Check_Uri.UriCheck(fileurl);
-                         #endregion
-
-                     });
-
+                    defaultBitmapImage.DownloadCompleted += convert;
+                }
+                else
+                {
+                    convert(defaultBitmapImage, EventArgs.Empty);
                 }
             }
             catch (Exception e)
             {
-                // This only catches errors raised while the download is being set up; errors
-                // inside the DownloadCompleted handler are not caught here.
                 ViewerDataModel.Instance.SystemMain.dzMainMenu.DialogMessage_Alert(e + "", "Alert");
             }
 
@@ -106,7 +118,8 @@ namespace BELRATO.Common.Converter
         Bitmap GetBitmap(BitmapSource source)
         {
             // The Bitmap uses premultiplied 32-bit ARGB, and CopyPixels copies raw bytes without
-            // converting them, so the source pixels must have the same layout.
+            // converting them, so the source is first brought to that layout.
+            source = new FormatConvertedBitmap(source, System.Windows.Media.PixelFormats.Pbgra32, null, 0);
             Bitmap bmp = new Bitmap(source.PixelWidth, source.PixelHeight, System.Drawing.Imaging.PixelFormat.Format32bppPArgb);
             BitmapData data = bmp.LockBits(
               new System.Drawing.Rectangle(System.Drawing.Point.Empty, bmp.Size),

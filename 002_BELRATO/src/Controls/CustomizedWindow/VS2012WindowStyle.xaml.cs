@@ -162,7 +162,7 @@ namespace BELRATO.Controls.CustomizedWindow
             win.Left = currenScreen.WorkingArea.X;
             win.Width = currenScreen.WorkingArea.Width;
 
-            win.Top = 0;
+            win.Top = currenScreen.WorkingArea.Y;
             win.Height = currenScreen.WorkingArea.Height;
           }));
         }

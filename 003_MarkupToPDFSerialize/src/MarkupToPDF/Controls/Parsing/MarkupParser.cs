@@ -180,7 +180,7 @@ namespace MarkupToPDF.Controls.Parsing
                             writer.Flush();
                             stream.Position = 0;
 
-                            var obj = XamlReader.Load(stream);
+                            var obj = IsStampXaml(xamlData) ? XamlReader.Load(stream) : null;
 
                             _instance.Base_ViewBox.Child = obj as System.Windows.UIElement;
                             _instance.SetViewBox();
@@ -278,7 +278,7 @@ namespace MarkupToPDF.Controls.Parsing
 
                                 writer.Flush();
                                 stream.Position = 0;
-                                var obj = XamlReader.Load(stream);
+                                var obj = IsStampXaml(xamlData) ? XamlReader.Load(stream) : null;
 
                                 _instance.Base_ViewBox.Child = obj as System.Windows.UIElement;
                                 _instance.SetViewBox();
@@ -316,6 +316,67 @@ namespace MarkupToPDF.Controls.Parsing
         }
 
 
+
+        #region 스탬프 XAML
+        private const string XamlPresentation = "http://schemas.microsoft.com/winfx/2006/xaml/presentation";
+        private const string XamlNamespace = "http://schemas.microsoft.com/winfx/2006/xaml";
+        private const string XmlNamespace = "http://www.w3.org/XML/1998/namespace";
+
+        /// <summary>
+        /// The drawing elements a stamp is made of; a property element such as Path.Data counts
+        /// as its owner.
+        /// </summary>
+        private static readonly string[] StampElements =
+        {
+            "Canvas", "Grid", "StackPanel", "Viewbox", "Border", "Path", "Rectangle", "Ellipse", "Line", "Polyline", "Polygon",
+            "TextBlock", "Run", "LineBreak", "Span", "Bold", "Italic", "Underline",
+            "PathGeometry", "PathFigure", "PathFigureCollection", "PathSegmentCollection", "LineSegment", "PolyLineSegment",
+            "ArcSegment", "BezierSegment", "PolyBezierSegment", "QuadraticBezierSegment", "PolyQuadraticBezierSegment",
+            "GeometryGroup", "GeometryCollection", "RectangleGeometry", "EllipseGeometry", "LineGeometry", "CombinedGeometry",
+            "SolidColorBrush", "LinearGradientBrush", "RadialGradientBrush", "GradientStop", "GradientStopCollection",
+            "RotateTransform", "ScaleTransform", "TranslateTransform", "SkewTransform", "MatrixTransform", "TransformGroup",
+            "TransformCollection", "DoubleCollection", "PointCollection"
+        };
+
+        /// <summary>
+        /// A stamp's XAML comes from stored markup, so it is loaded only when it holds drawing
+        /// elements of the WPF namespace: no other namespace (clr-namespace types), no x: directive
+        /// but x:Name and x:Key, and no markup extension, any of which could create or call other
+        /// objects.
+        /// </summary>
+        private static bool IsStampXaml(string xamlData)
+        {
+            var settings = new System.Xml.XmlReaderSettings { DtdProcessing = System.Xml.DtdProcessing.Prohibit, XmlResolver = null };
+            using (var reader = System.Xml.XmlReader.Create(new System.IO.StringReader(xamlData), settings))
+            {
+                while (reader.Read())
+                {
+                    if (reader.NodeType != System.Xml.XmlNodeType.Element)
+                        continue;
+                    if (reader.NamespaceURI != XamlPresentation || Array.IndexOf(StampElements, reader.LocalName.Split('.')[0]) < 0)
+                        return false;
+                    while (reader.MoveToNextAttribute())
+                    {
+                        if (reader.Prefix == "xmlns" || reader.Name == "xmlns")
+                        {
+                            if (reader.Value != XamlPresentation && reader.Value != XamlNamespace)
+                                return false;
+                        }
+                        else if (reader.NamespaceURI == XamlNamespace)
+                        {
+                            if (reader.LocalName != "Name" && reader.LocalName != "Key")
+                                return false;
+                        }
+                        else if ((reader.NamespaceURI != "" && reader.NamespaceURI != XmlNamespace) || (reader.Value.StartsWith("{") && !reader.Value.StartsWith("{}")))
+                        {
+                            return false;
+                        }
+                    }
+                }
+            }
+            return true;
+        }
+        #endregion
 
         #region ShortGUID id 생성 
         private static string shortGuid()
