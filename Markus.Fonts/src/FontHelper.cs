@@ -20,12 +20,12 @@ namespace Markus.Fonts
             }
 
             
-            var comonentName = Assembly.GetAssembly(typeof(FontHelper)).GetName().Name;
+            var componentName = Assembly.GetAssembly(typeof(FontHelper)).GetName().Name;
             // The pack URI points at this assembly's own resources, so fonts load from it whatever
             // the calling application is.
-            var assemblyName = new Uri($"pack://application:,,,/{comonentName};component/");
+            var baseUri = new Uri($"pack://application:,,,/{componentName};component/");
 
-            return new FontFamily(assemblyName, $"Resources/#{defaultFont.FontFamilyName}");
+            return new FontFamily(baseUri, $"Resources/#{defaultFont.FontFamilyName}");
         }
 
         public static Stream GetFontStream(string fileName)
