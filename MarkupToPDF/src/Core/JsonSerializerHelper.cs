@@ -16,7 +16,7 @@ namespace MarkupToPDF.Serialize.Core
     {
         public static TObj JsonDeserialize<TObj>(this string jsonText)
         {
-            return JsonConvert.DeserializeObject<TObj>(jsonText); ;
+            return JsonConvert.DeserializeObject<TObj>(jsonText);
         }
 
         private static JsonSerializerSettings JsonDeSerialSettings = new JsonSerializerSettings
@@ -36,8 +36,7 @@ namespace MarkupToPDF.Serialize.Core
                 stream.Position = 0;
                 using (StreamReader sr = new StreamReader(stream))
                 {
-                    String jsonText = sr.ReadToEnd();
-                    return jsonText;
+                    return sr.ReadToEnd();
                 }
             }
         }
@@ -127,9 +126,7 @@ namespace MarkupToPDF.Serialize.Core
 
                         // ToArray is valid after the writer has closed the zip stream, since
                         // MemoryStream.ToArray still works on a closed stream.
-                        byte[] gzipByteArray = stream.ToArray();
-
-                        return Convert.ToBase64String(gzipByteArray);
+                        return Convert.ToBase64String(stream.ToArray());
                      }
             
             

@@ -8,13 +8,13 @@ using System.Windows.Media;
 namespace MarkupToPDF.Controls.Etc
 {
     /// <summary>
-    /// A stamp: the XAML drawing kept in PathXathData (a compressed stamp), shown in a view box over
+    /// A stamp: the XAML drawing kept in PathXamlData (a compressed stamp), shown in a view box over
     /// the rectangle of its points.
     /// </summary>
     public class SymControlN : PathControl
     {
         public Viewbox Base_ViewBox { get; private set; }
-        public string PathXathData { get; set; }
+        public string PathXamlData { get; set; }
 
         public SymControlN()
         {
@@ -58,7 +58,7 @@ namespace MarkupToPDF.Controls.Etc
         {
             using (S_SymControlN s = JsonSerializerHelper.JsonDeserialize<S_SymControlN>(str))
             {
-                var control = new SymControlN { PathXathData = s.DBData };
+                var control = new SymControlN { PathXamlData = s.DBData };
                 control.Read(s, brush);
                 return control;
             }
@@ -66,7 +66,7 @@ namespace MarkupToPDF.Controls.Etc
 
         public override string Serialize()
         {
-            using (var s = new S_SymControlN { DBData = PathXathData, StrokeColor = ColorText, TR = ItemRect.TopRight, LB = ItemRect.BottomLeft })
+            using (var s = new S_SymControlN { DBData = PathXamlData, StrokeColor = ColorText, TR = ItemRect.TopRight, LB = ItemRect.BottomLeft })
             {
                 return Write(s);
             }

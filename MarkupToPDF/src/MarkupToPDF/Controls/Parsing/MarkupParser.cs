@@ -138,7 +138,6 @@ namespace MarkupToPDF.Controls.Parsing
                 SolidColorBrush _SetColor = new SolidColorBrush(Common.ValueConverter.StringToColorConverter.Parse(DisplayColor));
 
                 string[] delimiterChars = { "|DZ|" };
-                string[] delimiterChars2 = { "|" };
                 string[] data = MarkupString.Split(delimiterChars, System.StringSplitOptions.RemoveEmptyEntries);
 
                 foreach (string token in data)
@@ -172,7 +171,7 @@ namespace MarkupToPDF.Controls.Parsing
                         else if (control is SymControlN)
                         {
                             SymControlN _instance = control as SymControlN;
-                            string xamlData = JsonSerializerHelper.UnCompressStamp(_instance.PathXathData);
+                            string xamlData = JsonSerializerHelper.UnCompressStamp(_instance.PathXamlData);
 
                             System.IO.MemoryStream stream = new System.IO.MemoryStream();
                             var writer = new System.IO.StreamWriter(stream);
@@ -215,20 +214,19 @@ namespace MarkupToPDF.Controls.Parsing
                 SolidColorBrush _SetColor = new SolidColorBrush(Common.ValueConverter.StringToColorConverter.Parse(DisplayColor));
 
                 string[] delimiterChars = { "|DZ|" };
-                string[] delimiterChars2 = { "|" };
                 string[] data = MarkupString.Split(delimiterChars, System.StringSplitOptions.RemoveEmptyEntries);
 
-                foreach (string dataPease in data)
+                foreach (string dataPiece in data)
                 {
                     string item = "";
                     if (!cts.HasValue)
-                        item = await JsonSerializerHelper.UnCompressStringAsync(dataPease);
+                        item = await JsonSerializerHelper.UnCompressStringAsync(dataPiece);
                     else
                     {
                         if (cts.Value.IsCancellationRequested)
                             return null;
 
-                        item = await JsonSerializerHelper.UnCompressStringAsync(dataPease, cts);
+                        item = await JsonSerializerHelper.UnCompressStringAsync(dataPiece, cts);
                     }
 
                     CommentUserInfo control = FromString(item, _SetColor, sProjectNo);
@@ -268,7 +266,7 @@ namespace MarkupToPDF.Controls.Parsing
                             else if (control is SymControlN)
                             {
                                 SymControlN _instance = control as SymControlN;
-                                string xamlData = JsonSerializerHelper.UnCompressStamp(_instance.PathXathData);
+                                string xamlData = JsonSerializerHelper.UnCompressStamp(_instance.PathXamlData);
 
                                 System.IO.MemoryStream stream = new System.IO.MemoryStream();
                                 var writer = new System.IO.StreamWriter(stream);
@@ -302,9 +300,7 @@ namespace MarkupToPDF.Controls.Parsing
         public static async Task<S_BaseControl> GetBaseControlAsync(string MarkupString, CancellationToken cts)
         {
             string item = await JsonSerializerHelper.UnCompressStringAsync(MarkupString, cts);
-            S_BaseControl unknownData = JsonSerializerHelper.JsonDeserialize<S_BaseControl>(item);
-
-            return unknownData;
+            return JsonSerializerHelper.JsonDeserialize<S_BaseControl>(item);
         }
 
         public static async Task<string> GetMemoAsync(string MarkupString)
