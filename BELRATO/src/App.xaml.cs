@@ -179,7 +179,7 @@ namespace BELRATO
                  
                 _binding = new BasicHttpBinding(BasicHttpSecurityMode.TransportCredentialOnly); // TransportCredentialOnly is to make NTLM(hp-ux) iis work.
                 _binding.MaxBufferSize = int.MaxValue;
-                _binding.MaxReceivedMessageSize = 2147483647;
+                _binding.MaxReceivedMessageSize = int.MaxValue;
                 _binding.OpenTimeout = new TimeSpan(0, 1, 0);
                 _binding.ReceiveTimeout = new TimeSpan(0, 10, 0); // server process timeout should be smaller than client, otherwise client raise exception, which is undesirable
                 _binding.CloseTimeout = new TimeSpan(0, 5, 0);

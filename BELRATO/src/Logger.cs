@@ -55,8 +55,8 @@ namespace BELRATO
                         Directory.CreateDirectory(path);
                     }
 
-                    int sss = System.DateTime.Now.Minute / 1;
-                    string fullPath = path + "/Log_" + System.DateTime.Now.ToString("yyyy-MM-dd HH-") + sss + ".txt";
+                    int minute = System.DateTime.Now.Minute / 1;
+                    string fullPath = path + "/Log_" + System.DateTime.Now.ToString("yyyy-MM-dd HH-") + minute + ".txt";
                     File.AppendAllText(fullPath, log);
 
                 }

@@ -142,7 +142,7 @@ namespace BELRATO.Common
             catch (Exception ex)
             {
                 // Errors are only logged. The layer may be left uncleared.
-                Logger.sendResLog("ReleaseAdorner", ex.ToString(), 0);
+                Logger.sendResLog("ReleaseAdorner", ex.ToString(), ISPDNotifyLogLevel.LOGLEVEL_ERR);
             }
         }
         /// <summary>

@@ -246,7 +246,7 @@ namespace BELRATO.Controls
             }
             catch (Exception e)
             {
-                Logger.sendResLog("Checklist DataBind", e.Message, 0);
+                Logger.sendResLog("Checklist DataBind", e.Message, ISPDNotifyLogLevel.LOGLEVEL_ERR);
             }
         }
 
@@ -274,9 +274,9 @@ namespace BELRATO.Controls
                 // This only resets when the comparison panel is showing. It closes the panel and
                 // turns off page balance, the user list and balance mode, so the checklist jump is
                 // not mirrored onto a compared revision.
-                if (ViewerDataModel.Instance.SystemMain.dzMainMenu.testPanel2.IsHidden != true)
+                if (ViewerDataModel.Instance.SystemMain.dzMainMenu.RevisionPane.IsHidden != true)
                 {
-                    ViewerDataModel.Instance.SystemMain.dzMainMenu.testPanel2.IsHidden = true;
+                    ViewerDataModel.Instance.SystemMain.dzMainMenu.RevisionPane.IsHidden = true;
                     ViewerDataModel.Instance.PageBalanceMode = false;
                     ViewerDataModel.Instance.PageBalanceNumber = 0;
                     ViewerDataModel.Instance.PageNumber = 0;
@@ -288,7 +288,7 @@ namespace BELRATO.Controls
             }
             catch (Exception e)
             {
-                Logger.sendResLog("SyncInit", e.Message, 0);
+                Logger.sendResLog("SyncInit", e.Message, ISPDNotifyLogLevel.LOGLEVEL_ERR);
             }
 
         }
@@ -315,7 +315,7 @@ namespace BELRATO.Controls
             }
             catch (Exception e)
             {
-                Logger.sendResLog("DialogMessage_Alert", e.Message, 0);
+                Logger.sendResLog("DialogMessage_Alert", e.Message, ISPDNotifyLogLevel.LOGLEVEL_ERR);
             }
 
         }
@@ -416,7 +416,7 @@ namespace BELRATO.Controls
             }
             catch (Exception e)
             {
-                Logger.sendResLog("History_Set", e.Message, 0);
+                Logger.sendResLog("History_Set", e.Message, ISPDNotifyLogLevel.LOGLEVEL_ERR);
             }
 
         }
@@ -460,7 +460,7 @@ namespace BELRATO.Controls
             }
             catch (Exception e)
             {
-                Logger.sendResLog("Resize", e.Message, 0);
+                Logger.sendResLog("Resize", e.Message, ISPDNotifyLogLevel.LOGLEVEL_ERR);
                 return null;
             }
         }
@@ -526,7 +526,7 @@ namespace BELRATO.Controls
             }
             catch (Exception ex)
             {
-                Logger.sendResLog("Checklist Addevent", ex.Message, 0);
+                Logger.sendResLog("Checklist Addevent", ex.Message, ISPDNotifyLogLevel.LOGLEVEL_ERR);
             }
         }
 
@@ -704,7 +704,7 @@ namespace BELRATO.Controls
             }
             catch (Exception ex)
             {
-                Logger.sendResLog("Checklist SaveEvent", ex.Message, 0);
+                Logger.sendResLog("Checklist SaveEvent", ex.Message, ISPDNotifyLogLevel.LOGLEVEL_ERR);
                 // The rows from the failing one on are not saved.
                 DialogMessage_Alert(ex.Message);
             }
@@ -850,7 +850,7 @@ namespace BELRATO.Controls
             }
             catch (Exception ex)
             {
-                Logger.sendResLog("tb_IsVisibleChanged", ex.Message, 0);
+                Logger.sendResLog("tb_IsVisibleChanged", ex.Message, ISPDNotifyLogLevel.LOGLEVEL_ERR);
             }
 
         }
@@ -888,7 +888,7 @@ namespace BELRATO.Controls
             }
             catch (Exception ex)
             {
-                Logger.sendResLog("CheckPop_Closed", ex.Message, 0);
+                Logger.sendResLog("CheckPop_Closed", ex.Message, ISPDNotifyLogLevel.LOGLEVEL_ERR);
             }
 
         }
@@ -912,7 +912,7 @@ namespace BELRATO.Controls
             }
             catch (Exception ex)
             {
-                Logger.sendResLog("Radio_Open_Checked", ex.Message, 0);
+                Logger.sendResLog("Radio_Open_Checked", ex.Message, ISPDNotifyLogLevel.LOGLEVEL_ERR);
             }
         }
 
@@ -951,7 +951,7 @@ namespace BELRATO.Controls
             }
             catch (Exception ex)
             {
-                Logger.sendResLog("Radio_Close_Checked", ex.Message, 0);
+                Logger.sendResLog("Radio_Close_Checked", ex.Message, ISPDNotifyLogLevel.LOGLEVEL_ERR);
             }
         }
 
@@ -974,7 +974,7 @@ namespace BELRATO.Controls
             }
             catch (Exception ex)
             {
-                Logger.sendResLog("ExportEvent", ex.Message, 0);
+                Logger.sendResLog("ExportEvent", ex.Message, ISPDNotifyLogLevel.LOGLEVEL_ERR);
             }
         }
 
@@ -1008,7 +1008,7 @@ namespace BELRATO.Controls
             }
             catch (Exception ex)
             {
-                Logger.sendResLog("mousedownOnImage", ex.Message, 0);
+                Logger.sendResLog("mousedownOnImage", ex.Message, ISPDNotifyLogLevel.LOGLEVEL_ERR);
             }
         }
 
@@ -1032,7 +1032,7 @@ namespace BELRATO.Controls
             }
             catch (Exception ex)
             {
-                Logger.sendResLog("Radio_Unchecked", ex.Message, 0);
+                Logger.sendResLog("Radio_Unchecked", ex.Message, ISPDNotifyLogLevel.LOGLEVEL_ERR);
             }
         }
 
@@ -1071,7 +1071,7 @@ namespace BELRATO.Controls
             }
             catch (Exception ex)
             {
-                Logger.sendResLog("SyncEvent", ex.Message, 0);
+                Logger.sendResLog("SyncEvent", ex.Message, ISPDNotifyLogLevel.LOGLEVEL_ERR);
             }
 
         }

@@ -12,7 +12,7 @@ namespace BELRATO.Controls
             this.image = img;
             // Source is copied on Loaded because MainImg does not exist until InitializeComponent
             // runs.
-            Loaded += Test_Loaded;
+            Loaded += CommantImage_Loaded;
             KeyDown += KeyEventDownAction;
             // Both KeyDown and KeyUp close on Escape, so whichever reaches the control first wins;
             // the second call finds the window already closing.
@@ -21,7 +21,7 @@ namespace BELRATO.Controls
             this.InitializeComponent();
         }
 
-        private void Test_Loaded(object sender, RoutedEventArgs e)
+        private void CommantImage_Loaded(object sender, RoutedEventArgs e)
         {
             MainImg.Source = this.image.Source;
         }

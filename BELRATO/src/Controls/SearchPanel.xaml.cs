@@ -280,8 +280,6 @@ namespace BELRATO.Controls
 
         private void DialogMessage_Alert(string Msg)
         {
-            RadWindow dwindow = new RadWindow();
-
             Alert alt = new Alert(Msg);
 
             RadWindow win = new RadWindow();
@@ -293,10 +291,9 @@ namespace BELRATO.Controls
             win.ResizeMode = ResizeMode.NoResize;
             win.WindowStartupLocation = WindowStartupLocation.CenterScreen;
             win.IsTopmost = true;
-            dwindow = win;
 
-            StyleManager.SetTheme(dwindow, new Office2013Theme());
-            dwindow.ShowDialog();
+            StyleManager.SetTheme(win, new Office2013Theme());
+            win.ShowDialog();
         }
 
         private void chkSelectionChangeEvent(object sender, RoutedEventArgs e)

@@ -332,7 +332,7 @@ namespace BELRATO.Views
             }
             catch (Exception ex)
             {
-                Logger.sendResLog("CaptureCheckList", ex.Message, 0);
+                Logger.sendResLog("CaptureCheckList", ex.Message, ISPDNotifyLogLevel.LOGLEVEL_ERR);
             }
 
             // Shown again, the check list reads its items anew.

@@ -479,7 +479,7 @@ namespace BELRATO.Views
             {
                 return;
             }
-            testPanel2.IsHidden = false;
+            RevisionPane.IsHidden = false;
             gridViewRevMarkup.Visibility = Visibility.Visible;
             ViewerDataModel.Instance.IsSync = true;
             UserList.IsChecked = true;
@@ -497,13 +497,13 @@ namespace BELRATO.Views
 
         private void UserList_Checked(object sender, RoutedEventArgs e)
         {
-            testPanel2.IsHidden = false;
+            RevisionPane.IsHidden = false;
             gridViewRevMarkup.Visibility = Visibility.Visible;
         }
 
         private void UserList_Unchecked(object sender, RoutedEventArgs e)
         {
-            testPanel2.IsHidden = true;
+            RevisionPane.IsHidden = true;
             ViewerDataModel.Instance.IsSync = false;
             ViewerDataModel.Instance.MarkupControls_Sync.Clear();
             gridViewRevMarkup.SelectedItems.Clear();

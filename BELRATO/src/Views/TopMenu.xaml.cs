@@ -92,7 +92,7 @@ namespace BELRATO.Views
             }
             catch (Exception ex)
             {
-                Logger.sendResLog("SymbolEvent", ex.Message, 0);
+                Logger.sendResLog("SymbolEvent", ex.Message, ISPDNotifyLogLevel.LOGLEVEL_ERR);
             }
         }
 

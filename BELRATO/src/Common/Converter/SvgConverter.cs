@@ -83,9 +83,9 @@ namespace BELRATO.Common.Converter
                             process.WaitForExit();
 
                             #region svg파일 업로드
-                            byte[] Ext171219ImageFile = Encoding.UTF8.GetBytes(svgBuilder.ToString());
+                            byte[] svgData = Encoding.UTF8.GetBytes(svgBuilder.ToString());
                             FileUpload SvgFileUPload = new FileUpload();
-                            fileurl = SvgFileUPload.Run(App.ViewInfo.ProjectNO, DOCUMENT_NO, App.ViewInfo.UserID, guid + ".svg", Ext171219ImageFile);
+                            fileurl = SvgFileUPload.Run(App.ViewInfo.ProjectNO, DOCUMENT_NO, App.ViewInfo.UserID, guid + ".svg", svgData);
                             //업로드가 완료되는동안 기다림(요청이 진행중이면 대기모드초가 완료되면 다음)
                             Check_Uri.UriCheck(fileurl);
                             #endregion
