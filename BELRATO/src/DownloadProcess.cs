@@ -37,7 +37,7 @@ namespace BELRATO {
 					WindowStyle = isDebug ? ProcessWindowStyle.Normal : ProcessWindowStyle.Hidden,
 					ErrorDialog = false,     // If error occurred, don't show error dialog box.
 					RedirectStandardError = false,
-					Arguments = string.Format(@"{0} {1} {2} ""{3}"" ""{4}"" {5} {6}", "THUMBNAIL", endpoint, isDebug, BaseUri, localStoragePath, fileExt, totalPages),
+					Arguments = string.Format(@"{0} {1} {2} ""{3}"" ""{4}"" {5} {6}", IIpc.ProcessTypeDefine.DEFINE_THUMBNAIL, endpoint, isDebug, BaseUri, localStoragePath, fileExt, totalPages),
 				};
 
 				process.StartInfo = startInfo;
@@ -71,7 +71,7 @@ namespace BELRATO {
 					WindowStyle = isDebug ? ProcessWindowStyle.Normal : ProcessWindowStyle.Hidden,
 					ErrorDialog = false,     // If error occurred, don't show error dialog box.
 					RedirectStandardError = false,
-					Arguments = string.Format(@"{0} {1} {2} ""{3}"" ""{4}""", "FILE", endpoint, isDebug, OriginalUri, localPath),
+					Arguments = string.Format(@"{0} {1} {2} ""{3}"" ""{4}""", IIpc.ProcessTypeDefine.DEFINE_FILE, endpoint, isDebug, OriginalUri, localPath),
 				};
 
 				process.StartInfo = startInfo;
@@ -104,7 +104,7 @@ namespace BELRATO {
 					WindowStyle = isDebug ? ProcessWindowStyle.Normal : ProcessWindowStyle.Hidden,
 					ErrorDialog = false,     // If error occurred, don't show error dialog box.
 					RedirectStandardError = false,
-					Arguments = string.Format(@"{0} {1} {2} {3} ""{4}"" ""{5}"" ""{6}""", "MONITOR", isDebug, Process.GetCurrentProcess().Id, string.Join(" ", processId), thumbnailFolder, App.PageStorage.LocalStorage, ViewerDataModel.Instance.OriginalTempFile),
+					Arguments = string.Format(@"{0} {1} {2} {3} ""{4}"" ""{5}"" ""{6}""", IIpc.ProcessTypeDefine.DEFINE_MONITOR, isDebug, Process.GetCurrentProcess().Id, string.Join(" ", processId), thumbnailFolder, App.PageStorage.LocalStorage, ViewerDataModel.Instance.OriginalTempFile),
 				};
 
 				process.StartInfo = startInfo;

@@ -30,7 +30,7 @@ namespace BELRATO.Common
       if (result == false)
         return false;
       else
-        return true; ;
+        return true;
     }
   }
 }
